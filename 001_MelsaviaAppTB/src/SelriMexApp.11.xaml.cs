@@ -1,0 +1,7 @@
+using Microsoft.Maui.Controls;
+
+namespace Melsavia.App.TB;
+
+public partial class SelriMexApp : Application
+{
+}

@@ -1,0 +1,18 @@
+using Raygun4Maui;
+using Melsavia.Core.logging;
+using Melsavia.Core.notifier;
+using Melsavia.Core.service;
+
+namespace Melsavia.App.TB;
+
+public partial class SelriMexApp : Application
+{
+    /// <summary>
+    ///     Represents the current instance of the running application.
+    /// </summary>
+    public new static SelriMexApp Current => (SelriMexApp)Application.Current!;
+
+    private sealed partial class InnerState
+    {
+    }
+}

@@ -1,0 +1,26 @@
+using Microsoft.Maui.Handlers;
+using SkiaSharp.Views.Maui.Handlers;
+using Melsavia.App.TB.UI.Essentials;
+using Melsavia.App.TB.View.Headsets.Controls.BaseProductControls;
+using Melsavia.Core.Languages;
+
+namespace Melsavia.App.TB.View.Handlers;
+
+/// <summary>
+/// Has no members of its own, so it adds no behaviour beyond SKCanvasViewHandler.
+/// </summary>
+public class CustomProgressBarHandler : SKCanvasViewHandler
+{ 
+}
+
+public class GameVolumeProgressBarHandler : SKCanvasViewHandler
+{
+}
+
+/// <summary>
+/// Has no members of its own and adds nothing to SKCanvasViewHandler's behaviour.
+/// </summary>
+public class TransparencyCheckeredHandler: SKCanvasViewHandler
+{
+    
+}

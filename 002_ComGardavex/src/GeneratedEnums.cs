@@ -1,0 +1,3 @@
+using Android.Runtime;
+using Com.Gardavex.Libmmi1562.Stage.Peq;
+using Com.Gardavex.Libmmi1562.Stage;

@@ -1,0 +1,141 @@
+using System;
+using Android.Runtime;
+using Com.Gardavex.Libbase.Constant;
+using Java.Interop;
+
+
+namespace Com.Gardavex.Libanc.Stage {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.gardavex.libanc.stage']/class[@name='AdvancedStageGetAdaptiveEqIndexRelay']"
+	[global::Android.Runtime.Register ("com/gardavex/libanc/stage/AdvancedStageGetAdaptiveEqIndexRelay", DoNotGenerateAcw=true)]
+	public class AdvancedStageGetAdaptiveEqIndexRelay : global::Com.Gardavex.Libanc.Stage.AncStage {
+		/// <summary>
+		/// Each access goes straight to the Java field; nothing is cached managed-side.
+		/// </summary>
+		[global::Android.Runtime.Register ("MODULE_ID")]
+		protected short ModuleId {
+			get {
+				// The "S" signature must match the Java short field or the lookup fails.
+				return _members.InstanceFields.GetInt16Value ("MODULE_ID.S", this);
+			}
+			set {
+				_members.InstanceFields.SetValue ("MODULE_ID.S", this, value);
+			}
+		}
+
+		[global::Android.Runtime.Register ("mRole")]
+		protected global::Com.Gardavex.Libbase.Constant.AgentPartnerEnum MRole {
+			get {
+				// GetObject takes ownership of the returned local reference; a null field gives
+				// null.
+				return global::Java.Lang.Object.GetObject<global::Com.Gardavex.Libbase.Constant.AgentPartnerEnum> (_members.InstanceFields.GetObjectValue ("mRole.Lcom/gardavex/libbase/constant/AgentPartnerEnum;", this).Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			set {
+				// The temporary local handle is deleted in the finally block whether or not the
+				// set succeeds.
+				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
+				try {
+					_members.InstanceFields.SetValue ("mRole.Lcom/gardavex/libbase/constant/AgentPartnerEnum;", this, new JniObjectReference (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Binds this wrapper to its Java class by JNI name; all member lookups depend on it.
+		/// </summary>
+		private static readonly JniPeerMembers _members = new XAPeerMembers ("com/gardavex/libanc/stage/AdvancedStageGetAdaptiveEqIndexRelay", typeof (AdvancedStageGetAdaptiveEqIndexRelay));
+
+		internal static IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			// Class handle used to choose between direct Java calls and managed overrides.
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type? ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		/// <summary>
+		/// Wraps an existing Java object; the transfer mode sets who releases the reference.
+		/// </summary>
+		protected AdvancedStageGetAdaptiveEqIndexRelay (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.gardavex.libanc.stage']/class[@name='AdvancedStageGetAdaptiveEqIndexRelay']/constructor[@name='AdvancedStageGetAdaptiveEqIndexRelay' and count(parameter)=1 and parameter[1][@type='com.gardavex.libanc.GardavexAncMgr']]"
+		[Register (".ctor", "(Lcom/gardavex/libanc/GardavexAncMgr;)V", "")]
+		public unsafe AdvancedStageGetAdaptiveEqIndexRelay (global::Com.Gardavex.Libanc.GardavexAncMgr? mgr)
+		: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			// Skips creation if a derived constructor has already made the Java instance.
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((mgr == null) ? IntPtr.Zero : ((global::Java.Lang.Object) mgr).Handle);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/gardavex/libanc/GardavexAncMgr;)V", GetType (), __args);
+				// The new local reference becomes owned by this peer.
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance ("(Lcom/gardavex/libanc/GardavexAncMgr;)V", this, __args);
+			} finally {
+				// Keeps the manager reachable while the Java constructor runs.
+				GC.KeepAlive (mgr);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gardavex.libanc.stage']/class[@name='AdvancedStageGetAdaptiveEqIndexRelay']/method[@name='genRacePackets' and count(parameter)=0]"
+		[Register ("genRacePackets", "()V", "")]
+		public unsafe void GenRacePackets ()
+		{
+			const string __id = "genRacePackets.()V";
+
+			try {
+				// Nonvirtual, so the Java implementation runs regardless of managed subclassing.
+				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, null);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gardavex.libanc.stage']/class[@name='AdvancedStageGetAdaptiveEqIndexRelay']/method[@name='parsePayloadAndCheckCompeted' and count(parameter)=4 and parameter[1][@type='int'] and parameter[2][@type='byte[]'] and parameter[3][@type='byte'] and parameter[4][@type='int']]"
+		[Register ("parsePayloadAndCheckCompeted", "(I[BBI)V", "")]
+		public unsafe void ParsePayloadAndCheckCompeted (int raceId, byte[] packet, sbyte status, int raceType)
+		{
+			const string __id = "parsePayloadAndCheckCompeted.(I[BBI)V";
+
+			// The packet is copied, not shared; Java works on its own array.
+			var native_packet = global::Android.Runtime.JNIEnv.NewArray (packet);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
+				__args [0] = new JniArgumentValue (raceId);
+				__args [1] = new JniArgumentValue (native_packet);
+				__args [2] = new JniArgumentValue (status);
+				__args [3] = new JniArgumentValue (raceType);
+				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
+			} finally {
+				if (packet != null) {
+					// Only this copy-back makes Java-side edits visible in the caller's array.
+					global::Android.Runtime.JNIEnv.CopyArray (native_packet, packet);
+					// Frees the temporary array reference so repeated calls don't exhaust JNI
+					// locals.
+					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_packet);
+				}
+				GC.KeepAlive (packet);
+			}
+		}
+	}
+}

@@ -1,0 +1,100 @@
+using System;
+using System.Runtime.CompilerServices;
+using Java.Interop;
+using Android.Runtime;
+
+namespace Com.Gardavex.Libfota155x.Stage.ForTws {
+	/// <summary>
+	/// Managed peer for the Java stage class of the same name; marshalling only, with no logic of
+	/// its own.
+	/// </summary>
+	[global::Android.Runtime.Register("com/gardavex/libfota155x/stage/forTws/FotaStage_20_TwsQueryPartition", DoNotGenerateAcw=true)]
+	public class FotaStage_20_TwsQueryPartition : global::Com.Gardavex.Libfota155x.Stage.ForTws.FotaStage {
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsableAttribute (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsableAttribute (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override unsafe global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsableAttribute (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsableAttribute (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsableAttribute (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsableAttribute (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected FotaStage_20_TwsQueryPartition (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.gardavex.libfota155x.stage.forTws']/class[@name='FotaStage_20_TwsQueryPartition']/constructor[@name='FotaStage_20_TwsQueryPartition' and count(parameter)=1 and parameter[1][@type='com.gardavex.libfota155x.GardavexRaceOtaMgr']]"
+		[global::Android.Runtime.Register (".ctor", "(Lcom/gardavex/libfota155x/GardavexRaceOtaMgr;)V", "")]
+		public unsafe FotaStage_20_TwsQueryPartition (global::Com.Gardavex.Libfota155x.GardavexRaceOtaMgr mgr) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			// Skips Java construction when the runtime has already attached a handle from an
+			// existing Java object.
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				// A null manager is forwarded as a null Java reference and is not checked here.
+				__args [0] = new JniArgumentValue ((mgr == null) ? IntPtr.Zero : ((global::Java.Lang.Object) mgr).Handle);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/gardavex/libfota155x/GardavexRaceOtaMgr;)V", ((object) this).GetType (), __args);
+				// Ownership of the returned local reference moves to this wrapper.
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance ("(Lcom/gardavex/libfota155x/GardavexRaceOtaMgr;)V", this, __args);
+			} finally {
+				// Prevents the manager wrapper from being collected while Java is still using its
+				// handle.
+				global::System.GC.KeepAlive (mgr);
+			}
+		}
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/gardavex/libfota155x/stage/forTws/FotaStage_20_TwsQueryPartition", typeof (FotaStage_20_TwsQueryPartition));
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gardavex.libfota155x.stage.forTws']/class[@name='FotaStage_20_TwsQueryPartition']/method[@name='genRacePackets' and count(parameter)=0]"
+		[global::Android.Runtime.Register ("genRacePackets", "()V", "")]
+		public override sealed unsafe void GenRacePackets ()
+		{
+			// Nonvirtual dispatch goes straight to the Java implementation of this stage.
+			_members.InstanceMethods.InvokeNonvirtualVoidMethod ("genRacePackets.()V", this, null);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gardavex.libfota155x.stage.forTws']/class[@name='FotaStage_20_TwsQueryPartition']/method[@name='parsePayloadAndCheckCompeted' and count(parameter)=4 and parameter[1][@type='int'] and parameter[2][@type='byte[]'] and parameter[3][@type='byte'] and parameter[4][@type='int']]"
+		[global::Android.Runtime.Register ("parsePayloadAndCheckCompeted", "(I[BBI)V", "")]
+		public override sealed unsafe void ParsePayloadAndCheckCompeted (int raceId, byte[] packet, sbyte status, int raceType)
+		{
+			// Managed bytes must be copied into a Java array before they can cross JNI.
+			var native_packet = global::Android.Runtime.JNIEnv.NewArray (packet);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
+				__args [0] = new JniArgumentValue (raceId);
+				__args [1] = new JniArgumentValue (native_packet);
+				__args [2] = new JniArgumentValue (status);
+				__args [3] = new JniArgumentValue (raceType);
+				_members.InstanceMethods.InvokeNonvirtualVoidMethod ("parsePayloadAndCheckCompeted.(I[BBI)V", this, __args);
+			} finally {
+				if (packet != null) {
+					// Mirrors Java-side edits back into the caller's packet; a null packet skips
+					// both this copy and the cleanup.
+					global::Android.Runtime.JNIEnv.CopyArray (native_packet, packet);
+					// Deletes the local reference immediately so that many calls do not exhaust
+					// local reference slots.
+					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_packet);
+				}
+				global::System.GC.KeepAlive (packet);
+			}
+		}
+
+	}
+}

@@ -1,0 +1,101 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Gardavex.Libfota1568.Fota.Stage.ForSingle;
+
+// Metadata.xml XPath class reference: path="/api/package[@name='com.gardavex.libfota1568.fota.stage.forSingle']/class[@name='FotaStage_13_GetPartitionEraseStatusStorage']"
+[global::Android.Runtime.Register("com/gardavex/libfota1568/fota/stage/forSingle/FotaStage_13_GetPartitionEraseStatusStorage", DoNotGenerateAcw = true)]
+public class FotaStage_13_GetPartitionEraseStatusStorage : global::Com.Gardavex.Libfota1568.Fota.Stage.FotaStage
+{
+	/// <summary>
+	/// JNI class name for this wrapper; it must match the Register attribute or lookups fail.
+	/// </summary>
+	static readonly JniPeerMembers _members = new XAPeerMembers ("com/gardavex/libfota1568/fota/stage/forSingle/FotaStage_13_GetPartitionEraseStatusStorage", typeof (FotaStage_13_GetPartitionEraseStatusStorage));
+
+	internal new static IntPtr class_ref {
+		get {
+			return _members.JniPeerType.PeerReference.Handle;
+		}
+	}
+
+	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+	[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+	public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+		get { return _members; }
+	}
+
+	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+	[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+	protected override IntPtr ThresholdClass {
+		get { return _members.JniPeerType.PeerReference.Handle; }
+	}
+
+	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+	[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+	protected override global::System.Type ThresholdType {
+		get { return _members.ManagedPeerType; }
+	}
+
+	protected FotaStage_13_GetPartitionEraseStatusStorage (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+	{
+	}
+
+	// Metadata.xml XPath constructor reference: path="/api/package[@name='com.gardavex.libfota1568.fota.stage.forSingle']/class[@name='FotaStage_13_GetPartitionEraseStatusStorage']/constructor[@name='FotaStage_13_GetPartitionEraseStatusStorage' and count(parameter)=1 and parameter[1][@type='IGardavexFotaMgr']]"
+	[global::Android.Runtime.Register (".ctor", "(Lcom/gardavex/libfota1568/fota/IGardavexFotaMgr;)V", "")]
+	public unsafe FotaStage_13_GetPartitionEraseStatusStorage (global::Com.Gardavex.Libfota1568.Fota.IGardavexFotaMgr? mgr) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		// Skips creation when an existing Java peer is already attached.
+		if (Handle != IntPtr.Zero)
+			return;
+
+		try {
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			// A null manager is forwarded as a null Java reference.
+			__args [0] = new JniArgumentValue ((mgr == null) ? IntPtr.Zero : ((global::Java.Lang.Object) mgr).Handle);
+			var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/gardavex/libfota1568/fota/IGardavexFotaMgr;)V", GetType (), __args);
+			// This object takes ownership of the constructor's local reference before construction
+			// is finished.
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("(Lcom/gardavex/libfota1568/fota/IGardavexFotaMgr;)V", this, __args);
+		} finally {
+			// Keeps the manager reachable until the Java constructor has returned.
+			global::System.GC.KeepAlive (mgr);
+		}
+	}
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.gardavex.libfota1568.fota.stage.forSingle']/class[@name='FotaStage_13_GetPartitionEraseStatusStorage']/method[@name='genRacePackets' and count(parameter)=0]"
+	[global::Android.Runtime.Register ("genRacePackets", "()V", "")]
+	public sealed override unsafe void GenRacePackets ()
+	{
+		const string __id = "genRacePackets.()V";
+			// Non-virtual call, so this class's Java implementation always runs.
+			_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, null);
+	}
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.gardavex.libfota1568.fota.stage.forSingle']/class[@name='FotaStage_13_GetPartitionEraseStatusStorage']/method[@name='parsePayloadAndCheckCompeted' and count(parameter)=4 and parameter[1][@type='int'] and parameter[2][@type='byte[]'] and parameter[3][@type='byte'] and parameter[4][@type='int']]"
+	[global::Android.Runtime.Register ("parsePayloadAndCheckCompeted", "(I[BBI)Z", "")]
+	public sealed override unsafe bool ParsePayloadAndCheckCompeted (int raceId, byte[] packet, sbyte status, int raceType)
+	{
+		// The packet is copied into a fresh Java array for the call.
+		var native_packet = global::Android.Runtime.JNIEnv.NewArray (packet);
+		try {
+			JniArgumentValue* __args = stackalloc JniArgumentValue [4];
+			__args [0] = new JniArgumentValue (raceId);
+			__args [1] = new JniArgumentValue (native_packet);
+			// The status is sent as a signed Java byte, so values above 127 become negative there.
+			__args [2] = new JniArgumentValue (status);
+			__args [3] = new JniArgumentValue (raceType);
+			var __id = "parsePayloadAndCheckCompeted.(I[BBI)Z";
+			return _members.InstanceMethods.InvokeNonvirtualBooleanMethod (__id, this, __args);
+		} finally {
+			if (packet != null) {
+				// Changes made on the Java side are copied back and the local reference is freed;
+				// nothing happens for a null packet.
+				global::Android.Runtime.JNIEnv.CopyArray (native_packet, packet);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_packet);
+			}
+			global::System.GC.KeepAlive (packet);
+		}
+	}
+}

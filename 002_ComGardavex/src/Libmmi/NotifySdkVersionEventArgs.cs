@@ -1,0 +1,20 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Gardavex.Libmmi {
+	/// <summary>
+	/// Holds the string as passed; null is neither rejected nor replaced.
+	/// </summary>
+	public class NotifySdkVersionEventArgs : global::System.EventArgs {
+
+		public NotifySdkVersionEventArgs (string p0)
+		{
+			this.p0 = p0;
+		}
+
+		string p0;
+		public string P0 {
+			get { return p0; }
+		}
+	}
+}

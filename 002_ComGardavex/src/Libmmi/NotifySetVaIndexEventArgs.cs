@@ -1,0 +1,26 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Gardavex.Libmmi {
+	/// <summary>
+	/// Carries an sbyte and a bool; both are read-only once built.
+	/// </summary>
+	public class NotifySetVaIndexEventArgs : global::System.EventArgs {
+
+		public NotifySetVaIndexEventArgs (sbyte p0, bool p1)
+		{
+			this.p0 = p0;
+			this.p1 = p1;
+		}
+
+		sbyte p0;
+		public sbyte P0 {
+			get { return p0; }
+		}
+
+		bool p1;
+		public bool P1 {
+			get { return p1; }
+		}
+	}
+}

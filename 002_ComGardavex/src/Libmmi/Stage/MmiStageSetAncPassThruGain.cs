@@ -1,0 +1,125 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Gardavex.Libmmi.Stage;
+
+// Metadata.xml XPath class reference: path="/api/package[@name='com.gardavex.libmmi.stage']/class[@name='MmiStageSetAncPassThruGain']"
+[global::Android.Runtime.Register("com/gardavex/libmmi/stage/MmiStageSetAncPassThruGain", DoNotGenerateAcw = true)]
+public partial class MmiStageSetAncPassThruGain : global::Com.Gardavex.Libmmi.Stage.MmiStage
+{
+	/// <summary>
+	/// The handle of the Java class this wrapper is bound to, read from the shared peer members.
+	/// </summary>
+	internal new static nint class_ref {
+		get {
+			return _members.JniPeerType.PeerReference.Handle;
+		}
+	}
+
+	[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "CS0108:Member hides inherited member; missing new keyword", Justification = "Required to implement Android.Runtime.IJavaPeerable")]
+	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+	[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+	public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+		get {
+			// Overridden so that field and method lookups go through this class's own peer members
+			// rather than the base stage's.
+			return _members;
+		}
+	}
+
+	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+	[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+	protected override nint ThresholdClass {
+		get {
+			// The bindings runtime uses this class handle, with ThresholdType, to decide when a
+			// call can go straight to the Java method.
+			return _members.JniPeerType.PeerReference.Handle;
+		}
+	}
+
+	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+	[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+	protected override global::System.Type ThresholdType {
+		get {
+			return _members.ManagedPeerType;
+		}
+	}
+
+	/// <summary>
+	/// Used by the runtime to wrap a Java object that already exists; the ownership flag says
+	/// whether this wrapper takes over the reference.
+	/// </summary>
+	protected MmiStageSetAncPassThruGain (nint javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+	// Metadata.xml XPath constructor reference: path="/api/package[@name='com.gardavex.libmmi.stage']/class[@name='MmiStageSetAncPassThruGain']/constructor[@name='MmiStageSetAncPassThruGain' and count(parameter)=4 and parameter[1][@type='com.gardavex.libmmi.GardavexMmiMgr'] and parameter[2][@type='short'] and parameter[3][@type='byte'] and parameter[4][@type='boolean']]"
+	[global::Android.Runtime.Register (".ctor", "(Lcom/gardavex/libmmi/GardavexMmiMgr;SBZ)V", "")]
+	public unsafe MmiStageSetAncPassThruGain (global::Com.Gardavex.Libmmi.GardavexMmiMgr? mgr, short gain, sbyte syncMode, bool isPureGainOnly)
+		: base (global::System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		// A handle already set means the Java side is creating this object and the managed peer is
+		// only being attached, so a second Java object must not be made.
+		if (((global::Java.Interop.IJavaPeerable) this).Handle != global::System.IntPtr.Zero)
+			return;
+
+		try {
+			var __args = stackalloc JniArgumentValue [4];
+			// A null manager is passed to Java as a null reference, not rejected here.
+			__args [0] = new JniArgumentValue (mgr == null ? IntPtr.Zero : ((global::Java.Lang.Object) mgr).Handle);
+			// The gain goes to Java as a 16-bit value, so the full short range is passed
+			// unchanged.
+			__args [1] = new JniArgumentValue (gain);
+			__args [2] = new JniArgumentValue (syncMode);
+			__args [3] = new JniArgumentValue (isPureGainOnly);
+			var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/gardavex/libmmi/GardavexMmiMgr;SBZ)V", ((object) this).GetType (), __args);
+			// The handle is set between the start and finish steps so that the finish step can
+			// link the new Java object to this instance.
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("(Lcom/gardavex/libmmi/GardavexMmiMgr;SBZ)V", this, __args);
+		} finally {
+			// Keeps the manager's wrapper alive until the call returns, so its handle stays valid
+			// for the whole call.
+			global::System.GC.KeepAlive (mgr);
+		}
+	}
+
+	/// <summary>
+	/// One shared peer-members object per class: every field and method lookup below resolves
+	/// against this Java class name.
+	/// </summary>
+	static readonly JniPeerMembers _members = new XAPeerMembers ("com/gardavex/libmmi/stage/MmiStageSetAncPassThruGain", typeof (MmiStageSetAncPassThruGain));
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.gardavex.libmmi.stage']/class[@name='MmiStageSetAncPassThruGain']/method[@name='genRacePackets' and count(parameter)=0]"
+	[global::Android.Runtime.Register ("genRacePackets", "()V", "")]
+	public unsafe void GenRacePackets ()
+	{
+		// A nonvirtual call, so a managed subclass override is not dispatched from here.
+		_members.InstanceMethods.InvokeNonvirtualVoidMethod ("genRacePackets.()V", this, null);
+	}
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.gardavex.libmmi.stage']/class[@name='MmiStageSetAncPassThruGain']/method[@name='parsePayloadAndCheckCompeted' and count(parameter)=4 and parameter[1][@type='int'] and parameter[2][@type='byte[]'] and parameter[3][@type='byte'] and parameter[4][@type='int']]"
+	[global::Android.Runtime.Register ("parsePayloadAndCheckCompeted", "(I[BBI)V", "")]
+	public unsafe void ParsePayloadAndCheckCompeted (int raceId, byte[] packet, sbyte status, int raceType)
+	{
+		// The managed packet is copied into a fresh Java array for the call.
+		var native_packet = JNIEnv.NewArray (packet);
+		try {
+			var __args = stackalloc JniArgumentValue [4];
+			__args [0] = new JniArgumentValue (raceId);
+			__args [1] = new JniArgumentValue (native_packet);
+			__args [2] = new JniArgumentValue (status);
+			__args [3] = new JniArgumentValue (raceType);
+			_members.InstanceMethods.InvokeNonvirtualVoidMethod ("parsePayloadAndCheckCompeted.(I[BBI)V", this, __args);
+		} finally {
+			// Java may change the array, so its contents are copied back into the caller's packet
+			// before the local reference is freed.
+			if (packet != null) {
+				JNIEnv.CopyArray (native_packet, packet);
+				JNIEnv.DeleteLocalRef (native_packet);
+			}
+
+			global::System.GC.KeepAlive (packet);
+		}
+	}
+
+}

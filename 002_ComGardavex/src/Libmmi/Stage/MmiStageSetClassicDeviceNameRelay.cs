@@ -1,0 +1,165 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Gardavex.Libmmi.Stage;
+
+// Metadata.xml XPath class reference: path="/api/package[@name='com.gardavex.libmmi.stage']/class[@name='MmiStageSetClassicDeviceNameRelay']"
+[global::Android.Runtime.Register("com/gardavex/libmmi/stage/MmiStageSetClassicDeviceNameRelay", DoNotGenerateAcw = true)]
+public partial class MmiStageSetClassicDeviceNameRelay : global::Com.Gardavex.Libmmi.Stage.MmiStage
+{
+
+	// Metadata.xml XPath field reference: path="/api/package[@name='com.gardavex.libmmi.stage']/class[@name='MmiStageSetClassicDeviceNameRelay']/field[@name='_deviceName']"
+	[global::Android.Runtime.Register ("_deviceName")]
+	protected string DeviceName {
+		get {
+			// Each read makes a new managed string from the Java field; the local reference is
+			// handed over to the conversion.
+			var __v = _members.InstanceFields.GetObjectValue ("_deviceName.Ljava/lang/String;", this);
+			return JNIEnv.GetString (__v.Handle, JniHandleOwnership.TransferLocalRef);
+		}
+
+		set {
+			// The field keeps its own reference to the new Java string, so the local one is freed
+			// right after the write.
+			IntPtr native_value = JNIEnv.NewString (value);
+			try {
+				_members.InstanceFields.SetValue ("_deviceName.Ljava/lang/String;", this, new JniObjectReference (native_value));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_value);
+			}
+		}
+	}
+
+	/// <summary>
+	/// The handle of the Java class this wrapper is bound to.
+	/// </summary>
+	internal new static nint class_ref {
+		get {
+			return _members.JniPeerType.PeerReference.Handle;
+		}
+	}
+
+	[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "CS0108:Member hides inherited member; missing new keyword", Justification = "Required to implement Android.Runtime.IJavaPeerable")]
+	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+	[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+	public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+		get {
+			// Overridden so that lookups go through this class's own peer members.
+			return _members;
+		}
+	}
+
+	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+	[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+	protected override nint ThresholdClass {
+		get {
+			return _members.JniPeerType.PeerReference.Handle;
+		}
+	}
+
+	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+	[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+	protected override global::System.Type ThresholdType {
+		get {
+			return _members.ManagedPeerType;
+		}
+	}
+
+	/// <summary>
+	/// Used by the runtime to wrap a Java object that already exists.
+	/// </summary>
+	protected MmiStageSetClassicDeviceNameRelay (nint javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+	// Metadata.xml XPath constructor reference: path="/api/package[@name='com.gardavex.libmmi.stage']/class[@name='MmiStageSetClassicDeviceNameRelay']/constructor[@name='MmiStageSetClassicDeviceNameRelay' and count(parameter)=2 and parameter[1][@type='com.gardavex.libmmi.GardavexMmiMgr'] and parameter[2][@type='java.lang.String']]"
+	[global::Android.Runtime.Register (".ctor", "(Lcom/gardavex/libmmi/GardavexMmiMgr;Ljava/lang/String;)V", "")]
+	public unsafe MmiStageSetClassicDeviceNameRelay (global::Com.Gardavex.Libmmi.GardavexMmiMgr? mgr, string? deviceName)
+		: base (global::System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		// A handle already set means the Java side is creating this object, so a second Java
+		// object must not be made.
+		if (((global::Java.Interop.IJavaPeerable) this).Handle != global::System.IntPtr.Zero)
+			return;
+
+		// A Java string is made before the call and freed in the finally block, even if
+		// construction throws.
+		IntPtr native_deviceName = JNIEnv.NewString (deviceName);
+		try {
+			var __args = stackalloc JniArgumentValue [2];
+			// A null manager is passed to Java as a null reference.
+			__args [0] = new JniArgumentValue (mgr == null ? IntPtr.Zero : ((global::Java.Lang.Object) mgr).Handle);
+			__args [1] = new JniArgumentValue (native_deviceName);
+			var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/gardavex/libmmi/GardavexMmiMgr;Ljava/lang/String;)V", ((object) this).GetType (), __args);
+			// The handle is set between the start and finish steps so the finish step can link the
+			// Java object to this instance.
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("(Lcom/gardavex/libmmi/GardavexMmiMgr;Ljava/lang/String;)V", this, __args);
+		} finally {
+			JNIEnv.DeleteLocalRef (native_deviceName);
+			// Keeps the manager's wrapper alive until the call returns.
+			global::System.GC.KeepAlive (mgr);
+		}
+	}
+
+	/// <summary>
+	/// One shared peer-members object per class, keyed by the Java class name.
+	/// </summary>
+	static readonly JniPeerMembers _members = new XAPeerMembers ("com/gardavex/libmmi/stage/MmiStageSetClassicDeviceNameRelay", typeof (MmiStageSetClassicDeviceNameRelay));
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.gardavex.libmmi.stage']/class[@name='MmiStageSetClassicDeviceNameRelay']/method[@name='genAndPutCmd' and count(parameter)=1 and parameter[1][@type='byte[]']]"
+	[global::Android.Runtime.Register ("genAndPutCmd", "([B)V", "")]
+	public unsafe void GenAndPutCmd (byte[] payload)
+	{
+		// Unlike the non-relay stage, this method is public; the payload is copied into a new Java
+		// array for the call.
+		var native_payload = JNIEnv.NewArray (payload);
+		try {
+			var __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (native_payload);
+			_members.InstanceMethods.InvokeNonvirtualVoidMethod ("genAndPutCmd.([B)V", this, __args);
+		} finally {
+			// Java may change the array, so its contents are copied back into the caller's payload
+			// before the local reference is freed.
+			if (payload != null) {
+				JNIEnv.CopyArray (native_payload, payload);
+				JNIEnv.DeleteLocalRef (native_payload);
+			}
+
+			global::System.GC.KeepAlive (payload);
+		}
+	}
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.gardavex.libmmi.stage']/class[@name='MmiStageSetClassicDeviceNameRelay']/method[@name='genRacePackets' and count(parameter)=0]"
+	[global::Android.Runtime.Register ("genRacePackets", "()V", "")]
+	public unsafe void GenRacePackets ()
+	{
+		// A nonvirtual call, so a managed subclass override is not dispatched from here.
+		_members.InstanceMethods.InvokeNonvirtualVoidMethod ("genRacePackets.()V", this, null);
+	}
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.gardavex.libmmi.stage']/class[@name='MmiStageSetClassicDeviceNameRelay']/method[@name='parsePayloadAndCheckCompeted' and count(parameter)=4 and parameter[1][@type='int'] and parameter[2][@type='byte[]'] and parameter[3][@type='byte'] and parameter[4][@type='int']]"
+	[global::Android.Runtime.Register ("parsePayloadAndCheckCompeted", "(I[BBI)V", "")]
+	public unsafe void ParsePayloadAndCheckCompeted (int raceId, byte[] packet, sbyte status, int raceType)
+	{
+		// The packet is copied into a new Java array for the call.
+		var native_packet = JNIEnv.NewArray (packet);
+		try {
+			var __args = stackalloc JniArgumentValue [4];
+			__args [0] = new JniArgumentValue (raceId);
+			__args [1] = new JniArgumentValue (native_packet);
+			__args [2] = new JniArgumentValue (status);
+			__args [3] = new JniArgumentValue (raceType);
+			_members.InstanceMethods.InvokeNonvirtualVoidMethod ("parsePayloadAndCheckCompeted.(I[BBI)V", this, __args);
+		} finally {
+			// Any change Java makes to the array is copied back into the caller's packet before
+			// the local reference is freed.
+			if (packet != null) {
+				JNIEnv.CopyArray (native_packet, packet);
+				JNIEnv.DeleteLocalRef (native_packet);
+			}
+
+			global::System.GC.KeepAlive (packet);
+		}
+	}
+
+}

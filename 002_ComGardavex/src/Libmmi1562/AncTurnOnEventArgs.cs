@@ -1,0 +1,22 @@
+using Android.Runtime;
+
+namespace Com.Gardavex.Libmmi1562;
+
+#nullable enable
+
+/// <summary>
+/// Carries the single sbyte value passed to OnAncTurnOn, stored unchanged.
+/// </summary>
+public class AncTurnOnEventArgs : global::System.EventArgs
+{
+	private sbyte p0;
+
+	public AncTurnOnEventArgs (sbyte p0)
+	{
+		this.p0 = p0;
+	}
+
+	public sbyte P0 {
+		get { return p0; }
+	}
+}

@@ -1,0 +1,107 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+using Java.Lang;
+
+namespace Com.Gardavex.Libmmi1568.Stage {
+    /// <summary>
+    /// JNI name must match the existing Java class, since no Java wrapper is generated for this
+    /// type.
+    /// </summary>
+    [global::Android.Runtime.RegisterAttribute ("com/gardavex/libmmi1568/stage/MmiStageGetSidetoneState", DoNotGenerateAcw=true)]
+    public class MmiStageGetSidetoneState : global::Com.Gardavex.Libmmi1568.Stage.MmiStage {
+        internal static new IntPtr class_ref {
+            get {
+                return _members.JniPeerType.PeerReference.Handle;
+            }
+        }
+
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Performance", "CA1318:Avoid static properties in generic types", Justification = "Follow JniPeerMembers recommendations")]
+        [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+        public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+            get { return _members; }
+        }
+
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Performance", "CA1318:Avoid static properties in generic types", Justification = "Follow JniPeerMembers recommendations")]
+        [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+        protected override IntPtr ThresholdClass {
+            get { return _members.JniPeerType.PeerReference.Handle; }
+        }
+
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Performance", "CA1318:Avoid static properties in generic types", Justification = "Follow JniPeerMembers recommendations")]
+        [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+        protected override global::System.Type ThresholdType {
+            get { return _members.ManagedPeerType; }
+        }
+
+        /// <summary>
+        /// Runtime wrapping constructor; transfer decides who owns the passed reference.
+        /// </summary>
+        protected MmiStageGetSidetoneState (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+        [global::Android.Runtime.RegisterAttribute (".ctor", "(Lcom/gardavex/libmmi1568/GardavexMmiMgr1568;)V", "")]
+        public unsafe MmiStageGetSidetoneState (global::Com.Gardavex.Libmmi1568.GardavexMmiMgr1568? mgr) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        {
+            // Skips creation when a Java object is already attached to this peer.
+            if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+                return;
+
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                // Null manager is forwarded as a null Java reference.
+                __args [0] = new JniArgumentValue ((mgr == null) ? IntPtr.Zero : ((global::Java.Lang.Object) mgr).Handle);
+                var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/gardavex/libmmi1568/GardavexMmiMgr1568;)V", ((object) this).GetType (), __args);
+                // This peer takes ownership of the returned local reference.
+                SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+                _members.InstanceMethods.FinishCreateInstance ("(Lcom/gardavex/libmmi1568/GardavexMmiMgr1568;)V", this, __args);
+            } finally {
+                // Keeps the manager reachable until the Java constructor has returned.
+                global::System.GC.KeepAlive (mgr);
+            }
+        }
+
+        static readonly JniPeerMembers _members = new XAPeerMembers ("com/gardavex/libmmi1568/stage/MmiStageGetSidetoneState", typeof (MmiStageGetSidetoneState));
+
+        /// <summary>
+        /// Invoked non-virtually, so overrides in managed subclasses are bypassed.
+        /// </summary>
+        [Register ("genRacePackets", "()V", "")]
+        public unsafe void GenRacePackets ()
+        {
+            const global::System.String __id = "genRacePackets.()V";
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue [0];
+                _members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, null);
+            } finally {
+            }
+        }
+
+        [Register ("parsePayloadAndCheckCompeted", "(I[BBI)V", "")]
+        public unsafe void ParsePayloadAndCheckCompeted (int raceId, byte[] packet, sbyte status, int raceType)
+        {
+            const global::System.String __id = "parsePayloadAndCheckCompeted.(I[BBI)V";
+            // The packet goes to Java as a copy; a null packet is passed as null.
+            IntPtr native_packet = JNIEnv.NewArray (packet);
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue [4];
+                __args [0] = new JniArgumentValue (raceId);
+                __args [1] = new JniArgumentValue (native_packet);
+                __args [2] = new JniArgumentValue (status);
+                __args [3] = new JniArgumentValue (raceType);
+                _members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
+            } finally {
+                // The copy-back makes Java-side edits visible in the managed array; the local
+                // reference is freed only when one was created.
+                if (packet != null) {
+                    JNIEnv.CopyArray (native_packet, packet);
+                    JNIEnv.DeleteLocalRef (native_packet);
+                }
+                global::System.GC.KeepAlive (packet);
+            }
+        }
+
+    }
+}

@@ -1,0 +1,23 @@
+namespace Melsavia.Core.Bluetooth
+{
+    /// <summary>
+    /// Scan state.
+    /// </summary>
+    public enum SCAN_STATE
+    {
+        /// <summary>
+        /// Scanning
+        /// </summary>
+        SCANNING,
+
+        /// <summary>
+        /// Not scanning
+        /// </summary>
+        NOT_SCANNING,
+
+        /// <summary>
+        /// Unknown
+        /// </summary>
+        UNKNOWN
+    }
+}

@@ -1,0 +1,11 @@
+namespace Melsavia.Core.Network.Models.ACP
+{
+    /// <summary>
+    /// Store the app is distributed through.
+    /// </summary>
+    public enum OSStore
+    {
+        AppStore,
+        PlayStore
+    }
+}

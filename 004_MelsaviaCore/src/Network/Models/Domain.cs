@@ -1,0 +1,13 @@
+using Melsavia.Core.Utilities;
+
+namespace Melsavia.Core.Network.Models
+{
+    /// <summary>
+    /// GenerateBaseUri places the string form of this value into the host name.
+    /// </summary>
+    public enum Domain
+    {
+        SelriMex,
+        Evvezo
+    }
+}

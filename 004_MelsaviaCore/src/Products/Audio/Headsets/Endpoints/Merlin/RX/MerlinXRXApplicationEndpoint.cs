@@ -1,0 +1,15 @@
+using Melsavia.Core.Bluetooth;
+using Melsavia.Core.Products.DeviceConfig;
+
+namespace Melsavia.Core.Products.Audio.Headsets.Endpoints.Merlin.RX
+{
+    /// <summary>
+    /// Merlin RX endpoint for the X model; all CoAP handling comes from the base.
+    /// </summary>
+    public class MerlinXRXApplicationEndpoint : MerlinRXApplicationEndpoint
+    {
+        public MerlinXRXApplicationEndpoint(IDeviceConfig deviceConfig, IODevice device) : base(deviceConfig, device)
+        {
+        }
+    }
+}

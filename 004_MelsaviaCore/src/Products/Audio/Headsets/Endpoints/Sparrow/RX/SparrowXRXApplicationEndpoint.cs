@@ -1,0 +1,15 @@
+using Melsavia.Core.Bluetooth;
+using Melsavia.Core.Products.DeviceConfig;
+
+namespace Melsavia.Core.Products.Audio.Headsets.Endpoints.Sparrow.RX
+{
+    /// <summary>
+    /// Sparrow RX endpoint for the X model; all CoAP handling comes from the base.
+    /// </summary>
+    public class SparrowXRXApplicationEndpoint : SparrowRXApplicationEndpoint
+    {
+        public SparrowXRXApplicationEndpoint(IDeviceConfig deviceConfig, IODevice device) : base(deviceConfig, device)
+        {
+        }
+    }
+}

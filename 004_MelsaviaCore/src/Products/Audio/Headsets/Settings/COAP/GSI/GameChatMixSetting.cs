@@ -1,0 +1,65 @@
+using Melsavia.Core.Analytics;
+
+namespace Melsavia.Core.Products.Audio.Headsets.Settings.COAP.GSI
+{
+    /// <summary>
+    /// Game/chat balance level that uses the base 0 to 100 bounds and a tolerance of 5.
+    /// </summary>
+    public class GameChatMixSetting : FloatLevelSetting
+    {
+        public GameChatMixSetting(float level)
+        {
+            Level = level;
+        }
+
+        public override string COAP_ID => "2c0";
+        public override string ClassName => GetType().Name;
+
+        public override bool Equals(object another)
+        {
+            if (another == null || !GetType().Equals(another.GetType()))
+            {
+                return false;
+            }
+
+            // This cast cannot fail, because the exact type was checked above.
+            GameChatMixSetting s = (GameChatMixSetting)another;
+
+            // This is an exact float comparison. EqualsRange from the base class gives the
+            // tolerant match.
+            return s.Level == Level;
+        }
+
+        public override int GetHashCode()
+        {
+            // The hash leaves out COAP_ID, and ClassName alone separates it from other level
+            // settings.
+            return $"{Level}{ClassName}".GetHashCode();
+        }
+
+        public static bool operator ==(GameChatMixSetting lhs, GameChatMixSetting rhs)
+        {
+            if (ReferenceEquals(lhs, null))
+            {
+                if (ReferenceEquals(rhs, null))
+                {
+                    return true;
+                }
+
+                return false;
+            }
+
+            return lhs.Equals(rhs);
+        }
+
+        public static bool operator !=(GameChatMixSetting lhs, GameChatMixSetting rhs)
+        {
+            return !(lhs == rhs);
+        }
+
+        public override string ToString()
+        {
+            return $"<{ClassName}>: Level: {Level}";
+        }
+    }
+}

@@ -1,0 +1,14 @@
+namespace Melsavia.Core.Products.Audio.Headsets.Settings
+{
+    /// <summary>
+    /// The supported audio modes.
+    /// </summary>
+    public enum GSI_AUDIO_MODE
+    {
+        /// <summary>
+        /// Byte values as exchanged with the device.
+        /// </summary>
+        BLUETOOTH = 0x00,
+        ULL = 0x01
+    }
+}

@@ -1,0 +1,15 @@
+using Melsavia.Core.Products;
+
+namespace Melsavia.Core.Services.Resign;
+
+/// <summary>
+/// Handles navigation when a view model is resigned for a product.
+/// </summary>
+public interface IViewModelResignedService
+{
+    public void OnViewModelResigned(Product product, FW_RELEASE_PRIORITY? softwarePriority, ReleaseNotes softwareReleaseNotes);
+
+    public Task NavigateToPairingGuide();
+
+    public void NavigateToFirmwareUpdate(Product product);
+}

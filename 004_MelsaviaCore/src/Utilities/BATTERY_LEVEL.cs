@@ -1,0 +1,13 @@
+namespace Melsavia.Core.Utilities;
+
+/// <summary>
+/// Member spelled UKNOWN is the unknown level.
+/// </summary>
+public enum BATTERY_LEVEL
+{
+    LOW,
+    MID,
+    HIGH,
+    FULL,
+    UKNOWN
+}

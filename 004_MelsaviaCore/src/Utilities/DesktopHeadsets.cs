@@ -1,0 +1,12 @@
+namespace Melsavia.Core.Utilities;
+
+/// <summary>
+/// Unnumbered, so the order defines the values.
+/// </summary>
+public enum DesktopHeadsets
+{
+    Longbow,
+    Dagger,
+    HaloX,
+    HaloP
+}

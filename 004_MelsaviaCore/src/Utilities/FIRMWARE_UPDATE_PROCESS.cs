@@ -1,0 +1,10 @@
+namespace Melsavia.Core.Utilities;
+
+/// <summary>
+/// The two stages of a firmware install.
+/// </summary>
+public enum FIRMWARE_UPDATE_PROCESS 
+{
+    INSTALLING_NVKEYS,
+    INSTALLING_FIRMWARE
+}
