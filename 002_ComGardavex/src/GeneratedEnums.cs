@@ -1,3 +1,2 @@
 using Android.Runtime;
-using Com.Gardavex.Libmmi1562.Stage.Peq;
 using Com.Gardavex.Libmmi1562.Stage;

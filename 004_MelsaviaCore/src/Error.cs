@@ -44,6 +44,18 @@ namespace Melsavia.Core
             COAP_UNEXPECTED_MALFORMED_UPDATE,   // CoAP endpoint reports unexpected malformed during software update attempt
             COAP_PROTOCOL_VIOLATION,            // Issue with Swarm Protocol or format of message. E.g. device reported back different version number than requesting.
             BLUETOOTH_OFF,                      // An operation that requires Bluetooth was attempted when it was powered off.
+            ENDPOINT_DISCONNECTED,              // Endpoint dropped the connection
+            BLUETOOTH_FAILURE,                  // Bluetooth stack reported a failure
+            CONNECTION_FAILED,                  // Connection attempt failed
+            INTERNET_CONNECTION_UNAVAILABLE,    // No internet connection
+            UPDATE_MODEL_CHECKSUM_TYPE_MISSING_OR_UNSUPPORTED,
+            PRODUCT_CONNECTION_ENDPOINT_RECEIVER_FAIL,
+            PRODUCT_CONNECTION_ENDPOINT_RECEIVER_INTERNAL_FAIL,
+            PRODUCT_CONNECTION_ENDPOINT_TRANSMITTER_FAIL,
+            PRODUCT_UPDATE_RX_FAILED,
+            PRODUCT_UPDATE_TX_FAILED,
+            ANDROID_OPERATION_CANCELED,         // The platform cancelled the operation
+            OK = NONE,                          // Same as NONE: no error
             /// <summary>
             /// Pinned to 65535 so it stays apart from the sequential codes.
             /// </summary>

@@ -24,7 +24,11 @@ namespace Melsavia.Core.Diagnostic
         WARN,
         ERROR,
         CRITICAL,
-        OFF
+        OFF,
+        All = TRACE,
+        FULL = TRACE,
+        NONE = OFF,
+        AllOff = OFF
     }
 
 

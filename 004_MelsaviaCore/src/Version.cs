@@ -22,6 +22,18 @@ namespace Melsavia.Core
       OptionalVersion = optionalVersion;
     }
 
+    /// <summary>
+    /// Reads "major.minor.release[.optional]"; missing or non-numeric parts stay 0.
+    /// </summary>
+    public Version(string version)
+    {
+      var parts = (version ?? "").Split('.');
+      Major = parts.Length > 0 && int.TryParse(parts[0], out var major) ? major : 0;
+      Minor = parts.Length > 1 && int.TryParse(parts[1], out var minor) ? minor : 0;
+      Release = parts.Length > 2 && int.TryParse(parts[2], out var release) ? release : 0;
+      Optional = parts.Length > 3 && int.TryParse(parts[3], out var optional) ? optional : 0;
+    }
+
     public int Major { get; set; }
     public int Minor { get; set; }
     public int Release { get; set; }

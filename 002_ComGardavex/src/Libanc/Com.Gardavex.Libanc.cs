@@ -5,7 +5,6 @@ using Java.Interop;
 namespace Com.Gardavex.Libanc {
 
 	/// <java-name>com/gardavex/libanc/GardavexAncListener</java-name>
-	[global::Android.Runtime.Register ("com/gardavex/libanc/GardavexAncListener", DoNotGenerateAcw=true)]
 	internal partial class IGardavexAncListenerInvoker : global::Java.Lang.Object, global::Com.Gardavex.Libanc.IGardavexAncListener {
 
 		/// <summary>

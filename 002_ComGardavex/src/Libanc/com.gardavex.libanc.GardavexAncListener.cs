@@ -110,7 +110,6 @@ namespace Com.Gardavex.Libanc {
 		void OnStopped (string p0);
 	}
 
-	[global::Android.Runtime.Register ("com/gardavex/libanc/GardavexAncListener", DoNotGenerateAcw=true)]
 	unsafe partial class IGardavexAncListenerInvoker : global::Java.Lang.Object {
 	}
 

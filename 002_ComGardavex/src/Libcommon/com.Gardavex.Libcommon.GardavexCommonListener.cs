@@ -5,8 +5,7 @@ using Java.Interop;
 
 namespace Com.Gardavex.Libcommon {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.gardavex.libcommon']/interface[@name='GardavexCommonListener']"
-	[Register ("com/gardavex/libcommon/GardavexCommonListener", DoNotGenerateAcw=true)]
-	internal class IGardavexCommonListenerInvoker : Java.Lang.Object, IGardavexCommonListener {
+	internal partial class IGardavexCommonListenerInvoker : Java.Lang.Object, IGardavexCommonListener {
 		/// <summary>
 		/// Peer members are keyed by the Java interface name; a mismatch with the Register
 		/// attribute above breaks every method lookup.

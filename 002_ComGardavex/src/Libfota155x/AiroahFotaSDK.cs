@@ -178,7 +178,7 @@ namespace Com.Gardavex.Libfota155x {
     /// no-argument constructor; the handle early return covers the case where a handle already
     /// exists.
     /// </summary>
-    public IGardavexFotaListenerImplementor (object sender)
+    public unsafe IGardavexFotaListenerImplementor (object sender)
         : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
     {
       const string __id = "()V";

@@ -37,7 +37,7 @@ namespace Com.Gardavex.Libfota1562
 
 		protected GardavexFotaExListenerMgr (global::System.IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		public static  global::Com.Gardavex.Libfota1562.GardavexFotaExListenerMgr Instance {
+		public static unsafe global::Com.Gardavex.Libfota1562.GardavexFotaExListenerMgr Instance {
 			[global::Android.Runtime.Register ("getInstance", "()Lcom/gardavex/libfota1562/GardavexFotaExListenerMgr;", "")]
 			get
 			{

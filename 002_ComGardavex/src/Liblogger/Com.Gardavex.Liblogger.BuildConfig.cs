@@ -42,7 +42,7 @@ namespace Com.Gardavex.Liblogger {
 		/// available without creating one.
 		/// </summary>
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public BuildConfig ()
+		public unsafe BuildConfig ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A derived managed type may have set Handle already while the base constructor ran;

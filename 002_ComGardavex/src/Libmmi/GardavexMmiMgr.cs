@@ -7,14 +7,10 @@ using System;
 using Android.Bluetooth;
 using Java.Interop;
 using Java.Util;
-using Java.Io;
 using Android.Content;
 using Com.Gardavex.Libbase;
 using Com.Gardavex.Liblinker;
-using Android.Nfc;
 using Android.OS;
-using Android.Hardware;
-using Android.Media;
 using Com.Gardavex.Libbase.Relay;
 
 namespace Com.Gardavex.Libmmi

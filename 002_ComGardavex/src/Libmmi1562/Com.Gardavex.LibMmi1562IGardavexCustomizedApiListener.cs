@@ -7,8 +7,7 @@ using Java.Interop;
 namespace Com.Gardavex.Libmmi1562
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.gardavex.libmmi1562']/interface[@name='GardavexCustomizedApiListener']"
-	[Register ("com/gardavex/libmmi1562/GardavexCustomizedApiListener", "", "Com.Gardavex.Libmmi1562.IGardavexCustomizedApiListenerInvoker")]
-	internal partial interface IGardavexCustomizedApiListener : IJavaObject {
+	partial interface IGardavexCustomizedApiListener : IJavaObject {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.gardavex.libmmi1562']/interface[@name='GardavexCustomizedApiListener']/method[@name='onRspTimeout' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[Register ("onRspTimeout", "(Ljava/lang/String;)V", "GetOnRspTimeout_Ljava_lang_String_Handler:Com.Gardavex.Libmmi1562.IGardavexCustomizedApiListenerInvoker, Melsavia.Binding.Android.SolraNo")]

@@ -13,7 +13,7 @@ namespace Com.Gardavex.Libmmi1568
     /// side breaks the mapping at runtime.
     /// </summary>
     [global::Android.Runtime.Register("com/gardavex/libmmi1568/GardavexMmiListener1568", "", "Com.Gardavex.Libmmi1568.IGardavexMmiListener1568Invoker")]
-    public interface IGardavexMmiListener1568 : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
+    public partial interface IGardavexMmiListener1568 : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
     {
         /// <summary>
         /// The first Register argument must match the Java method name exactly, including case. The

@@ -6,15 +6,7 @@ namespace Com.Gardavex.Libmmi1568 {
 	/// <java-name>
 	/// com/gardavex/libmmi1568/GardavexMmiListener1568
 	/// </java-name>
-	[Register ("com/gardavex/libmmi1568/GardavexMmiListener1568", "", "Com.Gardavex.Libmmi1568.IGardavexMmiListener1568Invoker")]
 	public partial interface IGardavexMmiListener1568 : IJavaObject, IDisposable, global::Java.Interop.IJavaPeerable {
-		/// <summary>
-		/// This listener binds a separate Java interface in the libmmi1568 package. Members with
-		/// the same name as in the 1562 listener are registered against this interface's invoker,
-		/// so one handler class cannot satisfy both interfaces through a single registration.
-		/// </summary>
-		[Register ("OnRespSuccess", "(Ljava/lang/String;)V", "GetOnRespSuccess_Ljava_lang_String_Handler:Com.Gardavex.Libmmi1568.IGardavexMmiListener1568Invoker, Melsavia.Binding.Android.SolraNo")]
-		void OnRespSuccess (string? p0);
 
 		[Register ("notifyAdvancedPassthroughOnOff", "(B)V", "GetNotifyAdvancedPassthroughOnOff_BHandler:Com.Gardavex.Libmmi1568.IGardavexMmiListener1568Invoker, Melsavia.Binding.Android.SolraNo")]
 		void NotifyAdvancedPassthroughOnOff (sbyte p0);
@@ -50,9 +42,6 @@ namespace Com.Gardavex.Libmmi1568 {
 		[Register ("notifySetShareModeStatus", "(B)V", "GetNotifySetShareModeStatus_BHandler:Com.Gardavex.Libmmi1568.IGardavexMmiListener1568Invoker, Melsavia.Binding.Android.SolraNo")]
 		void NotifySetShareModeStatus (sbyte p0);
 
-		[Register ("notifyShareModeState", "(B)V", "GetNotifyShareModeState_BHandler:Com.Gardavex.Libmmi1568.IGardavexMmiListener1568Invoker, Melsavia.Binding.Android.SolraNo")]
-		void NotifyShareModeState (sbyte p0);
-
 		/// <summary>
 		/// A Java short is a signed 16-bit value, bound here as short.
 		/// </summary>
@@ -64,18 +53,5 @@ namespace Com.Gardavex.Libmmi1568 {
 
 		[Register ("notifyTouchOnOff", "(B)V", "GetNotifyTouchOnOff_BHandler:Com.Gardavex.Libmmi1568.IGardavexMmiListener1568Invoker, Melsavia.Binding.Android.SolraNo")]
 		void NotifyTouchOnOff (sbyte p0);
-
-		[Register ("notifyUpdateDeviceStatus", "(II)V", "GetNotifyUpdateDeviceStatus_IIHandler:Com.Gardavex.Libmmi1568.IGardavexMmiListener1568Invoker, Melsavia.Binding.Android.SolraNo")]
-		void NotifyUpdateDeviceStatus (int p0, int p1);
-
-		/// <summary>
-		/// Has the same JNI name and signature as the 1562 callback but is dispatched through this
-		/// interface's invoker type.
-		/// </summary>
-		[Register ("onResponseTimeout", "()V", "GetOnResponseTimeoutHandler:Com.Gardavex.Libmmi1568.IGardavexMmiListener1568Invoker, Melsavia.Binding.Android.SolraNo")]
-		void OnResponseTimeout ();
-
-		[Register ("onStopped", "(Ljava/lang/String;)V", "GetOnStopped_Ljava_lang_String_Handler:Com.Gardavex.Libmmi1568.IGardavexMmiListener1568Invoker, Melsavia.Binding.Android.SolraNo")]
-		void OnStopped (string? p0);
 	}
 }

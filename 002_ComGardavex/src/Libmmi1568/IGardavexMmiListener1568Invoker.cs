@@ -8,7 +8,7 @@ namespace Com.Gardavex.Libmmi1568 {
 	/// through JNI. DoNotGenerateAcw means no Java callable wrapper is produced for this type.
 	/// </summary>
 	[Register ("com/gardavex/libmmi1568/GardavexMmiListener1568", DoNotGenerateAcw = true)]
-	internal class IGardavexMmiListener1568Invoker : global::Java.Lang.Object, IGardavexMmiListener1568 {
+	internal partial class IGardavexMmiListener1568Invoker : global::Java.Lang.Object, IGardavexMmiListener1568 {
 		/// <summary>
 		/// Shared peer-member table for the Java listener type; it supplies the static class
 		/// reference used by Validate and the managed peer type.

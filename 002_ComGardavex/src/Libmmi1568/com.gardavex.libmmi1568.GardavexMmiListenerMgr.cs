@@ -7,7 +7,7 @@ namespace Com.Gardavex.Libmmi1568 {
 	[global::Android.Runtime.Register ("com/gardavex/libmmi1568/GardavexMmiListenerMgr", DoNotGenerateAcw=true)]
 	public class GardavexMmiListenerMgr : global::Java.Lang.Object {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.gardavex.libmmi1568']/class[@name='GardavexMmiListenerMgr']/field[@name='INSTANCE']"
-		public static global::Com.Gardavex.Libmmi1568.GardavexMmiListenerMgr Instance {
+		public static unsafe global::Com.Gardavex.Libmmi1568.GardavexMmiListenerMgr Instance {
 			[Register ("getInstance", "()Lcom/gardavex/libmmi1568/GardavexMmiListenerMgr;", "")]
 			get {
 				// The id is the Java name plus JNI signature and must match the Java method

@@ -2,7 +2,6 @@
 
 using System;
 using Android.Content;
-using Android.Graphics;
 using Android.OS;
 using Android.Runtime;
 using Com.Gardavex.Libbase.Constant;

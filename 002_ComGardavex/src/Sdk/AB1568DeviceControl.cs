@@ -13,7 +13,6 @@ using Com.Gardavex.Libmmi1568;
 
 namespace Com.Gardavex.Sdk
 {
-    [Register("com/gardavex/sdk/AB1568DeviceControl", DoNotGenerateAcw = true)]
     public partial class AB1568DeviceControl : SDKBaseControl, IGardavexAncListener, IGardavexMmiListener, IGardavexMmiListener1568, IGardavexDeviceControl, IGardavexBaseControl
     {
         /// <summary>

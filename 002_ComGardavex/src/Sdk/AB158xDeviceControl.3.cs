@@ -11,31 +11,6 @@ namespace Com.Gardavex.Sdk
 {
     public partial class AB158xDeviceControl
     {
-        /// <summary>
-        /// The connector name lets a managed subclass override this, so the call goes through
-        /// InvokeVirtualVoidMethod. Members registered with an empty connector use the non-virtual
-        /// invoke instead.
-        /// </summary>
-        [Register("getGameMicVolume", "(Lcom/gardavex/sdk/api/control/GardavexDeviceListener;)V", "GetGetGameMicVolume_Lcom_solrano_api_control_GardavexDeviceListener_Handler")]
-        public virtual unsafe void GetGameMicVolume(IGardavexDeviceListener listener)
-        {
-            try
-            {
-                // The stackalloc size must equal the number of parameters in the JNI signature.
-                // One listener here.
-                JniArgumentValue* args = stackalloc JniArgumentValue[1];
-                // A null listener is passed to Java as a null reference. Otherwise the listener
-                // must be a Java.Lang.Object peer, or the cast throws.
-                args[0] = new JniArgumentValue(listener == null ? IntPtr.Zero : ((Java.Lang.Object)listener).Handle);
-                _members.InstanceMethods.InvokeVirtualVoidMethod("getGameMicVolume.(Lcom/gardavex/sdk/api/control/GardavexDeviceListener;)V", this, args);
-            }
-            finally
-            {
-                // Keeps the managed peer reachable until the Java call returns, so its handle
-                // cannot be collected while Java is still using it.
-                GC.KeepAlive(listener);
-            }
-        }
 
         /// <summary>
         /// The empty connector means Java cannot dispatch into a managed override, so this is

@@ -14,6 +14,9 @@ namespace Melsavia.Core.Analytics
         /// <summary>
         /// None is the highest value, so a level threshold set to None filters out everything else.
         /// </summary>
-        None
+        None,
+        VERBOSE = Verbose,
+        INFO = Info,
+        Min = Verbose
     }
 }

@@ -89,7 +89,7 @@ namespace Melsavia.Core.Analytics
 
         protected virtual string GetAttachmentLogString()
         {
-            return Logger.GetPersistentLog(Melsavia.Core.Utilities.Logger.Instance.OutFilename);
+            return Logger.GetPersistentLog(Melsavia.Core.Logger.Instance.OutFilename);
         }
 
         /// <summary>

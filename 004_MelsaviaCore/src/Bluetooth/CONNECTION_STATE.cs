@@ -25,6 +25,10 @@ namespace Melsavia.Core.Bluetooth
         /// </summary>
         CONNECTED,
 
+        DISCONNECTING,
+
+        UNKNOWN,
+
         /// <summary>
         /// Set apart from the sequential states, so it must not be treated as part of the 0–3
         /// progression.

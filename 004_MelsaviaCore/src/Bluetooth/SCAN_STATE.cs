@@ -18,6 +18,10 @@ namespace Melsavia.Core.Bluetooth
         /// <summary>
         /// Unknown
         /// </summary>
-        UNKNOWN
+        UNKNOWN,
+
+        OFF = NOT_SCANNING,
+
+        STATE_OFF = NOT_SCANNING
     }
 }

@@ -17,7 +17,12 @@ namespace Melsavia.Core.Platform
         MACOS,
         IOS,
         ANDROID,
-        UNKNOWN
+        IPADOS,
+        UNKNOWN,
+        NATIVE_PLATFORM_ANDROID = ANDROID,
+        NATIVE_PLATFORM_IOS = IOS,
+        iOS = IOS,
+        _IOS = IOS
     }
 
     public interface IPlatformInfo
@@ -68,7 +73,11 @@ namespace Melsavia.Core.Platform
         FAILED_GRS_DISCONNECT = 6,
         FAILED_TO_MAC_ADDRESS_SCAN = 7,
         FAILED_TO_MAX_RETRIES_WATCHDOG = 8,
-        FAILED_OTHER_REASON = 255
+        FAILED_OTHER_REASON = 255,
+        INIT_IMAGE = FAILED_TO_PARSE_IMAGE,
+        INIT_UPDATER = FAILED_TO_INIT_UPDATER,
+        FAILED_GRS_DC = FAILED_GRS_DISCONNECT,
+        FAILED_SCANNING_MAC_ADDRESS = FAILED_TO_MAC_ADDRESS_SCAN
     }
 
 }

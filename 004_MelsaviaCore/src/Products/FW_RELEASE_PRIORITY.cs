@@ -12,5 +12,8 @@ namespace Melsavia.Core.Products
         LOW = 1,
         NORMAL = 2,
         CRITICAL = 3,
+        HIGH = 4,
+        MANDATORY = CRITICAL,
+        NOT_AVAILABLE = NONE,
     }
 }

@@ -20,6 +20,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Timers;
+using Timer = System.Timers.Timer;
 using UtilitiesClass = Melsavia.Core.Utilities.Utilities;
 
 namespace Melsavia.Core.Products

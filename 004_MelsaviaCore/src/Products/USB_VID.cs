@@ -9,6 +9,10 @@ namespace Melsavia.Core.Products
         /// </summary>
         SELRIMEX = 0x10F5,
         EVVEZO = 0x1E7D,
+        /// <summary>
+        /// The chip maker's ID that BLE devices advertise; shown in logs only.
+        /// </summary>
+        GARDAVEX = 0x0000,
     }
 
 }

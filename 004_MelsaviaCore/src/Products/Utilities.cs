@@ -1,4 +1,3 @@
-using Melsavia.Core.Collections;
 using Melsavia.Core.Products.Audio.Headsets.IcemanPC;
 using Melsavia.Core.Products.Audio.Headsets.MerlinP;
 using Melsavia.Core.Products.Audio.Headsets.MerlinPC;
@@ -9,7 +8,6 @@ using Melsavia.Core.Products.Audio.Headsets.SparrowX;
 using Melsavia.Core.Products.Audio.Headsets.ThunderbirdP;
 using Melsavia.Core.Products.Audio.Headsets.ThunderbirdPC;
 using Melsavia.Core.Products.Audio.Headsets.ThunderbirdX;
-using Melsavia.Core.Statistics;
 using Melsavia.Core.Utilities;
 using System;
 using System.Collections.Generic;

@@ -3,7 +3,6 @@ using Melsavia.Core.Diagnostic;
 using Melsavia.Core.Hotkeys;
 using Melsavia.Core.Products;
 using Melsavia.Core.Utilities;
-using  Cache = Melsavia.Core.Storage.CacheKeys;
 
 namespace Melsavia.Core.Storage;
 

@@ -9,5 +9,8 @@ public enum BATTERY_LEVEL
     MID,
     HIGH,
     FULL,
-    UKNOWN
+    UKNOWN,
+    CRITICALLY_LOW,
+    EMPTY,
+    UNKNOWN = UKNOWN
 }

@@ -8,5 +8,6 @@ public enum DEVELOPMENT_OPTION
 {
     NONE = 0,
     SHAKE_TO_LOG = 1,
-    FAKE_CONNECT_BUTTONS = 2
+    FAKE_CONNECT_BUTTONS = 2,
+    BLE_STACK_PI = 4
 }

@@ -8,5 +8,11 @@ public enum DEVICE_TYPE
     IMAGE,
     RX,
     TX,
-    TX_II
+    TX_II,
+    UNKNOWN,
+    TRANSMITTER,
+    HEADSET,
+    CONTENT,
+    AUDIO,
+    AUDIO_1
 }

@@ -12,5 +12,7 @@ public enum SOCIAL_MEDIA
     YOUTUBE = 5,
     SELRIMEX_BLOG = 6,
     TECH_SUPPORT = 7,
-    UNKNOWN = 8
+    UNKNOWN = 8,
+    TURTLE_TECH_SUPPORT = 9,
+    TB_YOUTUBE = 10
 }

@@ -19,7 +19,7 @@ using Newtonsoft.Json;
 using Melsavia.Core.Products;
 using Melsavia.Core.Products.Audio.Headsets;
 using Melsavia.Core.Products.Audio.Headsets.Settings;
-using static Melsavia.Core.Products.ProductIDManager;
+using Settings = Melsavia.Core.Products.Audio.Headsets.Settings;
 using Microsoft.Maui.ApplicationModel;
 
 namespace Melsavia.Core.Utilities
@@ -34,7 +34,7 @@ namespace Melsavia.Core.Utilities
         /// Parses with the current culture. A null, empty or non-numeric string, or one outside the
         /// int range, gives defaultValue.
         /// </summary>
-        public static int TryParse(this string value, int defaultValue)
+        public static int TryParse(this string value, int defaultValue = 0)
         {
             return int.TryParse(value, out var result) ? result : defaultValue;
         }
@@ -59,7 +59,7 @@ namespace Melsavia.Core.Utilities
         /// Only the exact strings "1" and "0" are recognised. " 1", "01" and "true" all give
         /// defaultValue.
         /// </summary>
-        public static bool TryParseFromInt(this string value, bool defaultValue)
+        public static bool TryParseFromInt(this string value, bool defaultValue = false)
         {
             if (value.Equals("1") || value.Equals("0"))
             {
@@ -72,7 +72,7 @@ namespace Melsavia.Core.Utilities
         /// Matches the decimal text of each enum's numeric value exactly, so "02" or " 2" never
         /// match. Any other value, including other defined members, gives defaultValue.
         /// </summary>
-        public static REMAPPABLE_BUTTON_FUNCTION TryParsFromButtonFunction(this string value, REMAPPABLE_BUTTON_FUNCTION defaultValue)
+        public static REMAPPABLE_BUTTON_FUNCTION TryParsFromButtonFunction(this string value, REMAPPABLE_BUTTON_FUNCTION defaultValue = default)
         {
             if (value.Equals(((int)REMAPPABLE_BUTTON_FUNCTION.CYCLE_GAME).ToString()) ||
                 value.Equals(((int)REMAPPABLE_BUTTON_FUNCTION.CHAT_BOOST).ToString()) ||
@@ -93,7 +93,7 @@ namespace Melsavia.Core.Utilities
         /// <summary>
         /// Same exact-text rule as the button parser, limited to the five encoder functions listed.
         /// </summary>
-        public static REMAPPABLE_ENCODER_FUNCTION TryParseFromEncoderFunction(this string value, REMAPPABLE_ENCODER_FUNCTION defaultValue)
+        public static REMAPPABLE_ENCODER_FUNCTION TryParseFromEncoderFunction(this string value, REMAPPABLE_ENCODER_FUNCTION defaultValue = default)
         {
             if (value.Equals(((int)REMAPPABLE_ENCODER_FUNCTION.BASS_BOOST).ToString()) ||
                 value.Equals(((int)REMAPPABLE_ENCODER_FUNCTION.CHAT_VOLUME).ToString()) ||
@@ -121,7 +121,7 @@ namespace Melsavia.Core.Utilities
         /// Only BLUETOOTH and ULL are accepted. Once the guard passes, anything that is not
         /// BLUETOOTH must be ULL.
         /// </summary>
-        public static GSI_AUDIO_MODE TryParseFromGSIMODE(this string value, GSI_AUDIO_MODE defaultValue)
+        public static GSI_AUDIO_MODE TryParseFromGSIMODE(this string value, GSI_AUDIO_MODE defaultValue = default)
         {
             if (value.Equals(((int)GSI_AUDIO_MODE.BLUETOOTH).ToString()) ||
                 value.Equals(((int)GSI_AUDIO_MODE.ULL).ToString()))
@@ -140,7 +140,7 @@ namespace Melsavia.Core.Utilities
         /// The guard lets only the three listed presets reach the switch, so its throwing arm is
         /// never hit from here.
         /// </summary>
-        public static SHH_PRESET TryParseFromSHHPreset(this string value, SHH_PRESET defaultValue)
+        public static SHH_PRESET TryParseFromSHHPreset(this string value, SHH_PRESET defaultValue = default)
         {
             if (value.Equals(((int)SHH_PRESET.LEGACY).ToString()) ||
                 value.Equals(((int)SHH_PRESET.FOOTSTEPS).ToString()) ||
@@ -164,7 +164,7 @@ namespace Melsavia.Core.Utilities
         /// <summary>
         /// Exact text match against CONNECTED and DISCONNECTED. Other text gives defaultValue.
         /// </summary>
-        public static TX_PAIRED TryParseFromTxPaired(this string value, TX_PAIRED defaultValue)
+        public static TX_PAIRED TryParseFromTxPaired(this string value, TX_PAIRED defaultValue = default)
         {
             if (value.Equals(((int)TX_PAIRED.CONNECTED).ToString()) ||
                 value.Equals(((int)TX_PAIRED.DISCONNECTED).ToString()))
@@ -186,7 +186,7 @@ namespace Melsavia.Core.Utilities
         /// Only PC_MODE and XBOX_MODE pass the guard, so BLUETOOTH_MODE can only come back as
         /// defaultValue.
         /// </summary>
-        public static TX_POSITION TryParseFromTXPositon(this string value, TX_POSITION defaultValue)
+        public static TX_POSITION TryParseFromTXPositon(this string value, TX_POSITION defaultValue = default)
         {
             if (value.Equals(((int)TX_POSITION.PC_MODE).ToString()) ||
                 value.Equals(((int)TX_POSITION.XBOX_MODE).ToString()))
@@ -206,7 +206,7 @@ namespace Melsavia.Core.Utilities
         /// All four models pass the guard, so the fallback arm returning NONE is not reached from
         /// this method.
         /// </summary>
-        public static TX_MODEL TryParseFromTXModel(this string value, TX_MODEL defaultValue)
+        public static TX_MODEL TryParseFromTXModel(this string value, TX_MODEL defaultValue = default)
         {
             if (value.Equals(((int)TX_MODEL.NONE).ToString()) ||
                 value.Equals(((int)TX_MODEL.XBOX).ToString()) ||
@@ -229,7 +229,7 @@ namespace Melsavia.Core.Utilities
         /// <summary>
         /// Only the five listed shutoff times pass the guard. Other values give defaultValue.
         /// </summary>
-        public static Settings.AUTO_SHUTOFF_TIME TryParseFromAutoShutoffTime(this string value, Settings.AUTO_SHUTOFF_TIME defaultValue)
+        public static Settings.AUTO_SHUTOFF_TIME TryParseFromAutoShutoffTime(this string value, Settings.AUTO_SHUTOFF_TIME defaultValue = default)
         {
             if (value.Equals(((int)Settings.AUTO_SHUTOFF_TIME.OFF).ToString()) ||
                 value.Equals(((int)Settings.AUTO_SHUTOFF_TIME.FIVE_MINUTES).ToString()) ||
@@ -254,7 +254,7 @@ namespace Melsavia.Core.Utilities
         /// <summary>
         /// The guard admits the four listed game presets only. Other values give defaultValue.
         /// </summary>
-        public static GAME_BASIC_EQ TryParseFromBasicGamePreset(this string value, GAME_BASIC_EQ defaultValue)
+        public static GAME_BASIC_EQ TryParseFromBasicGamePreset(this string value, GAME_BASIC_EQ defaultValue = default)
         {
             if (value.Equals(((int)GAME_BASIC_EQ.SIGNATURE_SOUND).ToString()) ||
                 value.Equals(((int)GAME_BASIC_EQ.BASS_BOOST).ToString()) ||
@@ -277,7 +277,7 @@ namespace Melsavia.Core.Utilities
         /// <summary>
         /// The guard admits the four listed mic presets only. Other values give defaultValue.
         /// </summary>
-        public static MIC_BASIC_EQ TryParseFromBasicMicPreset(this string value, MIC_BASIC_EQ defaultValue)
+        public static MIC_BASIC_EQ TryParseFromBasicMicPreset(this string value, MIC_BASIC_EQ defaultValue = default)
         {
             if (value.Equals(((int)MIC_BASIC_EQ.SIGNATURE_SOUND).ToString()) ||
                 value.Equals(((int)MIC_BASIC_EQ.FULL).ToString()) ||
@@ -646,6 +646,14 @@ namespace Melsavia.Core.Utilities
         public static byte[] ByteArray(this List<byte> byteList)
         {
             return byteList.ToArray();
+        }
+
+        /// <summary>
+        /// The domain's name as it stands in the host names of the ACP services, e.g. "selrimex".
+        /// </summary>
+        public static string GetString(this Domain domain)
+        {
+            return domain == Domain.Evvezo ? "evvezo" : "selrimex";
         }
 
         /// <summary>

@@ -11,8 +11,7 @@ namespace Com.Gardavex.Libanc.Stage {
 	/// DoNotGenerateAcw means no Java callable wrapper is generated for this type; it only binds to
 	/// the existing Java interface.
 	/// </summary>
-	[global::Android.Runtime.Register ("com/gardavex/libanc/stage/IGardavexAncStage", DoNotGenerateAcw=true)]
-	internal class IGardavexAncStageInvoker : global::Java.Lang.Object, IGardavexAncStage {
+	internal partial class IGardavexAncStageInvoker : global::Java.Lang.Object, IGardavexAncStage {
 		/// <summary>
 		/// This is the interface class from the registered peer members. It is used only by
 		/// Validate for the instance-of check.

@@ -7,8 +7,7 @@ namespace Com.Gardavex.Libanc.Statemachine {
 	/// Wraps a Java object known only by this listener interface so .NET code can call it;
 	/// DoNotGenerateAcw means no Java class is generated for this type.
 	/// </summary>
-	[global::Android.Runtime.Register("com/gardavex/libanc/statemachine/GardavexAncUserTriggerStateListener", DoNotGenerateAcw=true)]
-	internal class IGardavexAncUserTriggerStateListenerInvoker : global::Java.Lang.Object, IGardavexAncUserTriggerStateListener {
+	internal partial class IGardavexAncUserTriggerStateListenerInvoker : global::Java.Lang.Object, IGardavexAncUserTriggerStateListener {
 		/// <summary>
 		/// Global reference to the runtime class of the wrapped object; method IDs are looked up
 		/// against it, so it must live until Dispose.

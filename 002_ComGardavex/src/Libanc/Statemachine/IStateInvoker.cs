@@ -6,8 +6,7 @@ namespace Com.Gardavex.Libanc.Statemachine {
 	/// <summary>
 	/// Wraps a Java object known only as IState so .NET code can call it.
 	/// </summary>
-	[global::Android.Runtime.Register ("com/gardavex/libanc/statemachine/IState", DoNotGenerateAcw=true)]
-	internal class IStateInvoker : global::Java.Lang.Object, IState {
+	internal partial class IStateInvoker : global::Java.Lang.Object, IState {
 		/// <summary>
 		/// Global class reference used for method lookups; released in Dispose.
 		/// </summary>

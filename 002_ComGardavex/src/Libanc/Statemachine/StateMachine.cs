@@ -605,7 +605,7 @@ namespace Com.Gardavex.Libanc.Statemachine
 				var __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_s);
 				// A null Throwable is passed as a Java null, the same as a missing cause.
-				__args [1] = new JniArgumentValue (e == null ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+				__args [1] = new JniArgumentValue (e == null ? IntPtr.Zero : e.Handle);
 				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_s);

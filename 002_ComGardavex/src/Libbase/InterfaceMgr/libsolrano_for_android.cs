@@ -6,8 +6,7 @@ using Java.Interop;
 
 namespace Com.Gardavex.Libbase.InterfaceMgr {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.gardavex.libbase.interfaceMgr']/interface[@name='GardavexMgrInterface']"
-	[Register ("com/gardavex/libbase/interfaceMgr/GardavexMgrInterface", DoNotGenerateAcw=true)]
-	internal class IGardavexMgrInterfaceInvoker : Java.Lang.Object, global::Com.Gardavex.Libbase.InterfaceMgr.IGardavexMgrInterface {
+	internal partial class IGardavexMgrInterfaceInvoker : Java.Lang.Object, global::Com.Gardavex.Libbase.InterfaceMgr.IGardavexMgrInterface {
 
 		/// <summary>
 		/// JNI lookups for the Java interface are cached here and resolved by name, so the string

@@ -6,8 +6,7 @@ using Java.Interop;
 
 namespace Com.Gardavex.Libcommon.Stage {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.gardavex.libcommon.stage']/interface[@name='IGardavexCommonStage']"
-	[global::Android.Runtime.Register ("com/gardavex/libcommon/stage/IGardavexCommonStage", DoNotGenerateAcw=true)]
-	internal class IGardavexCommonStageInvoker : global::Java.Lang.Object, global::Com.Gardavex.Libcommon.Stage.IGardavexCommonStage {
+	internal partial class IGardavexCommonStageInvoker : global::Java.Lang.Object, global::Com.Gardavex.Libcommon.Stage.IGardavexCommonStage {
 
 		/// <summary>
 		/// JNI peer data for the Java interface; the type name string must match the Register

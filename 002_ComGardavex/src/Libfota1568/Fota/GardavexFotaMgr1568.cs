@@ -1012,7 +1012,7 @@ namespace Com.Gardavex.Libfota1568.Fota {
 			get {
 				const string __id = "getClientSkipType.()Lcom/gardavex/libfota1568/fota/stage/IGardavexFotaStage$SKIP_TYPE;";
 				// A Java null return yields null here despite the null-forgiving operator.
-				return global::Java.Lang.Object.GetObject<global::Com.Gardavex.Libfota1568.Fota.Stage.IGardavexFotaStage.SKIP_TYPE> (_members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null), JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Gardavex.Libfota1568.Fota.Stage.IGardavexFotaStage.SKIP_TYPE> (_members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 			[Register ("setClientSkipType", "(Lcom/gardavex/libfota1568/fota/stage/IGardavexFotaStage$SKIP_TYPE;)V", "")]
 			set {
@@ -1043,7 +1043,7 @@ namespace Com.Gardavex.Libfota1568.Fota {
 		public unsafe global::Com.Gardavex.Libfota1568.Fota.FotaSetting.FotaDualSettings FotaDualSettings {
 			get {
 				const string __id = "getFotaDualSettings.()Lcom/gardavex/libfota1568/fota/fotaSetting/FotaDualSettings;";
-				return global::Java.Lang.Object.GetObject<global::Com.Gardavex.Libfota1568.Fota.FotaSetting.FotaDualSettings> (_members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null), JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Gardavex.Libfota1568.Fota.FotaSetting.FotaDualSettings> (_members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -1054,7 +1054,7 @@ namespace Com.Gardavex.Libfota1568.Fota {
 				const string __id = "getFotaInputStream.()Ljava/io/InputStream;";
 				// Each get wraps the returned Java stream anew. Reads through any of those
 				// wrappers advance the one Java stream.
-				return global::Android.Runtime.InputStreamInvoker.FromJniHandle (_members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null), JniHandleOwnership.TransferLocalRef)!;
+				return global::Android.Runtime.InputStreamInvoker.FromJniHandle (_members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -1063,7 +1063,7 @@ namespace Com.Gardavex.Libfota1568.Fota {
 		public unsafe global::System.IO.Stream FotaInputStreamPartner {
 			get {
 				const string __id = "getFotaInputStreamPartner.()Ljava/io/InputStream;";
-				return global::Android.Runtime.InputStreamInvoker.FromJniHandle (_members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null), JniHandleOwnership.TransferLocalRef)!;
+				return global::Android.Runtime.InputStreamInvoker.FromJniHandle (_members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -1149,7 +1149,7 @@ namespace Com.Gardavex.Libfota1568.Fota {
 		public unsafe global::Com.Gardavex.Libfota1568.Fota.FotaSetting.FotaSingleSettings FotaSingleSettings {
 			get {
 				const string __id = "getFotaSingleSettings.()Lcom/gardavex/libfota1568/fota/fotaSetting/FotaSingleSettings;";
-				return global::Java.Lang.Object.GetObject<global::Com.Gardavex.Libfota1568.Fota.FotaSetting.FotaSingleSettings> (_members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null), JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Gardavex.Libfota1568.Fota.FotaSetting.FotaSingleSettings> (_members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -1194,7 +1194,7 @@ namespace Com.Gardavex.Libfota1568.Fota {
 		public unsafe global::Com.Gardavex.Liblinker.Host.AbstractHost? Host {
 			get {
 				const string __id = "getHost.()Lcom/gardavex/liblinker/host/AbstractHost;";
-				return global::Java.Lang.Object.GetObject<global::Com.Gardavex.Liblinker.Host.AbstractHost> (_members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Gardavex.Liblinker.Host.AbstractHost> (_members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -1243,7 +1243,7 @@ namespace Com.Gardavex.Libfota1568.Fota {
 		public unsafe global::Com.Gardavex.Liblinker.Model.LinkParam? LinkParam {
 			get {
 				const string __id = "getLinkParam.()Lcom/gardavex/liblinker/model/LinkParam;";
-				return global::Java.Lang.Object.GetObject<global::Com.Gardavex.Liblinker.Model.LinkParam> (_members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Gardavex.Liblinker.Model.LinkParam> (_members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			[Register ("setLinkParam", "(Lcom/gardavex/liblinker/model/LinkParam;)V", "")]
 			set {
@@ -1292,7 +1292,7 @@ namespace Com.Gardavex.Libfota1568.Fota {
 				const string __id = "getUnfairFlowLocker.()Ljava/util/concurrent/locks/ReentrantLock;";
 				// The lock returned here is the same Java object as the one MUnfairFlowLocker
 				// reads, so the same unlock-on-the-locking-thread rule applies.
-				return global::Java.Lang.Object.GetObject<global::Java.Util.Concurrent.Locks.ReentrantLock> (_members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null), JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Java.Util.Concurrent.Locks.ReentrantLock> (_members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 

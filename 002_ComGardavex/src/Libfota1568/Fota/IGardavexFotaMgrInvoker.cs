@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Com.Gardavex.Libbase.Constant;
 using Com.Gardavex.Libfota1568.Fota;
-using Com.Gardavex.Libfota1568.Fota.FotaSetting;
+using static Com.Gardavex.Libfota1568.Fota.FotaSetting;
 using Com.Gardavex.Libfota1568.Fota.Stage;
 using Com.Gardavex.Liblinker.Host;
 using Java.Interop;

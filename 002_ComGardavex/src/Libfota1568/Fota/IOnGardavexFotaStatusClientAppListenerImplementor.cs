@@ -39,7 +39,7 @@ namespace Com.Gardavex.Libfota1568.Fota
       /// One listener serves all eighteen callbacks; any handler field left null makes its callback
       /// do nothing.
       /// </summary>
-      public IOnGardavexFotaStatusClientAppListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+      public unsafe IOnGardavexFotaStatusClientAppListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
       {
         // If a handle already exists, the Java side activated this peer, and creating another Java
         // instance would leak it.

@@ -13,7 +13,7 @@ namespace Com.Gardavex.Libha.Stage
     /// fails at load time.
     /// </summary>
     [global::Android.Runtime.Register ("com/gardavex/libha/stage/HaStage", DoNotGenerateAcw=true)]
-    public class HaStage : Java.Lang.Object, global::Com.Gardavex.Libha.IGardavexHaStage, global::Com.Gardavex.Liblinker.Host.TxScheduler.ITxScheduledData
+    public class HaStage : Java.Lang.Object, global::Com.Gardavex.Libha.Stage.IGardavexHaStage, global::Com.Gardavex.Liblinker.Host.TxScheduler.ITxScheduledData
     {
         [global::Android.Runtime.Register ("gGardavexHaListenerMgr")]
         

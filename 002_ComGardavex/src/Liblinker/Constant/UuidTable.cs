@@ -166,7 +166,7 @@ namespace Com.Gardavex.Liblinker.Constant
 		/// &lt;init&gt;
 		/// </java-name>
 		[Register (".ctor", "()V", "")]
-		public UuidTable () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe UuidTable () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle means a Java-side subclass constructor already made the peer, so
 			// creating a second Java object must be skipped.

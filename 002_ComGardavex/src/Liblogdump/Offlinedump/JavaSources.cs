@@ -122,7 +122,7 @@ namespace Com.Gardavex.Liblogdump.Minidump {
 	/// com/gardavex/liblogdump/minidump/LogDumpParser
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/gardavex/liblogdump/minidump/LogDumpParser", DoNotGenerateAcw=true)]
-	public class LogDumpParser : global::Com.Gardavex.Liblogdump.Minidump.AbstractLogParser {
+	public class LogDumpParser : global::Com.Gardavex.Liblogdump.Stage.AbstractLogParser {
 		internal static new IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;

@@ -2,10 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using Android.Runtime;
+using Java.Interop;
 using Com.Gardavex.Liblinker.Constant;
-using Com.Gardavex.Liblinker.Host.TxScheduler;
-using Com.Gardavex.Libmmi1562.Stage.Bridge;
-using Com.Gardavex.Libmmi1562.Stage.Peq;
+using static Com.Gardavex.Liblinker.Host.TxScheduler;
 using Com.Gardavex.Libmmi1562.Stage;
 
 namespace Com.Gardavex.Libmmi1562.Stage {

@@ -138,7 +138,6 @@ namespace Com.Gardavex.Libmmi1562.Utility {
 namespace Com.Gardavex.Libmmi1562.Stage {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.gardavex.libmmi1562.stage']/interface[@name='IGardavexMmiStage']"
-	[Register ("com/gardavex/libmmi1562/stage/IGardavexMmiStage", "", "Com.Gardavex.Libmmi1562.Stage.IGardavexMmiStageInvoker")]
 	public partial interface IGardavexMmiStage : IJavaObject, IJavaPeerable {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.gardavex.libmmi1562.stage']/interface[@name='IGardavexMmiStage']/method[@name='getCompletedTaskCount' and count(parameter)=0]"

@@ -1,12 +1,8 @@
 using System;
 using Android.Runtime;
 using Java.Lang;
-using Android.App;
 using Android.Content;
-using Android.Graphics;
 using Android.OS;
-using Android.Util;
-using Android.Widget;
 using System.Transactions;
 
 namespace Com.Gardavex.Libmmi1568.Stage

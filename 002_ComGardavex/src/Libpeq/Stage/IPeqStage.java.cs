@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Gardavex.Libpeq.Stage {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.gardavex.libpeq.stage']/interface[@name='IPeqStage']"

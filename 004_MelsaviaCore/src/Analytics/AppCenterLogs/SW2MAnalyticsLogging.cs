@@ -522,7 +522,7 @@ namespace Melsavia.Core.Analytics.AppCenterLogs
                 this._logDictionary.Clear();
                 
                 var title = "APP_FAST_RELAUNCH";
-                var timeDifference = Utilities.Utilities.String(this.StartAppTimer.Elapsed);
+                var timeDifference = Core.Utilities.Utilities.String(this.StartAppTimer.Elapsed);
 
                 AddKeyValue("Device Type", platformInfo.HardwareDescription);
                 AddKeyValue("OS Version", platformInfo.NumericVersion);
@@ -888,55 +888,55 @@ namespace Melsavia.Core.Analytics.AppCenterLogs
             {
                 // the classic device
                 // Log those values that contain the present BLE returned values. Others are no connect match
-                if (item.Contains("No Connect TB AARX") && item.Contains(Utilities.Utilities.BLEName(product)))
+                if (item.Contains("No Connect TB AARX") && item.Contains(Utilities.BLEName(product)))
                 {
                     pairedDevice = "No Connect TB AARX";
                     break;
                 }
-                else if (item.Contains("No Connect TB 5PRX") && item.Contains(Utilities.Utilities.BLEName(product)))
+                else if (item.Contains("No Connect TB 5PRX") && item.Contains(Utilities.BLEName(product)))
                 {
                     pairedDevice = "No Connect TB 5PRX";
                     break;
                 }
-                else if (item.Contains("No Connect TB 5PC3X") && item.Contains(Utilities.Utilities.BLEName(product)))
+                else if (item.Contains("No Connect TB 5PC3X") && item.Contains(Utilities.BLEName(product)))
                 {
                     pairedDevice = "No Connect TB 5PC3X";
                     break;
                 }
 
-                else if (item.Contains("No Connect TB 5XRX") && item.Contains(Utilities.Utilities.BLEName(product)))
+                else if (item.Contains("No Connect TB 5XRX") && item.Contains(Utilities.BLEName(product)))
                 {
                     pairedDevice = "No Connect TB 5XRX";
                     break;
                 }
-                else if (item.Contains("No Connect TB 6P3RX") && item.Contains(Utilities.Utilities.BLEName(product)))
+                else if (item.Contains("No Connect TB 6P3RX") && item.Contains(Utilities.BLEName(product)))
                 {
                     pairedDevice = "No Connect TB 6P3RX";
                     break;
                 }
-                else if (item.Contains("No Connect TB 6PC3RX") && item.Contains(Utilities.Utilities.BLEName(product)))
+                else if (item.Contains("No Connect TB 6PC3RX") && item.Contains(Utilities.BLEName(product)))
                 {
                     pairedDevice = "No Connect TB 6PC3RX";
                     break;
                 }
 
-                else if (item.Contains("No Connect TB 6X3RX") && item.Contains(Utilities.Utilities.BLEName(product)))
+                else if (item.Contains("No Connect TB 6X3RX") && item.Contains(Utilities.BLEName(product)))
                 {
                     pairedDevice = "No Connect TB 6X3RX";
                     break;
                 }
-                else if (item.Contains("No Connect-TB 7P3RX") && item.Contains(Utilities.Utilities.BLEName(product)))
+                else if (item.Contains("No Connect-TB 7P3RX") && item.Contains(Utilities.BLEName(product)))
                 {
                     pairedDevice = "No Connect-TB 7P3RX";
                     break;
                 }
-                else if (item.Contains("No Connect-TB 7PC3RX") && item.Contains(Utilities.Utilities.BLEName(product)))
+                else if (item.Contains("No Connect-TB 7PC3RX") && item.Contains(Utilities.BLEName(product)))
                 {
                     pairedDevice = "No Connect-TB 7PC3RX";
                     break;
                 }
 
-                else if (item.Contains("No Connect-TB 7X3RX") && item.Contains(Utilities.Utilities.BLEName(product)))
+                else if (item.Contains("No Connect-TB 7X3RX") && item.Contains(Utilities.BLEName(product)))
                 {
                     pairedDevice = "No Connect-TB 7X3RX";
                     break;

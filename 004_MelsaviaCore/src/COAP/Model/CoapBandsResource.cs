@@ -24,14 +24,14 @@ public class CoapBandsResource : ICoapBandResource
             if (string.IsNullOrEmpty(this.OR) == false)
             {
                 // Takes the first single digit in the resource name as the slot number; with no
-                // digit the slot is CUSTOM1.
+                // digit the slot is CUSTOM_1.
                 if (int.TryParse(Regex.Match(this.OR, @"\d{1}")?.Value, out var parsedValue))
                 {
                     return (AEQSLOT)parsedValue;
                 }
             }
 #pragma warning restore CA1304
-            return AEQSLOT.CUSTOM1;
+            return AEQSLOT.CUSTOM_1;
         }
     }
 

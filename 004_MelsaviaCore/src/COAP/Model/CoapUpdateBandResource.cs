@@ -27,11 +27,11 @@ namespace Melsavia.Core.COAP.Model
                 if (!string.IsNullOrEmpty(UP))
                 {
                     // Takes the first single digit anywhere in UP. For example, "EQ3" gives slot
-                    // 3. With no digit, it falls through to UNDEFINED.
+                    // 3. With no digit, it falls through to UNKNOWN.
                     if (Int32.TryParse(Regex.Match(UP, "\\d{1}")?.Value, out int result))
                         return (AEQSLOT)result;
                 }
-                return AEQSLOT.UNDEFINED;
+                return AEQSLOT.UNKNOWN;
             }
         }
 

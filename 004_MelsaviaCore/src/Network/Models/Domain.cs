@@ -8,6 +8,10 @@ namespace Melsavia.Core.Network.Models
     public enum Domain
     {
         SelriMex,
-        Evvezo
+        Evvezo,
+        /// <summary>
+        /// The gaming domain is SelriMex's (vendor 10F5).
+        /// </summary>
+        GAMING = SelriMex
     }
 }

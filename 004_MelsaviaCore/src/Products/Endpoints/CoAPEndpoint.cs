@@ -9,7 +9,6 @@ using Melsavia.Core.Products.DeviceConfig;
 using Melsavia.Core.Products.EventArgs;
 using Melsavia.Core.Products.IOMessages;
 using Melsavia.Core.Products.IOMessages.COAP;
-using Melsavia.Core.Products.RACE;
 using Melsavia.Core.Products.Settings;
 using System.Threading;
 using Melsavia.Core.COAP.Model;
@@ -19,6 +18,7 @@ using CoAPnet.Client;
 
 namespace Melsavia.Core.Products.Endpoints
 {
+    using Utilities = Melsavia.Core.Utilities;
     public abstract class CoapEndpoint : ProductEndpoint
     {
         #region Properties

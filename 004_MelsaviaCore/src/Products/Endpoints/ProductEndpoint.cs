@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Threading;
 using Melsavia.Core.Bluetooth;
 using Melsavia.Core.Bluetooth.EventArgs;
-using Melsavia.Core.Debugging;
 using Melsavia.Core.Platform;
 using Melsavia.Core.Products.DeviceConfig;
 using Melsavia.Core.Products.Endpoints;
@@ -17,6 +16,7 @@ using Timer = System.Timers.Timer;
 
 namespace Melsavia.Core.Products.Endpoints
 {
+    using Utilities = Melsavia.Core.Utilities;
    /// <summary>
    /// This base class sends one request at a time. A queued message is sent only when nothing is
    /// pending, and it stays pending until a valid response, a failure or a timeout. Subclasses must

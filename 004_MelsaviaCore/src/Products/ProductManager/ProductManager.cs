@@ -378,7 +378,7 @@ namespace Melsavia.Core.Products.ProductManager
             {
                 return null;
             }
-            return deviceConfigs.Where(config => Utilities.Utilities.RegexMatch(config.DeviceScanConfiguration.AdvertisementName, ioDevice.BLEName) == true)
+            return deviceConfigs.Where(config => Core.Utilities.Utilities.RegexMatch(config.DeviceScanConfiguration.AdvertisementName, ioDevice.BLEName) == true)
                                 .FirstOrDefault();
         }
 

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Melsavia.Core.Products.Endpoints;
-using Melsavia.Core.Products.USB.Endpoints;
 
 namespace Melsavia.Core.Products.UnsupportedProducts
 {

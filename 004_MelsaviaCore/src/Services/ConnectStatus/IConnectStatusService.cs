@@ -21,6 +21,22 @@ public interface IConnectStatusService
         ApplicationIsAndroidAndBackgroundUpdating = 7,
         HeadsetUpdated,
         UpdateCanceled,
-        Unknown
+        Unknown,
+        ConnectingManual,
+        ConnectingAuto,
+        Disconnected,
+        Suspending,
+        CONNECTED_LANDING,
+        DISCONNECTED,
+        ERROR_USB_HW,
+        AppOff,
+        WaitingConnection,
+        ErrorConnection,
+        Connecting,
+        Connected,
+        CONNECTED_DEVICE,
+        NotConnected,
+        SHOW_CONGRAT,
+        Redirecting
     }
 }

@@ -1,7 +1,4 @@
 using Melsavia.Core.Analytics;
-using Melsavia.Core.Products.Workflows.Values.Description;
-using Melsavia.Core.ViewModels;
-using Melsavia.Core.ViewModels.Base;
 
 namespace Melsavia.Core.Services.Navigation;
 

@@ -10,7 +10,7 @@ namespace Com.Gardavex.Libfota155x.Stage.Common;
 /// library.
 /// </summary>
 [global::Android.Runtime.Register("com/gardavex/libfota155x/stage/common/FotaStage_00_SetLeConnectionParam", DoNotGenerateAcw=true)]
-public class FotaStage_00_SetLeConnectionParam : global::Com.Gardavex.Libfota155x.Stage.Common.FotaStage {
+public class FotaStage_00_SetLeConnectionParam : global::Com.Gardavex.Libfota155x.Stage.FotaStage {
 
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2087:RequiresUnreferencedCode", Justification="Java interop requires reflection.")]
 	[global::Android.Runtime.Register (".ctor", "(Lcom/gardavex/libfota155x/GardavexRaceOtaMgr;[BB)V", "")]

@@ -9,7 +9,7 @@ namespace Com.Gardavex.Libfota155x.Stage.Common;
 /// Java field shared by every instance.
 /// </summary>
 [global::Android.Runtime.Register("com/gardavex/libfota155x/stage/common/FotaStage_00_TwsPing", DoNotGenerateAcw=true)]
-public class FotaStage_00_TwsPing : global::Com.Gardavex.Libfota155x.Stage.Common.FotaStage {
+public class FotaStage_00_TwsPing : global::Com.Gardavex.Libfota155x.Stage.FotaStage {
 
 	/// <summary>
 	/// Static and shared: the getter and setter go to the Java class field, not to one stage.

@@ -6,7 +6,7 @@ namespace Com.Gardavex.Libfota155x.Stage.ForSingle
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='com.gardavex.libfota155x.stage.forSingle']/class[@name='FotaStage_10_InquiryFota']"
     [global::Android.Runtime.Register("com/gardavex/libfota155x/stage/forSingle/FotaStage_10_InquiryFota", DoNotGenerateAcw = true)]
-    public class FotaStage_10_InquiryFota : global::Com.Gardavex.Libfota155x.Stage.ForSingle.FotaStage
+    public class FotaStage_10_InquiryFota : global::Com.Gardavex.Libfota155x.Stage.FotaStage
     {
         /// <summary>
         /// The handle is the JNI class reference for the Java class named in _members. It is
@@ -182,7 +182,7 @@ namespace Com.Gardavex.Libfota155x.Stage.ForSingle
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='com.gardavex.libfota155x.stage.forSingle']/class[@name='FotaStage_10_QueryState']"
     [global::Android.Runtime.Register("com/gardavex/libfota155x/stage/forSingle/FotaStage_10_QueryState", DoNotGenerateAcw = true)]
-    public class FotaStage_10_QueryState : global::Com.Gardavex.Libfota155x.Stage.ForSingle.FotaStage
+    public class FotaStage_10_QueryState : global::Com.Gardavex.Libfota155x.Stage.FotaStage
     {
         internal static new IntPtr class_ref
         {
@@ -312,7 +312,7 @@ namespace Com.Gardavex.Libfota155x.Stage.ForSingle
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='com.gardavex.libfota155x.stage.forSingle']/class[@name='FotaStage_10_Unlock']"
     [global::Android.Runtime.Register("com/gardavex/libfota155x/stage/forSingle/FotaStage_10_Unlock", DoNotGenerateAcw = true)]
-    public class FotaStage_10_Unlock : global::Com.Gardavex.Libfota155x.Stage.ForSingle.FotaStage
+    public class FotaStage_10_Unlock : global::Com.Gardavex.Libfota155x.Stage.FotaStage
     {
         internal static new IntPtr class_ref
         {
@@ -441,7 +441,7 @@ namespace Com.Gardavex.Libfota155x.Stage.ForSingle
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='com.gardavex.libfota155x.stage.forSingle']/class[@name='FotaStage_11_StartTranscation']"
     [global::Android.Runtime.Register("com/gardavex/libfota155x/stage/forSingle/FotaStage_11_StartTranscation", DoNotGenerateAcw = true)]
-    public class FotaStage_11_StartTranscation : global::Com.Gardavex.Libfota155x.Stage.ForSingle.FotaStage
+    public class FotaStage_11_StartTranscation : global::Com.Gardavex.Libfota155x.Stage.FotaStage
     {
         internal static new IntPtr class_ref
         {
@@ -567,7 +567,7 @@ namespace Com.Gardavex.Libfota155x.Stage.ForSingle
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='com.gardavex.libfota155x.stage.forSingle']/class[@name='FotaStage_12_GetEraseStatus']"
     [global::Android.Runtime.Register("com/gardavex/libfota155x/stage/forSingle/FotaStage_12_GetEraseStatus", DoNotGenerateAcw = true)]
-    public class FotaStage_12_GetEraseStatus : global::Com.Gardavex.Libfota155x.Stage.ForSingle.FotaStage
+    public class FotaStage_12_GetEraseStatus : global::Com.Gardavex.Libfota155x.Stage.FotaStage
     {
         internal static new IntPtr class_ref
         {
@@ -686,7 +686,7 @@ namespace Com.Gardavex.Libfota155x.Stage.ForSingle
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='com.gardavex.libfota155x.stage.forSingle']/class[@name='FotaStage_13_ComparePartition']"
     [global::Android.Runtime.Register("com/gardavex/libfota155x/stage/forSingle/FotaStage_13_ComparePartition", DoNotGenerateAcw = true)]
-    public class FotaStage_13_ComparePartition : global::Com.Gardavex.Libfota155x.Stage.ForSingle.FotaStage
+    public class FotaStage_13_ComparePartition : global::Com.Gardavex.Libfota155x.Stage.FotaStage
     {
         /// <summary>
         /// This is the cached JNI class handle for the partition comparison stage.
@@ -824,7 +824,7 @@ namespace Com.Gardavex.Libfota155x.Stage.ForSingle
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='com.gardavex.libfota155x.stage.forSingle']/class[@name='FotaStage_14_ErasePartition']"
     [global::Android.Runtime.Register("com/gardavex/libfota155x/stage/forSingle/FotaStage_14_ErasePartition", DoNotGenerateAcw = true)]
-    public class FotaStage_14_ErasePartition : global::Com.Gardavex.Libfota155x.Stage.ForSingle.FotaStage
+    public class FotaStage_14_ErasePartition : global::Com.Gardavex.Libfota155x.Stage.FotaStage
     {
         internal static new IntPtr class_ref
         {

@@ -9,7 +9,7 @@ namespace Com.Gardavex.Libfota155x.Stage.ForTws {
 	/// and this type only marshals calls across JNI.
 	/// </summary>
 	[global::Android.Runtime.Register("com/gardavex/libfota155x/stage/forTws/FotaStage_20_CheckAgentChannel", DoNotGenerateAcw=true)]
-	public class FotaStage_20_CheckAgentChannel : global::Com.Gardavex.Libfota155x.Stage.ForTws.FotaStage {
+	public class FotaStage_20_CheckAgentChannel : global::Com.Gardavex.Libfota155x.Stage.FotaStage {
 		internal static new IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;

@@ -8,7 +8,7 @@ namespace Com.Gardavex.Libfota155x.Stage.ForTws {
 	/// Managed peer for the Java stage class of the same name; every call is forwarded over JNI.
 	/// </summary>
 	[global::Android.Runtime.Register("com/gardavex/libfota155x/stage/forTws/FotaStage_20_TwsQueryState", DoNotGenerateAcw=true)]
-	public class FotaStage_20_TwsQueryState : global::Com.Gardavex.Libfota155x.Stage.ForTws.FotaStage {
+	public class FotaStage_20_TwsQueryState : global::Com.Gardavex.Libfota155x.Stage.FotaStage {
 		internal static new IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;

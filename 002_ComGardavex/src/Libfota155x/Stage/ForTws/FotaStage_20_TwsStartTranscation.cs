@@ -9,7 +9,7 @@ namespace Com.Gardavex.Libfota155x.Stage.ForTws {
 	/// the registered Java class exactly.
 	/// </summary>
 	[global::Android.Runtime.Register("com/gardavex/libfota155x/stage/forTws/FotaStage_20_TwsStartTranscation", DoNotGenerateAcw=true)]
-	public class FotaStage_20_TwsStartTranscation : global::Com.Gardavex.Libfota155x.Stage.ForTws.FotaStage {
+	public class FotaStage_20_TwsStartTranscation : global::Com.Gardavex.Libfota155x.Stage.FotaStage {
 		internal static new IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;

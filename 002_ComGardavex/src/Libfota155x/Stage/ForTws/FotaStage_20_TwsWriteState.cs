@@ -9,7 +9,7 @@ namespace Com.Gardavex.Libfota155x.Stage.ForTws {
 	/// single state value, the other takes separate agent and partner state values.
 	/// </summary>
 	[global::Android.Runtime.Register("com/gardavex/libfota155x/stage/forTws/FotaStage_20_TwsWriteState", DoNotGenerateAcw=true)]
-	public class FotaStage_20_TwsWriteState : global::Com.Gardavex.Libfota155x.Stage.ForTws.FotaStage {
+	public class FotaStage_20_TwsWriteState : global::Com.Gardavex.Libfota155x.Stage.FotaStage {
 		internal static new IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;

@@ -5,7 +5,7 @@ using System;
 namespace Com.Gardavex.Libfota1562.Stage.ForSingle
 {
     [global::Android.Runtime.RegisterAttribute("com/gardavex/libfota1562/stage/forSingle/FotaStage_00_GetRofsVersion", DoNotGenerateAcw=true)]
-    public partial class FotaStage_00_GetRofsVersion : global::Com.Gardavex.Libfota1562.Stage.ForSingle.FotaStage
+    public partial class FotaStage_00_GetRofsVersion : global::Com.Gardavex.Libfota1562.Stage.FotaStage
     {
         /// <summary>
         /// The JNI class handle comes from the shared peer-members table, so every instance of this

@@ -5,7 +5,7 @@ using System;
 namespace Com.Gardavex.Libfota1562.Stage.ForSingle
 {
     [global::Android.Runtime.RegisterAttribute("com/gardavex/libfota1562/stage/forSingle/FotaStage_00_GetVersion", DoNotGenerateAcw=true)]
-    public partial class FotaStage_00_GetVersion : global::Com.Gardavex.Libfota1562.Stage.ForSingle.FotaStage
+    public partial class FotaStage_00_GetVersion : global::Com.Gardavex.Libfota1562.Stage.FotaStage
     {
         /// <summary>
         /// Every instance shares one JNI class handle, held in the static member table.

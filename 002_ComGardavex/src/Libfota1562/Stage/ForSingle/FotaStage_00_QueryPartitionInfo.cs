@@ -5,7 +5,7 @@ using System;
 namespace Com.Gardavex.Libfota1562.Stage.ForSingle
 {
     [global::Android.Runtime.RegisterAttribute("com/gardavex/libfota1562/stage/forSingle/FotaStage_00_QueryPartitionInfo", DoNotGenerateAcw=true)]
-    public partial class FotaStage_00_QueryPartitionInfo : global::Com.Gardavex.Libfota1562.Stage.ForSingle.FotaStage
+    public partial class FotaStage_00_QueryPartitionInfo : global::Com.Gardavex.Libfota1562.Stage.FotaStage
     {
         /// <summary>
         /// All instances share the JNI class handle held in the static member table.

@@ -5,7 +5,7 @@ using System;
 namespace Com.Gardavex.Libfota1562.Stage.ForSingle
 {
     [global::Android.Runtime.RegisterAttribute("com/gardavex/libfota1562/stage/forSingle/FotaStage_00_QueryState", DoNotGenerateAcw=true)]
-    public partial class FotaStage_00_QueryState : global::Com.Gardavex.Libfota1562.Stage.ForSingle.FotaStage
+    public partial class FotaStage_00_QueryState : global::Com.Gardavex.Libfota1562.Stage.FotaStage
     {
         /// <summary>
         /// The JNI class handle is shared by all instances through the static member table.

@@ -6,7 +6,7 @@ using Java.Interop;
 namespace Com.Gardavex.Libfota1562.Stage.ForSingle {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.gardavex.libfota1562.stage.forSingle']/class[@name='FotaStage_11_EraseFlashPartition']"
 	[global::Android.Runtime.Register ("com/gardavex/libfota1562/stage/forSingle/FotaStage_11_EraseFlashPartition", DoNotGenerateAcw=true)]
-	public class FotaStage_11_EraseFlashPartition : global::Com.Gardavex.Libfota1562.Stage.ForSingle.FotaStage {
+	public class FotaStage_11_EraseFlashPartition : global::Com.Gardavex.Libfota1562.Stage.FotaStage {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.gardavex.libfota1562.stage.forSingle']/class[@name='FotaStage_11_EraseFlashPartition']/field[@name='mTargetRoleId']"
 		[Register ("mTargetRoleId")]
 		protected   int MTargetRoleId {

@@ -6,7 +6,7 @@ using Java.Interop;
 namespace Com.Gardavex.Libfota1562.Stage.ForSingle {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.gardavex.libfota1562.stage.forSingle']/class[@name='FotaStage_13_GetEraseStatus']"
 	[global::Android.Runtime.Register ("com/gardavex/libfota1562/stage/forSingle/FotaStage_13_GetEraseStatus", DoNotGenerateAcw=true)]
-	public class FotaStage_13_GetEraseStatus : global::Com.Gardavex.Libfota1562.Stage.ForSingle.FotaStage {
+	public class FotaStage_13_GetEraseStatus : global::Com.Gardavex.Libfota1562.Stage.FotaStage {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.gardavex.libfota1562.stage.forSingle']/class[@name='FotaStage_13_GetEraseStatus']/field[@name='mErasedNum']"
 		[Register ("mErasedNum")]
 		protected   int MErasedNum {

@@ -6,7 +6,7 @@ using Java.Interop;
 namespace Com.Gardavex.Libfota1562.Stage.ForSingle {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.gardavex.libfota1562.stage.forSingle']/class[@name='FotaStage_14_ComparePartition']"
 	[global::Android.Runtime.Register ("com/gardavex/libfota1562/stage/forSingle/FotaStage_14_ComparePartition", DoNotGenerateAcw=true)]
-	public class FotaStage_14_ComparePartition : global::Com.Gardavex.Libfota1562.Stage.ForSingle.FotaStage {
+	public class FotaStage_14_ComparePartition : global::Com.Gardavex.Libfota1562.Stage.FotaStage {
 		/// <summary>
 		/// Per-class table; this stage binds no instance fields.
 		/// </summary>

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Gardavex.Libfota1562.Stage.ForTws {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.gardavex.libfota1562.stage.forTws']/class[@name='FotaStage_06_StopRelay']"
 	[global::Android.Runtime.Register ("com/gardavex/libfota1562/stage/forTws/FotaStage_06_StopRelay", DoNotGenerateAcw=true)]
-	public class FotaStage_06_StopRelay : global::Com.Gardavex.Libfota1562.Stage.ForTws.FotaStage {
+	public class FotaStage_06_StopRelay : global::Com.Gardavex.Libfota1562.Stage.FotaStage {
 
 		/// <summary>
 		/// JNI class handle for the Java type this wrapper binds. The _members lookup resolves it

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Gardavex.Libfota1562.Stage.ForTws {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.gardavex.libfota1562.stage.forTws']/class[@name='FotaStage_21_EraseFlashPartitionRelay']"
 	[global::Android.Runtime.Register ("com/gardavex/libfota1562/stage/forTws/FotaStage_21_EraseFlashPartitionRelay", DoNotGenerateAcw=true)]
-	public class FotaStage_21_EraseFlashPartitionRelay : global::Com.Gardavex.Libfota1562.Stage.ForTws.FotaStage {
+	public class FotaStage_21_EraseFlashPartitionRelay : global::Com.Gardavex.Libfota1562.Stage.FotaStage {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.gardavex.libfota1562.stage.forTws']/class[@name='FotaStage_21_EraseFlashPartitionRelay']/field[@name='mTargetRoleId']"
 		[Register ("mTargetRoleId")]
 		protected int MTargetRoleId {

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Gardavex.Libfota1562.Stage.ForTws {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.gardavex.libfota1562.stage.forTws']/class[@name='FotaStage_22_WriteFlashRelay']"
 	[global::Android.Runtime.Register ("com/gardavex/libfota1562/stage/forTws/FotaStage_22_WriteFlashRelay", DoNotGenerateAcw=true)]
-	public class FotaStage_22_WriteFlashRelay : global::Com.Gardavex.Libfota1562.Stage.ForTws.FotaStage {
+	public class FotaStage_22_WriteFlashRelay : global::Com.Gardavex.Libfota1562.Stage.FotaStage {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.gardavex.libfota1562.stage.forTws']/class[@name='FotaStage_22_WriteFlashRelay']/field[@name='mTargetRoleId']"
 		[Register ("mTargetRoleId")]
 		protected int MTargetRoleId {

@@ -8,7 +8,7 @@ namespace Com.Gardavex.Libfota1562.Stage.ForTws
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.gardavex.libfota1562.stage.forTws']/class[@name='FotaStage_WriteNVRelay']"
 	[global::Android.Runtime.Register ("com/gardavex/libfota1562/stage/forTws/FotaStage_WriteNVRelay", DoNotGenerateAcw=true)]
-	public class FotaStage_WriteNVRelay : global::Com.Gardavex.Libfota1562.Stage.ForTws.FotaStage {
+	public class FotaStage_WriteNVRelay : global::Com.Gardavex.Libfota1562.Stage.FotaStage {
 		internal static new IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;
@@ -133,7 +133,7 @@ namespace Com.Gardavex.Libfota1562.Stage.ForTws
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.gardavex.libfota1562.stage.forTws']/class[@name='FotaStage_WriteStateRelay']"
 	[global::Android.Runtime.Register ("com/gardavex/libfota1562/stage/forTws/FotaStage_WriteStateRelay", DoNotGenerateAcw=true)]
-	public class FotaStage_WriteStateRelay : global::Com.Gardavex.Libfota1562.Stage.ForTws.FotaStage {
+	public class FotaStage_WriteStateRelay : global::Com.Gardavex.Libfota1562.Stage.FotaStage {
 		internal static new IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;

@@ -174,7 +174,7 @@ namespace Com.Gardavex.Libfota1562.Stage.ForSingle {
 	/// byte[].
 	/// </summary>
 	[global::Android.Runtime.Register ("com/gardavex/libfota1562/stage/forSingle/FotaStage_00_FotaStart", DoNotGenerateAcw=true)]
-	public class FotaStage_00_FotaStart : global::Com.Gardavex.Libfota1562.Stage.ForSingle.FotaStage {
+	public class FotaStage_00_FotaStart : global::Com.Gardavex.Libfota1562.Stage.FotaStage {
 		/// <summary>
 		/// new hides the base member because each binding reports its own Java class, not
 		/// FotaStage's.
@@ -286,7 +286,7 @@ namespace Com.Gardavex.Libfota1562.Stage.ForSingle {
 	/// reports a channel back through PassToMgr as one Java byte.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/gardavex/libfota1562/stage/forSingle/FotaStage_00_GetAudioChannel", DoNotGenerateAcw=true)]
-	public class FotaStage_00_GetAudioChannel : global::Com.Gardavex.Libfota1562.Stage.ForSingle.FotaStage {
+	public class FotaStage_00_GetAudioChannel : global::Com.Gardavex.Libfota1562.Stage.FotaStage {
 		internal static new IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;
@@ -400,7 +400,7 @@ namespace Com.Gardavex.Libfota1562.Stage.ForSingle {
 	/// Stage bound to the existing Java class. Its constructor takes only the manager.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/gardavex/libfota1562/stage/forSingle/FotaStage_00_GetBattery", DoNotGenerateAcw=true)]
-	public class FotaStage_00_GetBattery : global::Com.Gardavex.Libfota1562.Stage.ForSingle.FotaStage {
+	public class FotaStage_00_GetBattery : global::Com.Gardavex.Libfota1562.Stage.FotaStage {
 		/// <summary>
 		/// Binds the protected Java field mAgentOrClient as a raw signed byte, read and written
 		/// through JNI on each access.
@@ -516,7 +516,7 @@ namespace Com.Gardavex.Libfota1562.Stage.ForSingle {
 	/// and it reports back through PassToMgr as a byte[].
 	/// </summary>
 	[global::Android.Runtime.Register ("com/gardavex/libfota1562/stage/forSingle/FotaStage_00_GetFwInfo", DoNotGenerateAcw=true)]
-	public class FotaStage_00_GetFwInfo : global::Com.Gardavex.Libfota1562.Stage.ForSingle.FotaStage {
+	public class FotaStage_00_GetFwInfo : global::Com.Gardavex.Libfota1562.Stage.FotaStage {
 		internal static new IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;

@@ -1,10 +1,11 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Gardavex.Libfota1568.Fota.Statemachine {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.gardavex.libfota1568.fota.statemachine']/class[@name='GardavexLeaFotaStateMachine']"
 	[Register ("com/gardavex/libfota1568/fota/statemachine/GardavexLeaFotaStateMachine", DoNotGenerateAcw=true)]
-	public class GardavexLeaFotaStateMachine : global::Com.Gardavex.Libfota1568.Fota.Com.Android.Internal.Util.StateMachine {
+	public class GardavexLeaFotaStateMachine : global::Com.Gardavex.Libfota1568.Fota.Statemachine.StateMachine {
 		internal new static IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;

@@ -49,7 +49,7 @@ namespace Com.Gardavex.Libfota1568.Fota.Statemachine {
 		static IntPtr Validate (IntPtr handle)
 		{
 			if (!global::Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
-				throw new InvalidCastException ($"Unable to convert instance of type '{global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle)}' to type 'com.gardavex.libfota1568.fota.statemachine.IState'.");
+				throw new InvalidCastException ($"Unable to convert instance of type '{(global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle))}' to type 'com.gardavex.libfota1568.fota.statemachine.IState'.");
 			return handle;
 		}
 

@@ -4,7 +4,6 @@ using Android.Runtime;
 namespace Com.Gardavex.Sdk.Api.Control
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.gardavex.sdk.api.control']/interface[@name='GardavexDeviceControl']"
-	[global::Android.Runtime.Register ("com/gardavex/sdk/api/control/GardavexDeviceControl", DoNotGenerateAcw=true)]
 	internal partial class IGardavexDeviceControlInvoker : global::Java.Lang.Object, global::Com.Gardavex.Sdk.Api.Control.IGardavexDeviceControl {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.gardavex.sdk.api.control']/interface[@name='GardavexDeviceControl']/method[@name='getSidetoneState' and count(parameter)=1 and parameter[1][@type='com.gardavex.sdk.api.control.GardavexDeviceListener']]"
 		public unsafe void GetSidetoneState (global::Com.Gardavex.Sdk.Api.Control.IGardavexDeviceListener? p0)

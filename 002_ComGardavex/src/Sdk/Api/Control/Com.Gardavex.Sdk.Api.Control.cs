@@ -4,7 +4,6 @@ using Android.Runtime;
 namespace Com.Gardavex.Sdk.Api.Control
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.gardavex.sdk.api.control']/interface[@name='GardavexDeviceControl']"
-	[Register ("com/gardavex/sdk/api/control/GardavexDeviceControl", DoNotGenerateAcw=true)]
 	internal partial class IGardavexDeviceControlInvoker : Java.Lang.Object, Com.Gardavex.Sdk.Api.Control.IGardavexDeviceControl {
 		IntPtr class_ref;
 		static Delegate cb_getGardavexMmiMgr;

@@ -1,14 +1,8 @@
 using System;
 
-using Android.App;
 using Android.Content;
-using Android.Graphics;
-using Android.Media;
 using Android.OS;
 using Android.Runtime;
-using Android.Views;
-using Android.Webkit;
-using Android.Widget;
 
 using Java.Interop;
 

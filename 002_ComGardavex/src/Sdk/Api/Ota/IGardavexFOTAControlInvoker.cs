@@ -67,7 +67,7 @@ namespace Com.Gardavex.Sdk.Api.Ota
         static nint Validate (nint handle)
         {
             if (!global::Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
-                throw new global::System.InvalidCastException ($"Unable to convert instance of type '{global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle)}' to type 'com.gardavex.sdk.api.ota.GardavexFOTAControl'.");
+                throw new global::System.InvalidCastException ($"Unable to convert instance of type '{(global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle))}' to type 'com.gardavex.sdk.api.ota.GardavexFOTAControl'.");
             return handle;
         }
 

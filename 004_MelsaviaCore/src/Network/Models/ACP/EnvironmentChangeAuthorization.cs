@@ -9,6 +9,7 @@ namespace Melsavia.Core.Network.Models.ACP
     {
         Authorized,
         Denied,
-        Blocked
+        Blocked,
+        AUTHORIZED = Authorized
     }
 }

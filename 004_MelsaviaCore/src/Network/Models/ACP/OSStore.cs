@@ -6,6 +6,8 @@ namespace Melsavia.Core.Network.Models.ACP
     public enum OSStore
     {
         AppStore,
-        PlayStore
+        PlayStore,
+        APPLE,
+        GOOGLE
     }
 }

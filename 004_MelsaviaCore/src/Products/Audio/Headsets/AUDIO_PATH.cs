@@ -10,5 +10,11 @@ namespace Melsavia.Core.Products.Audio.Headsets
         /// </summary>
         GAME = 0,
         MIC = 1,
+        /// <summary>
+        /// The rotate popup's names: LEFT edits the game path, RIGHT the mic (voice) path.
+        /// </summary>
+        VOICE = MIC,
+        LEFT = GAME,
+        RIGHT = MIC,
     }
 }

@@ -15,6 +15,7 @@ using Melsavia.Core.Products.Audio.Headsets.Workflows.Tasks.Update;
 using Melsavia.Core.Products.Audio.Headsets.Workflows.Update;
 using Melsavia.Core.Products.EventArgs;
 using Melsavia.Core.Products.Settings;
+using Melsavia.Core.Products.Workflows;
 using Melsavia.Core.Products.Workflows.InputOutputs;
 using Melsavia.Core.Products.Workflows.Update;
 using Melsavia.Core.Utilities;
@@ -29,6 +30,7 @@ using System.Threading.Tasks;
 
 namespace Melsavia.Core.Products.Audio.Headsets
 {
+    using Utilities = Melsavia.Core.Utilities;
     /// <summary>
     /// Base for headset products. Mirrors each device setting in a backing field that is created on
     /// first read with a default and replaced wholesale when the device reports a new value, so

@@ -12,5 +12,6 @@ namespace Melsavia.Core.Products.Audio.Headsets
         UPDATE_AVAILABLE,
         UPDATE_READY,
         NONE,
+        FIRMWARE_UPDATE_STATE_FW_AVAILABLE = UPDATE_AVAILABLE,
     }
 }

@@ -33,5 +33,19 @@ namespace Melsavia.Core.Products.Audio.Headsets
         TX_ONE_OFF_TX_TWO_OFF_RX_OFF,
         TX_ONE_ON_TX_TWO_OFF_RX_OFF,
         TX_ONE_ON_TX_TWO_ON_RX_OFF,
+        TX_NVKEYS_AFTER_FAIL,
+        CONNECTING_IDLE_DEVICES,
+        TX_ONE_TX_TWO_RX_COMPLETE,
+        TX_ONE_TX_TWO_RX_INCOMPLETE,
+        UPDATE_READY_TO_RECEIVE_FW,
+        // Other names of the states above.
+        COMPLETED = COMPLETE,
+        INTERNET_ERROR = ERROR_INTERNET,
+        TX_AND_RX_ON = TX_RX_ON,
+        UPDATE_AVAILABLE = AVAILABLE_UPDATE,
+        UPDATE_ERROR = ERROR_UNKNOWN,
+        UPDATE_ERROR_RX = ERROR_RX,
+        UPDATE_ERROR_TX = ERROR_TX,
+        UPDATE_IN_PROGRESS = IN_PROGRESS,
     }
 }

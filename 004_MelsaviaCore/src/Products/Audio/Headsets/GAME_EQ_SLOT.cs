@@ -14,6 +14,11 @@ namespace Melsavia.Core.Products.Audio.Headsets
         CUSTOM_3,
         CUSTOM_4,
         CUSTOM_5,
-        UNSAVED = 0
+        UNSAVED = 0,
+        CR07_CUSTOM1 = CUSTOM_1,
+        CR07_CUSTOM2 = CUSTOM_2,
+        CR07_CUSTOM3 = CUSTOM_3,
+        CR07_CUSTOM4 = CUSTOM_4,
+        CR07_CUSTOM5 = CUSTOM_5,
     }
 }

@@ -17,6 +17,11 @@ namespace Melsavia.Core.Products.Audio.Headsets
         /// <summary>
         /// Zero, so a default value reads as unsaved.
         /// </summary>
-        UNSAVED = 0
+        UNSAVED = 0,
+        CUSTOM1 = CUSTOM_1,
+        CUSTOM2 = CUSTOM_2,
+        CUSTOM3 = CUSTOM_3,
+        CUSTOM4 = CUSTOM_4,
+        CUSTOM5 = CUSTOM_5,
     }
 }

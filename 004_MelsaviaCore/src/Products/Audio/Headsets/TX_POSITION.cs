@@ -10,5 +10,11 @@ namespace Melsavia.Core.Products.Audio.Headsets
         BLUETOOTH_MODE = 2,
         PLAYSTATION_MODE = 3,
         USB_MODE = 4,
+        // Short names of the same positions.
+        PC = PC_MODE,
+        XBOX = XBOX_MODE,
+        BLUETOOTH = BLUETOOTH_MODE,
+        PLAYSTATION = PLAYSTATION_MODE,
+        USB = USB_MODE,
     }
 }

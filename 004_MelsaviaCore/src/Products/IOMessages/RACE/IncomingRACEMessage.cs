@@ -2,6 +2,7 @@ using Melsavia.Core.Products.Endpoints;
 
 namespace Melsavia.Core.Products.IOMessages.RACE
 { 
+    using Utilities = Melsavia.Core.Utilities;
     /// <summary>
     /// Reply to a RACE request: a 6-byte RACE header followed by the payload bytes.
     /// </summary>
@@ -45,8 +46,9 @@ namespace Melsavia.Core.Products.IOMessages.RACE
         }
             
         /// <summary>
-        /// Validation reads only the outgoing request's buffer; incomingBuf appears only in the log
-        /// line.
+        /// The reply must carry a RACE header (ID 0x05, type 0x5A to 0x5D) and the command ID of the
+        /// request it answers; a relay request is answered by its inner command, whose ID follows
+        /// the relay header.
         /// </summary>
         public override RESPONSE_MESSAGE_STATUS ResponseStatus(OutgoingIOMessage outgoingMsg, byte[] incomingBuf, ProductEndpoint endpoint)
         {
@@ -54,19 +56,19 @@ namespace Melsavia.Core.Products.IOMessages.RACE
             // Buffer throws for any endpoint that is not a CoapEndpoint, so this call fails before
             // any status is chosen.
             byte[] outgoingBuffer = outgoingMsg.Buffer(endpoint);
+            int commandOffset = outgoingMsg is OutgoingRACEMessage raceMsg && raceMsg.IsRelay ? Constants.RACE_RELAY_MESSAGE_HEADER_LENGTH : 0;
             
             // Fewer than 6 bytes is MALFORMED; every other rejection below is BAD_STATUS.
-            if (outgoingBuffer.Length >= Constants.RACE_MESSAGE_HEADER_LENGTH)
+            if (incomingBuf.Length >= Constants.RACE_MESSAGE_HEADER_LENGTH && outgoingBuffer.Length >= commandOffset + Constants.RACE_MESSAGE_HEADER_LENGTH)
             {
-                if (outgoingBuffer[Constants.RACE_MESSAGE_INDICATOR_ID_INDEX] == 0x05)
+                if (incomingBuf[Constants.RACE_MESSAGE_INDICATOR_ID_INDEX] == 0x05)
                 {
-                    byte raceMessageType = outgoingBuffer[Constants.RACE_MESSAGE_TYPE_INDEX];
+                    byte raceMessageType = incomingBuf[Constants.RACE_MESSAGE_TYPE_INDEX];
                     // Only message types 0x5A through 0x5D get past this check.
                     if (raceMessageType == 0x5A || raceMessageType == 0x5B || raceMessageType == 0x5C || raceMessageType == 0x5D)
                     {
-                        // Both sides of each comparison come from outgoingMsg.Buffer(endpoint), so
-                        // this test depends on Buffer returning the same bytes on every call.
-                        if (outgoingBuffer[Constants.RACE_COAP_MESSAGE_ID_A] == outgoingMsg.Buffer(endpoint)[Constants.RACE_COAP_MESSAGE_ID_A] && outgoingBuffer[Constants.RACE_COAP_MESSAGE_ID_B] == outgoingMsg.Buffer(endpoint)[Constants.RACE_COAP_MESSAGE_ID_B])
+                        // The reply's command ID must be the one the request was sent with.
+                        if (incomingBuf[Constants.RACE_COAP_MESSAGE_ID_A] == outgoingBuffer[commandOffset + Constants.RACE_COAP_MESSAGE_ID_A] && incomingBuf[Constants.RACE_COAP_MESSAGE_ID_B] == outgoingBuffer[commandOffset + Constants.RACE_COAP_MESSAGE_ID_B])
                         {
                             Logger.T("VALID MESSAGE");
                             return RESPONSE_MESSAGE_STATUS.VALID;

@@ -2,9 +2,11 @@ using Microsoft.Maui.ApplicationModel;
 using Melsavia.Core.Products.Workflows.InputOutputs;
 using Melsavia.Core.Utilities;
 using System.Timers;
+using Timer = System.Timers.Timer;
 
 namespace Melsavia.Core.Products.Workflows.Tasks
 {
+    using Utilities = Melsavia.Core.Utilities;
 	/// <summary>
 	/// This represents a step to be executed in an update.
 	/// </summary>

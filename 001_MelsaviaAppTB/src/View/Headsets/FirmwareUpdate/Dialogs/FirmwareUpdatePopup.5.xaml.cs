@@ -6,7 +6,7 @@ namespace Melsavia.App.TB.View.Headsets.FirmwareUpdate.Dialogs;
 
 public partial class FirmwareUpdatePopup : PopupPage
 {
-    private sealed partial class mn
+    private sealed partial class DeviceTemplate
     {
         internal object LoadDataTemplate()
         {

@@ -6,7 +6,7 @@ namespace Com.Gardavex.Libfota1568.Fota.Stage.ForSingle
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.gardavex.libfota1568.fota.stage.forSingle']/class[@name='FotaStage_00_InquiryFota']"
 	[global::Android.Runtime.Register ("com/gardavex/libfota1568/fota/stage/forSingle/FotaStage_00_InquiryFota", DoNotGenerateAcw=true)]
-	public class FotaStage_00_InquiryFota : global::Com.Gardavex.Libfota1568.Fota.Stage.ForSingle.FotaStage {
+	public class FotaStage_00_InquiryFota : global::Com.Gardavex.Libfota1568.Fota.Stage.FotaStage {
 		/// <summary>
 		/// One shared JNI member table per class, keyed on the Java class name. The class name must
 		/// match the Register attribute above, or method lookups will fail.
@@ -145,7 +145,7 @@ namespace Com.Gardavex.Libfota1568.Fota.Stage.ForSingle
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.gardavex.libfota1568.fota.stage.forSingle']/class[@name='FotaStage_00_QueryState']"
 	[global::Android.Runtime.Register ("com/gardavex/libfota1568/fota/stage/forSingle/FotaStage_00_QueryState", DoNotGenerateAcw=true)]
-	public class FotaStage_00_QueryState : global::Com.Gardavex.Libfota1568.Fota.Stage.ForSingle.FotaStage {
+	public class FotaStage_00_QueryState : global::Com.Gardavex.Libfota1568.Fota.Stage.FotaStage {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/gardavex/libfota1568/fota/stage/forSingle/FotaStage_00_QueryState", typeof (FotaStage_00_QueryState));
 
 		internal new static IntPtr class_ref {
@@ -234,7 +234,7 @@ namespace Com.Gardavex.Libfota1568.Fota.Stage.ForSingle
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.gardavex.libfota1568.fota.stage.forSingle']/class[@name='FotaStage_01_StartTranscation']"
 	[global::Android.Runtime.Register ("com/gardavex/libfota1568/fota/stage/forSingle/FotaStage_01_StartTranscation", DoNotGenerateAcw=true)]
-	public class FotaStage_01_StartTranscation : global::Com.Gardavex.Libfota1568.Fota.Stage.ForSingle.FotaStage {
+	public class FotaStage_01_StartTranscation : global::Com.Gardavex.Libfota1568.Fota.Stage.FotaStage {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/gardavex/libfota1568/fota/stage/forSingle/FotaStage_01_StartTranscation", typeof (FotaStage_01_StartTranscation));
 
 		internal new static IntPtr class_ref {
@@ -324,7 +324,7 @@ namespace Com.Gardavex.Libfota1568.Fota.Stage.ForSingle
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.gardavex.libfota1568.fota.stage.forSingle']/class[@name='FotaStage_01_Unlock']"
 	[global::Android.Runtime.Register ("com/gardavex/libfota1568/fota/stage/forSingle/FotaStage_01_Unlock", DoNotGenerateAcw=true)]
-	public class FotaStage_01_Unlock : global::Com.Gardavex.Libfota1568.Fota.Stage.ForSingle.FotaStage {
+	public class FotaStage_01_Unlock : global::Com.Gardavex.Libfota1568.Fota.Stage.FotaStage {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/gardavex/libfota1568/fota/stage/forSingle/FotaStage_01_Unlock", typeof (FotaStage_01_Unlock));
 
 		internal new static IntPtr class_ref {
@@ -414,7 +414,7 @@ namespace Com.Gardavex.Libfota1568.Fota.Stage.ForSingle
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.gardavex.libfota1568.fota.stage.forSingle']/class[@name='FotaStage_04_CheckIntegrity']"
 	[global::Android.Runtime.Register ("com/gardavex/libfota1568/fota/stage/forSingle/FotaStage_04_CheckIntegrity", DoNotGenerateAcw=true)]
-	public class FotaStage_04_CheckIntegrity : global::Com.Gardavex.Libfota1568.Fota.Stage.ForSingle.FotaStage {
+	public class FotaStage_04_CheckIntegrity : global::Com.Gardavex.Libfota1568.Fota.Stage.FotaStage {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/gardavex/libfota1568/fota/stage/forSingle/FotaStage_04_CheckIntegrity", typeof (FotaStage_04_CheckIntegrity));
 
 		internal new static IntPtr class_ref {
@@ -524,7 +524,7 @@ namespace Com.Gardavex.Libfota1568.Fota.Stage.ForSingle
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.gardavex.libfota1568.fota.stage.forSingle']/class[@name='FotaStage_04_CheckIntegrityRelay']"
 	[global::Android.Runtime.Register ("com/gardavex/libfota1568/fota/stage/forSingle/FotaStage_04_CheckIntegrityRelay", DoNotGenerateAcw=true)]
-	public class FotaStage_04_CheckIntegrityRelay : global::Com.Gardavex.Libfota1568.Fota.Stage.ForSingle.FotaStage {
+	public class FotaStage_04_CheckIntegrityRelay : global::Com.Gardavex.Libfota1568.Fota.Stage.FotaStage {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/gardavex/libfota1568/fota/stage/forSingle/FotaStage_04_CheckIntegrityRelay", typeof (FotaStage_04_CheckIntegrityRelay));
 
 		internal new static IntPtr class_ref {
@@ -629,7 +629,7 @@ namespace Com.Gardavex.Libfota1568.Fota.Stage.ForSingle
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.gardavex.libfota1568.fota.stage.forSingle']/class[@name='FotaStage_05_Commit']"
 	[global::Android.Runtime.Register ("com/gardavex/libfota1568/fota/stage/forSingle/FotaStage_05_Commit", DoNotGenerateAcw=true)]
-	public class FotaStage_05_Commit : global::Com.Gardavex.Libfota1568.Fota.Stage.ForSingle.FotaStage {
+	public class FotaStage_05_Commit : global::Com.Gardavex.Libfota1568.Fota.Stage.FotaStage {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/gardavex/libfota1568/fota/stage/forSingle/FotaStage_05_Commit", typeof (FotaStage_05_Commit));
 
 		internal new static IntPtr class_ref {

@@ -6,7 +6,7 @@ namespace Com.Gardavex.Libfota1568.Fota.Stage.ForTws {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.gardavex.libfota1568.fota.stage.forTws']/class[@name='FotaStage_00_CheckAgentChannel']"
 	[global::Android.Runtime.Register ("com/gardavex/libfota1568/fota/stage/forTws/FotaStage_00_CheckAgentChannel", DoNotGenerateAcw=true)]
-	public class FotaStage_00_CheckAgentChannel : global::Com.Gardavex.Libfota1568.Fota.FotaStage {
+	public class FotaStage_00_CheckAgentChannel : global::Com.Gardavex.Libfota1568.Fota.Stage.FotaStage {
 		/// <summary>
 		/// JNI class name and managed type must match the Java class exactly; a mismatch fails
 		/// lookup at first use, not at build.

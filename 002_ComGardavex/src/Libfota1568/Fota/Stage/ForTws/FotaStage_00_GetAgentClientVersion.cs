@@ -6,7 +6,7 @@ namespace Com.Gardavex.Libfota1568.Fota.Stage.ForTws {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.gardavex.libfota1568.fota.stage.forTws']/class[@name='FotaStage_00_GetAgentClientVersion']"
 	[global::Android.Runtime.Register ("com/gardavex/libfota1568/fota/stage/forTws/FotaStage_00_GetAgentClientVersion", DoNotGenerateAcw=true)]
-	public class FotaStage_00_GetAgentClientVersion : global::Com.Gardavex.Libfota1568.Fota.FotaStage {
+	public class FotaStage_00_GetAgentClientVersion : global::Com.Gardavex.Libfota1568.Fota.Stage.FotaStage {
 		/// <summary>
 		/// Binds this wrapper to its Java class; the string must match the Java package path
 		/// exactly.

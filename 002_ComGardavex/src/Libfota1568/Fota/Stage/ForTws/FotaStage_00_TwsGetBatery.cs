@@ -6,7 +6,7 @@ namespace Com.Gardavex.Libfota1568.Fota.Stage.ForTws {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.gardavex.libfota1568.fota.stage.forTws']/class[@name='FotaStage_00_TwsGetBatery']"
 	[global::Android.Runtime.Register ("com/gardavex/libfota1568/fota/stage/forTws/FotaStage_00_TwsGetBatery", DoNotGenerateAcw=true)]
-	public class FotaStage_00_TwsGetBatery : global::Com.Gardavex.Libfota1568.Fota.FotaStage {
+	public class FotaStage_00_TwsGetBatery : global::Com.Gardavex.Libfota1568.Fota.Stage.FotaStage {
 		/// <summary>
 		/// Class path must equal the Java class name; renaming either side breaks lookup at run
 		/// time.

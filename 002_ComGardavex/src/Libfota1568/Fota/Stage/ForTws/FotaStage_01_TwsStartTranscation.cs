@@ -6,7 +6,7 @@ namespace Com.Gardavex.Libfota1568.Fota.Stage.ForTws {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.gardavex.libfota1568.fota.stage.forTws']/class[@name='FotaStage_01_TwsStartTranscation']"
 	[global::Android.Runtime.Register ("com/gardavex/libfota1568/fota/stage/forTws/FotaStage_01_TwsStartTranscation", DoNotGenerateAcw=true)]
-	public class FotaStage_01_TwsStartTranscation : global::Com.Gardavex.Libfota1568.Fota.FotaStage {
+	public class FotaStage_01_TwsStartTranscation : global::Com.Gardavex.Libfota1568.Fota.Stage.FotaStage {
 		/// <summary>
 		/// The JNI name keeps the Java class's spelling; it must not be corrected on one side only.
 		/// </summary>

@@ -6,7 +6,7 @@ namespace Com.Gardavex.Libfota1568.Fota.Stage.ForTws {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.gardavex.libfota1568.fota.stage.forTws']/class[@name='FotaStage_21_TwsDiffFlashPartitionEraseStorage']"
 	[global::Android.Runtime.Register ("com/gardavex/libfota1568/fota/stage/forTws/FotaStage_21_TwsDiffFlashPartitionEraseStorage", DoNotGenerateAcw=true)]
-	public class FotaStage_21_TwsDiffFlashPartitionEraseStorage : global::Com.Gardavex.Libfota1568.Fota.FotaStage {
+	public class FotaStage_21_TwsDiffFlashPartitionEraseStorage : global::Com.Gardavex.Libfota1568.Fota.Stage.FotaStage {
 		/// <summary>
 		/// Exact Java class name required for JNI lookup.
 		/// </summary>

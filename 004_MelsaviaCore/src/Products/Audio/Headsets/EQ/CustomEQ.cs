@@ -1,4 +1,3 @@
-using Melsavia.Core.Products.Audio.Headsets.Audio;
 using Melsavia.Core.Products.Audio.Headsets.EQ;
 using Melsavia.Core.Utilities;
 

@@ -2,6 +2,7 @@ using Melsavia.Core.Utilities;
 
 namespace Melsavia.Core.Products.Audio.Headsets.EQ
 {
+    using Utilities = Melsavia.Core.Utilities;
     /// <summary>
     /// Container class for holding the band gains that compose an Envelope Equalizer (EQ).
     /// Nullable gains are allowed.

@@ -5,9 +5,6 @@ using Melsavia.Core.Products.Workflows.InputOutputs;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Melsavia.Core.Products.Audio.Headsets.Consts;
-using Melsavia.Core.Products.Audio.Headsets.EQ.Presets;
-using Melsavia.Core.Products.Audio.Headsets.Presets;
 using Melsavia.Core.Products.Audio.Headsets.Settings.COAP.EQ;
 using Melsavia.Core.Products.Audio.Headsets.Workflows;
 

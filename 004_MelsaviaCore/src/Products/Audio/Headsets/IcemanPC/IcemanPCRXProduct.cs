@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Melsavia.Core.Bluetooth;
-using Melsavia.Core.Products.Audio.Headsets.Audio;
 using Melsavia.Core.Products.Audio.Headsets.Configs.Iceman.RX;
 using Melsavia.Core.Products.Audio.Headsets.Configs.Iceman.TX;
 using Melsavia.Core.Products.Audio.Headsets.EQ;
@@ -14,6 +13,7 @@ using Melsavia.Core.Utilities;
 
 namespace Melsavia.Core.Products.Audio.Headsets.IcemanPC
 {
+    using Utilities = Melsavia.Core.Utilities;
     /// <summary>
     /// PC receiver for this headset that adds microphone EQ handling through a MicEQManager on top
     /// of the base EQ paths.

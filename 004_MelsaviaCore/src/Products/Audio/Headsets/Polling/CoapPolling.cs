@@ -14,11 +14,11 @@ using Melsavia.Core.Utilities;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using static Melsavia.Core.Products.Settings.ProductSetting;
-using static Melsavia.Core.Products.Audio.Headsets.Settings.HeadsetBaseSetting;
 using Melsavia.Core.COAP.Model;
 
 namespace Melsavia.Core.Products.Audio.Headsets.Polling
 {
+    using Utilities = Melsavia.Core.Utilities;
     /// <summary>
     /// Maps CoAP update resources, which are a resource name plus a map of hex-like property ids to
     /// string values, onto typed ProductSetting objects. Each handler tags its settings with the

@@ -9,6 +9,12 @@ namespace Melsavia.Core.Products.Audio.Headsets.Settings
         /// Byte values as exchanged with the device.
         /// </summary>
         BLUETOOTH = 0x00,
-        ULL = 0x01
+        ULL = 0x01,
+        /// <summary>
+        /// Other names of the same modes.
+        /// </summary>
+        BT = BLUETOOTH,
+        SHH_BT = BLUETOOTH,
+        SHH_ULL = ULL,
     }
 }

@@ -19,5 +19,12 @@ namespace Melsavia.Core.Products.Audio.Headsets.Settings
         /// Lower nibble: 0000 0011
         /// </summary>
         ALL = 3,
+        /// <summary>
+        /// Other names of the same masks.
+        /// </summary>
+        PERCENT_FULL = PERCENT,
+        GSI_BATTERY_UPDATED_PERCENT = PERCENT,
+        GSI_BATTERY_UPDATED_CHARGING = CHARGING,
+        GSI_BATTERY_UPDATED_ALL = ALL,
     }
 }

@@ -1,10 +1,8 @@
-using Melsavia.Core.Products.Audio.Headsets.ZOEM;
 using Melsavia.Core.Products.Endpoints;
 using Melsavia.Core.Products.Settings;
 using Melsavia.Core.Products.Audio.Headsets.Workflows.Tasks;
 using Melsavia.Core.Products.Workflows;
 using Melsavia.Core.Products.Workflows.InputOutputs;
-using Melsavia.Core.Routing;
 using Melsavia.Core.Utilities;
 
 namespace Melsavia.Core.Products.Audio.Headsets.Workflows

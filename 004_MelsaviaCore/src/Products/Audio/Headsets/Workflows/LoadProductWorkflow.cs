@@ -1,17 +1,12 @@
 using System;
 using System.Collections.Generic;
-using Melsavia.Core.Network.ACP.Core;
 using Melsavia.Core.Network.Models.ACP.AutoUpdate;
-using Melsavia.Core.Hardware;
-using Melsavia.Core.HardwareEmulator;
 using Melsavia.Core.Products.Endpoints;
 using Melsavia.Core.Products.Settings;
 using Melsavia.Core.Products.Audio.Headsets.Workflows.Tasks;
 using Melsavia.Core.Products.Workflows;
 using Melsavia.Core.Products.Workflows.InputOutputs;
 using Melsavia.Core.Products.Workflows.Tasks;
-using Melsavia.Core.Routing;
-using Melsavia.Core.Tasks;
 using Melsavia.Core.Utilities;
 
 namespace Melsavia.Core.Products.Audio.Headsets.Workflows

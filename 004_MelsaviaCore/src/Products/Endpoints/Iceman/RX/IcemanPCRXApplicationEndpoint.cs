@@ -1,15 +1,9 @@
 using Melsavia.Core;
 using Melsavia.Core.Bluetooth;
 using Melsavia.Core.COAP.Model;
-using Melsavia.Core.Diag.Data;
-using Melsavia.Core.Exceptions;
 using Melsavia.Core.Products.Audio.Headsets.Polling;
-using Melsavia.Core.Products.Configurations;
 using Melsavia.Core.Products.DeviceConfig;
 using Melsavia.Core.Products.Settings;
-using Melsavia.Core.Support.Extensions;
-using Melsavia.Core.Support.Logs;
-using Melsavia.Core.Utility;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,18 +1,10 @@
 using Melsavia.Core;
 using Melsavia.Core.Bluetooth;
-using Melsavia.Core.COAP.Exceptions;
 using Melsavia.Core.COAP.Model;
-using Melsavia.Core.Diag.Data;
-using Melsavia.Core.Exceptions;
 using Melsavia.Core.Products.Audio;
 using Melsavia.Core.Products.Audio.Headsets;
-using Melsavia.Core.Products.Audio.Headsets.Firmware;
-using Melsavia.Core.Products.Configurations;
 using Melsavia.Core.Products.DeviceConfig;
 using Melsavia.Core.Products.Settings;
-using Melsavia.Core.Support.Extensions;
-using Melsavia.Core.Support.Logs;
-using Melsavia.Core.Utility;
 
 namespace Melsavia.Core.Products.Endpoints.Iceman.TX
 {

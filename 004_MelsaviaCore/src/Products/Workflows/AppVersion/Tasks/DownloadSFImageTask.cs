@@ -3,7 +3,7 @@ using System.IO;
 using System.Threading.Tasks;
 using Melsavia.Core.Products.Workflows.Tasks;
 using Melsavia.Core.Network;
-using Melsavia.Core.Network.EndpointsAPIs;
+using static Melsavia.Core.Network.EndpointsAPIs;
 using Melsavia.Core.Utilities;
 using Melsavia.Core.Platform;
 

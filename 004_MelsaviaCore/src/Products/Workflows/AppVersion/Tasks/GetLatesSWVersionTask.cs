@@ -13,6 +13,7 @@ using System.Net.Http;
 
 namespace Melsavia.Core.Products.Workflows.AppVersion.Tasks
 {
+    using Utilities = Melsavia.Core.Utilities;
     public class GetLatesSWVersionTask:WorkflowTask
     {
 

@@ -1,4 +1,4 @@
-using Melsavia.Core.Network.EndpointsAPIs;
+using static Melsavia.Core.Network.EndpointsAPIs;
 using Melsavia.Core.Products.EventArgs;
 using Melsavia.Core.Products.Workflows.Tasks;
 

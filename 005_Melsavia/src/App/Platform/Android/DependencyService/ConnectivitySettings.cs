@@ -4,6 +4,7 @@ using Android.Content;
 using Android.Gms.Common.Apis;
 using Android.Gms.Location;
 using Android.App;
+using Application = Android.App.Application;
 using Android.Locations;
 using Android.OS;
 using Microsoft.Maui.ApplicationModel;

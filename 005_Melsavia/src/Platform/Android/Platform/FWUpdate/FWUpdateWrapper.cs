@@ -593,7 +593,7 @@ public class FWUpdateWrapper : Java.Lang.Object, IUpdaterWrapper, IFOTAerDelegat
     private NVKeyTable GetNVKeys(string? filePath)
     {
         Logger.T("");
-        return Utilities.ConvertXMLToJsonFile<NVKeyTable>(filePath);
+        return Melsavia.Core.Utilities.Utilities.ConvertXMLToJsonFile<NVKeyTable>(filePath);
     }
 
     /// <summary>

@@ -12,6 +12,7 @@ using Melsavia.Core.Utilities;
 
 namespace Melsavia.Core.Products.Audio.Headsets.Common.SPTH
 {
+    using Utilities = Melsavia.Core.Utilities;
     /// <summary>
     /// Base class for SPTH RX products.
     /// </summary>

@@ -1,7 +1,5 @@
-using Melsavia.Core.Logging;
 using Melsavia.Core.Products.Audio.Headsets.EQ;
 using Melsavia.Core.Products.Audio.Headsets.Settings.COAP.EQ;
-using Melsavia.Core.Utilities.Logging;
 
 namespace Melsavia.Core.Products.Audio.Headsets.Settings.COAP
 {

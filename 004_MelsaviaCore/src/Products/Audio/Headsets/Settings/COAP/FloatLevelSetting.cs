@@ -1,6 +1,4 @@
 using Melsavia.Core.Analytics;
-using Melsavia.Core.Logging;
-using Melsavia.Core.Utilities.Logging;
 
 using System;
 

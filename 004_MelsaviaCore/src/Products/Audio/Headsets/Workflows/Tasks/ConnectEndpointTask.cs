@@ -1,5 +1,4 @@
 using Melsavia.Core.Bluetooth;
-using Melsavia.Core.Products.Audio.Headsets.IOMessages.RACE;
 using Melsavia.Core.Products.Endpoints;
 using Melsavia.Core.Products.Workflows.Tasks;
 

@@ -1,4 +1,3 @@
-using Melsavia.Core.Products.Audio.Headsets.IOMessages.RACE;
 using Melsavia.Core.Products.Audio.Headsets.RaceMessages;
 using Melsavia.Core.Products.Endpoints;
 using Melsavia.Core.Products.IOMessages;

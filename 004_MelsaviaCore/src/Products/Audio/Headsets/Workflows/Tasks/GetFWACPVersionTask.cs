@@ -11,6 +11,7 @@ using Melsavia.Core.Utilities;
 
 namespace Melsavia.Core.Products.Audio.Headsets.Workflows.Tasks
 {
+    using Utilities = Melsavia.Core.Utilities;
     /// <summary>
     /// A task representing the retrieval of firmware versions.
     /// Input: runningMode, runningAppLanguage, runningSWVersion, runningAppVersion, runningPlatform

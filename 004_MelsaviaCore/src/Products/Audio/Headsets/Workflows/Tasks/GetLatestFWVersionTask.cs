@@ -1,7 +1,7 @@
-using Melsavia.Core.Network.API.ACP;
 using Melsavia.Core.Network.Models.ACP.AutoUpdate;
 
 namespace Melsavia.Core.Products.Audio.Headsets.Workflows.Tasks;
+using Utilities = Melsavia.Core.Utilities;
 
 /// <summary>
 /// Resolves the newest firmware for the headset and decides its update priority, writing the result
@@ -16,7 +16,7 @@ public class GetLatestFWVersionTask : GetFWACPVersionTask {
     /// OnFinished or OnFailed or the workflow never completes.
     /// </summary>
     protected override async void StartExecution() {
-        Utilities.Logger.D();
+        Logger.D();
         try {
             // All eight inputs are required even though only four are read here; a missing one
             // fails the task terminally.
@@ -121,7 +121,7 @@ public class GetLatestFWVersionTask : GetFWACPVersionTask {
     /// </summary>
     private EULAOutputModel? GetEULAModel(AutoUpdateOutputModel? outputModel) {
         if (outputModel == null || outputModel.Software == null || outputModel.Software.Eula == null) {
-            Utilities.Logger.D("EULAModel is null");
+            Logger.D("EULAModel is null");
             return null;
         }
         return outputModel.Software?.Eula;

@@ -5,6 +5,7 @@ using Melsavia.Core.Products.DeviceConfig;
 using Melsavia.Core.Products.Settings;
 
 namespace Melsavia.Core.Products.Audio.Headsets.Workflows.Tasks;
+using Utilities = Melsavia.Core.Utilities;
 
 /// <summary>
 /// Checks whether a connected transmitter runs older firmware than the headset and, if so,
@@ -21,7 +22,7 @@ public class  GetLatestTXFWVersionTask : GetFWACPVersionTask {
     /// event handlers after this method returns.
     /// </summary>
     protected override async void StartExecution() {
-        Utilities.Logger.D();
+        Logger.D();
         try {
             _txNeedsUpdate = false;
             // On a retry the transmitter check is skipped entirely and the headset result stands.
@@ -63,7 +64,7 @@ public class  GetLatestTXFWVersionTask : GetFWACPVersionTask {
                                     // Only a transmitter older than the headset triggers an
                                     // update; a newer or equal one does not.
                                     if (_product.FirmwareVersion > fwInfo.Version) {
-                                        Utilities.Logger.D($"TX Version {fwInfo.Version} != {_product.FirmwareVersion}");
+                                        Logger.D($"TX Version {fwInfo.Version} != {_product.FirmwareVersion}");
                                         _txNeedsUpdate = true;
                                         await AddOutputs(fwInfo.Version);
                                         break;
@@ -74,7 +75,7 @@ public class  GetLatestTXFWVersionTask : GetFWACPVersionTask {
                             // Version settings gave no outdated transmitter, so fall back to the
                             // version in BLE advertisement data.
                             if (!_txNeedsUpdate && settingsTX != null && settingsTX.Count() > 0) {
-                                Utilities.Logger.D($"Check against manufacturer data!!!");
+                                Logger.D($"Check against manufacturer data!!!");
                                 //Check against manufacturer data
                                 if (_bleManager == null) {
                                     _bleManager = Application.Current.Handler.MauiContext.Services.GetService<Bluetooth.IBLEManager>();
@@ -189,12 +190,12 @@ public class  GetLatestTXFWVersionTask : GetFWACPVersionTask {
         var deviceVersion = iODevice.AdvertisementData?.GetDeviceVersion();
         var txVersion = Utilities.Utilities.GetVersion(deviceVersion);
         if (txVersion == null || _product.FirmwareVersion > txVersion) {
-            Utilities.Logger.D($"Device is out of date ::::: iODevice[0].Name: {iODevice.BLEName}, iODevice[0].DeviceVersion: {(deviceVersion != null ? Utilities.Utilities.HEXString(deviceVersion) : null)}");
+            Logger.D($"Device is out of date ::::: iODevice[0].Name: {iODevice.BLEName}, iODevice[0].DeviceVersion: {(deviceVersion != null ? Utilities.Utilities.HEXString(deviceVersion) : null)}");
             return new Tuple<bool, Version?>(false, txVersion);
         }
-        Utilities.Logger.D($"Device is ok ::::: iODevice[0].Name: {iODevice.BLEName}, iODevice[0].DeviceVersion: {(deviceVersion != null ? Utilities.Utilities.HEXString(deviceVersion) : null)}");
-        Utilities.Logger.D(deviceVersion != null ? Utilities.Utilities.HEXString(deviceVersion) : null);
-        Utilities.Logger.D(txVersion?.ToString());
+        Logger.D($"Device is ok ::::: iODevice[0].Name: {iODevice.BLEName}, iODevice[0].DeviceVersion: {(deviceVersion != null ? Utilities.Utilities.HEXString(deviceVersion) : null)}");
+        Logger.D(deviceVersion != null ? Utilities.Utilities.HEXString(deviceVersion) : null);
+        Logger.D(txVersion?.ToString());
         return new Tuple<bool, Version?>(true, txVersion);
     }
 
@@ -240,8 +241,8 @@ public class  GetLatestTXFWVersionTask : GetFWACPVersionTask {
     /// Reached on scan timeout with no outdated device, so the task finishes with no update
     /// outputs.
     /// </summary>
-    private void BLEManager_OnCancelDisovered(object? sender, EventArgs e) {
-        Utilities.Logger.D();
+    private void BLEManager_OnCancelDisovered(object? sender, System.EventArgs e) {
+        Logger.D();
         OnFinished();
     }
 }

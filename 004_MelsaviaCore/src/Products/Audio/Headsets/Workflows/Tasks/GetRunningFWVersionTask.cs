@@ -1,10 +1,7 @@
-using Melsavia.Core.Network.API.CMS.UserFeedback;
-using Melsavia.Core.Products.Services.Reporting;
-using Melsavia.Core.Products.Services.Screen;
-using Melsavia.Core.Products.Workflows.UserFeedback;
 using Melsavia.Core.Utilities;
 
 namespace Melsavia.Core.Products.Audio.Headsets.Workflows.Tasks;
+using Utilities = Melsavia.Core.Utilities;
 
 /// <summary>
 /// Reads the headset's running firmware version over the message channel, at most two attempts.
@@ -20,7 +17,7 @@ public class GetRunningFWVersionTask : Products.Workflows.Tasks.IOMessageTask {
     }
 
     protected override void StartExecution() {
-        Utilities.Logger.D();
+        Logger.D();
         try {
             if (!InputContainsKey("product"))
                 throw new ArgumentException("Missing input for PRODUCT");
@@ -77,7 +74,7 @@ public class GetRunningFWVersionTask : Products.Workflows.Tasks.IOMessageTask {
     }
 
     protected override void OnResponseReceived(Products.IOMessages.IncomingIOMessage receivedMsg, Products.IOMessages.OutgoingIOMessage sentMsg) {
-        Utilities.Logger.D($"receivedMsg: {receivedMsg.GetType().Name}");
+        Logger.D($"receivedMsg: {receivedMsg.GetType().Name}");
         // Any other message type fails the attempt without being terminal, allowing the retry.
         if (receivedMsg is Products.Audio.Headsets.RaceMessages.GetFWVersionIncomingMessage getTxFwMsg) {
 

@@ -1,13 +1,10 @@
 using System;
 using Newtonsoft.Json;
 using Melsavia.Core.COAP.Model;
-using Melsavia.Core.Logging;
 using Melsavia.Core.Products.Audio.Headsets.RaceMessages;
 using Melsavia.Core.Products.Endpoints;
-using Melsavia.Core.Products.Exceptions;
 using Melsavia.Core.Products.IOMessages;
 using Melsavia.Core.Products.Workflows.Tasks;
-using Melsavia.Core.Utility;
 
 namespace Melsavia.Core.Products.Audio.Headsets.Workflows.Tasks
 {
@@ -146,7 +143,7 @@ namespace Melsavia.Core.Products.Audio.Headsets.Workflows.Tasks
             // Any reply other than a reset or version response fails the task as a verification
             // error.
             OnFailed(new Error(GetType().Name, Error.CODE.FAILED_VERIFICATION,
-                "Wrong message received"));
+                "Wrong message received"), false);
         }
 
         protected override void OnMessageFailed(OutgoingIOMessage sentMsg, Error err)
@@ -196,7 +193,7 @@ namespace Melsavia.Core.Products.Audio.Headsets.Workflows.Tasks
         /// </summary>
         protected void LastResortErrorOccurredAction(ProductEndpoint productEndpoint, Error error)
         {
-            OnFailed(error);
+            OnFailed(error, false);
         }
     }
 }

@@ -3,15 +3,12 @@ using System.Collections.Generic;
 using Newtonsoft.Json;
 using Melsavia.Core.Bluetooth;
 using Melsavia.Core.COAP.Model;
-using Melsavia.Core.Logging;
 using Melsavia.Core.Products.Audio.Headsets.Polling;
 using Melsavia.Core.Products.Audio.Headsets.RaceMessages;
 using Melsavia.Core.Products.Endpoints;
-using Melsavia.Core.Products.Exceptions;
 using Melsavia.Core.Products.IOMessages;
 using Melsavia.Core.Products.Settings;
 using Melsavia.Core.Products.Workflows.COAP;
-using Melsavia.Core.Utility;
 
 namespace Melsavia.Core.Products.Audio.Headsets.Workflows.Tasks
 {
@@ -93,7 +90,7 @@ namespace Melsavia.Core.Products.Audio.Headsets.Workflows.Tasks
                 // Every exception here, including a missing input, is reported as a non-terminal
                 // CoAP connectivity error.
                 var error = GetError(Error.CODE.COAP_CONNECTIVITY, e.Message, e);
-                OnFailed(error);
+                OnFailed(error, false);
             }
         }
 
@@ -111,8 +108,8 @@ namespace Melsavia.Core.Products.Audio.Headsets.Workflows.Tasks
                 return;
             }
 
-            var err = GetError(Error.CODE.COAP_CONNECTIVITY);
-            OnFailed(err);
+            var err = GetError(Error.CODE.COAP_CONNECTIVITY, "Wrong message received");
+            OnFailed(err, false);
         }
 
         protected override void OnFailed(Error error, bool terminal)

@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
 using Melsavia.Core.Bluetooth;
-using Melsavia.Core.Formats;
-using Melsavia.Core.Logging;
 using Melsavia.Core.Products.Audio.Headsets.RaceMessages;
-using Melsavia.Core.Products.Exceptions;
 using Melsavia.Core.Products.IOMessages;
 using Melsavia.Core.Products.Workflows.COAP;
 
@@ -82,7 +79,7 @@ namespace Melsavia.Core.Products.Audio.Headsets.Workflows.Tasks
                         if (CoapEndpoint.ConnectionState == CONNECTION_STATE.CONNECTED)
                         {
                             var error = GetError(success.Item2, "Coap server not responding.",null,success.Item3);
-                            OnFailed(error);
+                            OnFailed(error, false);
                         }
                         else
                         {
@@ -102,7 +99,7 @@ namespace Melsavia.Core.Products.Audio.Headsets.Workflows.Tasks
                 Logger.E(e.Message);
                 var err = GetError(Error.CODE.COAP_CONNECTIVITY, "Exception starting SubscribeCoapResourcesTask",
                     e);
-                OnFailed(err);
+                OnFailed(err, false);
             }
         }
 
@@ -137,7 +134,7 @@ namespace Melsavia.Core.Products.Audio.Headsets.Workflows.Tasks
                     else
                     {
                         var err = GetError(success.Item2, "Coap server not responding.", null, success.Item3);
-                        base.OnFailed(err);
+                        base.OnFailed(err, false);
                     }
 
                     break;

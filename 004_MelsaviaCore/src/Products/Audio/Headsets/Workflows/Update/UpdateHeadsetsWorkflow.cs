@@ -1,7 +1,5 @@
 using Microsoft.Extensions.DependencyInjection;
-using Melsavia.Core.Network.Endpoints.CoapServer;
 using Melsavia.Core.Network.Models.ACP.AutoUpdate;
-using Melsavia.Core.Network.Models.Coap;
 using Melsavia.Core.Platform;
 using Melsavia.Core.Products.Audio.Headsets.Workflows.InputOutputs.FWUpdate;
 using Melsavia.Core.Products.Audio.Headsets.Workflows.Tasks.Update;

@@ -1,6 +1,4 @@
 using Melsavia.Core.Analytics;
-using Melsavia.Core.Products.Settings.COAP;
-using Melsavia.Core.Utility.Decoding;
 
 namespace Melsavia.Core.Products.Audio.Headsets.Settings.COAP.Button {
     /// <summary>

@@ -1,5 +1,4 @@
 using Melsavia.Core.Products.Audio.Headsets.EQ;
-using Melsavia.Core.Products.Settings.COAP;
 
 namespace Melsavia.Core.Products.Audio.Headsets.Settings.COAP.EQ {
 

@@ -1,7 +1,5 @@
 using Melsavia.Core.Products.Audio.Headsets.EQ;
 using Melsavia.Core.Products.Settings;
-using Melsavia.Core.Products.Settings.COAP;
-using Melsavia.Core.Utility.Decoding;
 
 namespace Melsavia.Core.Products.Audio.Headsets.Settings.COAP.EQ {
     /// <summary>

@@ -5,6 +5,7 @@ using System;
 
 namespace Melsavia.Core.Products.Audio.Headsets.Settings.COAP.Info
 {
+    using Utilities = Melsavia.Core.Utilities;
     /// <summary>
     /// Firmware version of the receiver or one of the transmitters. Value holds the parsed
     /// Version's string form.

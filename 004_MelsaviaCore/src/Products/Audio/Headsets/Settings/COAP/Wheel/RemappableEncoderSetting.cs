@@ -1,6 +1,5 @@
 using Melsavia.Core.Analytics;
 
-using static Melsavia.Core.Products.Audio.Headsets.Settings.COAP.OperationCode;
 
 namespace Melsavia.Core.Products.Audio.Headsets.Settings.COAP.Wheel
 {

@@ -1,4 +1,3 @@
-using Melsavia.Core.Products.Audio.Headsets.Configs.Bluetooth;
 
 namespace Melsavia.Core.Products.Audio.Headsets.Workflows.InputOutputs.FWUpdate;
 

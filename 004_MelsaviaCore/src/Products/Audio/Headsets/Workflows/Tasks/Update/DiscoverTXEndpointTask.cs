@@ -13,6 +13,7 @@ using Melsavia.Core.Utilities;
 
 namespace Melsavia.Core.Products.Audio.Headsets.Workflows.Tasks.Update
 {
+    using Utilities = Melsavia.Core.Utilities;
 	/// <summary>
 	/// Scans over Bluetooth for the transmitter whose advertised name matches the given config and
 	/// whose native identifier equals the given one, then outputs that device.
@@ -181,7 +182,7 @@ namespace Melsavia.Core.Products.Audio.Headsets.Workflows.Tasks.Update
 			}
 		}
 
-		private async void OnTimeoutWithoutDiscovered(object sender, EventArgs e)
+		private async void OnTimeoutWithoutDiscovered(object sender, System.EventArgs e)
 		{
 			Logger.D($" Couldn't find any device on attempt: {AttemptCount}");
 			await _bleManager?.StopDiscoveringWithMonitorAsync();

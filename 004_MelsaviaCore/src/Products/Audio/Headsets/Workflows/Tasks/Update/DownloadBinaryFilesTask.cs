@@ -13,11 +13,11 @@ using Melsavia.Core.Network.Models;
 using Melsavia.Core.Products;
 using Melsavia.Core.Products.Workflows;
 using Melsavia.Core.Products.Workflows.Tasks;
-using Melsavia.Core.Services.Files;
 using Melsavia.Core.Utilities;
 
 namespace Melsavia.Core.Products.Audio.Headsets.Workflows.Tasks.Update
 {
+    using Utilities = Melsavia.Core.Utilities;
 	/// <summary>
 	/// Provides the firmware archive path, reusing an earlier download after a failed update or
 	/// fetching a fresh one.

@@ -16,6 +16,7 @@ using Melsavia.Core.Utilities;
 using Path = System.IO.Path;
 
 namespace Melsavia.Core.Products.Audio.Headsets.Workflows.Tasks.Update;
+using Utilities = Melsavia.Core.Utilities;
 
 public class RunUpdaterTask : IOMessageTask
 {

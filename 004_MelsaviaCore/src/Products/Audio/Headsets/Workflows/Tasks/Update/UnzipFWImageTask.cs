@@ -183,7 +183,7 @@ namespace Melsavia.Core.Products.Audio.Headsets.Workflows.Tasks.Update;
 			{
 				Logger.E("Exception: " + exception.Message);
 				Error error = this.GetError(Error.CODE.INCONSISTENT_STATE, "Exception unzipping FW.", exception);
-				this.OnFailed(error);
+				this.OnFailed(error, false);
 			}
 		}
 

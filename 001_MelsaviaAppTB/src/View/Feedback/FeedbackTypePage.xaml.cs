@@ -1,0 +1,9 @@
+namespace Melsavia.App.TB.View.Feedback;
+
+public partial class FeedbackTypePage : BaseContentPage
+{
+    public FeedbackTypePage()
+    {
+        InitializeComponent();
+    }
+}

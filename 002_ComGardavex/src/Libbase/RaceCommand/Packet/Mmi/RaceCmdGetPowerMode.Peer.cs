@@ -1,0 +1,36 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Gardavex.Libbase.RaceCommand.Packet.Mmi {
+
+	/// <summary>
+	/// The peer part of RaceCmdGetPowerMode (its Java class and member table); RaceCmdGetPowerMode.cs holds its constructor.
+	/// </summary>
+	[global::Android.Runtime.Register ("com/gardavex/libbase/RaceCommand/packet/mmi/RaceCmdGetPowerMode", DoNotGenerateAcw=true)]
+	public partial class RaceCmdGetPowerMode : global::Com.Gardavex.Libbase.RaceCommand.Packet.RacePacket {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/gardavex/libbase/RaceCommand/packet/mmi/RaceCmdGetPowerMode", typeof (RaceCmdGetPowerMode));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected RaceCmdGetPowerMode (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

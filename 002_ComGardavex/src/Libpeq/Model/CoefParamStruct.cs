@@ -1,0 +1,33 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Gardavex.Libpeq.Model {
+
+	[global::Android.Runtime.Register ("com/gardavex/libpeq/model/CoefParamStruct", DoNotGenerateAcw=true)]
+	public partial class CoefParamStruct : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/gardavex/libpeq/model/CoefParamStruct", typeof (CoefParamStruct));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected CoefParamStruct (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

@@ -1,0 +1,36 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Gardavex.Sdk {
+
+	/// <summary>
+	/// One flow of commands that a device control runs (execFlow) for a request.
+	/// </summary>
+	[global::Android.Runtime.Register ("com/gardavex/sdk/FlowObj", DoNotGenerateAcw=true)]
+	public partial class FlowObj : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/gardavex/sdk/FlowObj", typeof (FlowObj));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected FlowObj (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
