@@ -374,6 +374,8 @@ namespace Java.Interop
 					return gr;
 			if (call.Target != null && TryInvokeManaged (call, out var mr))
 				return mr;
+			if (Java.Lang.Enum.TryInvokeStatic (call, out var er))
+				return er;
 			return null;
 		}
 

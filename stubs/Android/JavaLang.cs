@@ -153,15 +153,43 @@ namespace Java.Lang
 	public abstract partial class Enum : Object, IComparable, Java.IO.ISerializable
 	{
 		string name;
-		static int nextOrdinal;
-		int ordinal = -1;
 
 		protected Enum (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		internal void SetName (string value) { name = value; ordinal = System.Threading.Interlocked.Increment (ref nextOrdinal); }
+		internal void SetName (string value) => name = value;
 
 		public string Name () => name ?? GetType ().Name;
-		public int Ordinal () => ordinal;
+		public int Ordinal () => Array.IndexOf (Constants (GetType ()), this);
+
+		/// <summary>The constants of a bound enum class, in declaration order (its static [Register] properties of its own type).</summary>
+		internal static Enum [] Constants (System.Type type)
+			=> type.GetProperties (BindingFlags.Public | BindingFlags.Static)
+				.Where (p => p.PropertyType == type && p.GetCustomAttribute<RegisterAttribute> () != null)
+				.Select (p => (Enum) p.GetValue (null))
+				.ToArray ();
+
+		/// <summary>Java's own enum methods: valueOf(String) and values() of the class.</summary>
+		internal static bool TryInvokeStatic (JavaCall call, out object result)
+		{
+			result = null;
+			var type = call.ManagedPeerType;
+			if (!call.IsStatic || type == null || !typeof (Enum).IsAssignableFrom (type))
+				return false;
+			if (call.Name == "values") {
+				var all = Constants (type);
+				var array = Array.CreateInstance (type, all.Length);
+				Array.Copy (all, array, all.Length);
+				result = array;
+				return true;
+			}
+			if (call.Name == "valueOf" && call.Arguments.Length == 1) {
+				var wanted = call.Arguments [0]?.ToString ();
+				result = Constants (type).FirstOrDefault (c => c.Name () == wanted)
+					?? throw new IllegalArgumentException ($"No enum constant {type.FullName}.{wanted}");
+				return true;
+			}
+			return false;
+		}
 		public int CompareTo (Object o) => o is Enum e ? Ordinal ().CompareTo (e.Ordinal ()) : 1;
 		public override string ToString () => Name ();
 	}
@@ -201,6 +229,14 @@ namespace Java.Lang
 		public RuntimeException () { }
 		public RuntimeException (string message) : base (message) { }
 		public RuntimeException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/lang/IllegalArgumentException", DoNotGenerateAcw = true)]
+	public partial class IllegalArgumentException : RuntimeException
+	{
+		public IllegalArgumentException () { }
+		public IllegalArgumentException (string message) : base (message) { }
+		public IllegalArgumentException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("java/lang/Number", DoNotGenerateAcw = true)]

@@ -27,6 +27,34 @@ namespace Melsavia.Core.Products.Workflows.Tasks
 		/// </summary>
 		protected virtual double TimeoutInterval { get; } = 10000;
 
+		/// <summary>
+		/// The task callbacks go to the UI thread through the platform's MainThread. A plain .NET host
+		/// has no MainThread implementation; there the app's dispatcher runs them, or, without one,
+		/// the calling thread, so their order is kept.
+		/// </summary>
+		protected static class MainThread
+		{
+			public static void BeginInvokeOnMainThread(Action action)
+			{
+				try
+				{
+					Microsoft.Maui.ApplicationModel.MainThread.BeginInvokeOnMainThread(action);
+				}
+				catch (NotImplementedInReferenceAssemblyException)
+				{
+					var dispatcher = Microsoft.Maui.Controls.Application.Current?.Dispatcher;
+					if (dispatcher != null)
+					{
+						dispatcher.Dispatch(action);
+					}
+					else
+					{
+						action();
+					}
+				}
+			}
+		}
+
 		#region Properties
 
 		/// <summary>
