@@ -6,8 +6,6 @@ namespace Plugin.BLE.Abstractions
     public enum BluetoothState
     {
         Unknown,
-        Unavailable,
-        Unauthorized,
         TurningOn,
         On,
         TurningOff,
@@ -17,10 +15,8 @@ namespace Plugin.BLE.Abstractions
     /// <summary>How hard the radio listens while scanning.</summary>
     public enum ScanMode
     {
-        Passive,
         LowPower,
-        Balanced,
-        LowLatency
+        Balanced
     }
 
     /// <summary>State of the link to one peripheral.</summary>
@@ -41,10 +37,7 @@ namespace Plugin.BLE.Abstractions
     public enum AdvertisementRecordType
     {
         Flags = 0x01,
-        UuidsComplete128Bit = 0x07,
-        ShortLocalName = 0x08,
         CompleteLocalName = 0x09,
-        TxPowerLevel = 0x0A,
         ManufacturerSpecificData = 0xFF
     }
 
@@ -60,8 +53,6 @@ namespace Plugin.BLE.Abstractions
             Type = type;
             Data = data ?? Array.Empty<byte>();
         }
-
-        public override string ToString() => $"{Type}: {BitConverter.ToString(Data)}";
     }
 }
 
@@ -82,14 +73,9 @@ namespace Plugin.BLE.Abstractions.Exceptions
     /// <summary>A connection to a peripheral could not be made.</summary>
     public class DeviceConnectionException : Exception
     {
-        public Guid DeviceId { get; }
-
-        public string DeviceName { get; }
-
-        public DeviceConnectionException(Guid deviceId, string deviceName, string message) : base(message)
+        public DeviceConnectionException(Guid deviceId, string deviceName, string message)
+            : base($"{deviceName} ({deviceId}): {message}")
         {
-            DeviceId = deviceId;
-            DeviceName = deviceName;
         }
     }
 }
@@ -105,7 +91,6 @@ namespace Plugin.BLE.Abstractions.EventArgs
 
     public class DeviceErrorEventArgs : DeviceEventArgs
     {
-        public string ErrorMessage { get; set; }
     }
 
     public class CharacteristicUpdatedEventArgs : System.EventArgs

@@ -145,7 +145,7 @@ namespace Plugin.BLE.Radio
             if (error != null)
             {
                 radioDevice.State = DeviceState.Disconnected;
-                DeviceConnectionError?.Invoke(this, new DeviceErrorEventArgs { Device = radioDevice, ErrorMessage = error });
+                DeviceConnectionError?.Invoke(this, new DeviceErrorEventArgs { Device = radioDevice });
                 cancellationToken.ThrowIfCancellationRequested();
                 throw new DeviceConnectionException(radioDevice.Id, radioDevice.Name, error);
             }
@@ -210,7 +210,7 @@ namespace Plugin.BLE.Radio
             if (device != null)
             {
                 device.LinkDown();
-                DeviceConnectionLost?.Invoke(this, new DeviceErrorEventArgs { Device = device, ErrorMessage = "Connection lost" });
+                DeviceConnectionLost?.Invoke(this, new DeviceErrorEventArgs { Device = device });
             }
         }
     }

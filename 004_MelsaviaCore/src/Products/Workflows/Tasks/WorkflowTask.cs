@@ -40,9 +40,17 @@ namespace Melsavia.Core.Products.Workflows.Tasks
 				{
 					Microsoft.Maui.ApplicationModel.MainThread.BeginInvokeOnMainThread(action);
 				}
-				catch (NotImplementedInReferenceAssemblyException)
+				catch (NotImplementedException)
 				{
-					var dispatcher = Microsoft.Maui.Controls.Application.Current?.Dispatcher;
+					Microsoft.Maui.Dispatching.IDispatcher dispatcher = null;
+					try
+					{
+						dispatcher = Microsoft.Maui.Controls.Application.Current?.Dispatcher;
+					}
+					catch (InvalidOperationException)
+					{
+						// The application has no dispatcher.
+					}
 					if (dispatcher != null)
 					{
 						dispatcher.Dispatch(action);
