@@ -4,7 +4,7 @@ namespace Melsavia.App.TB;
 
 public class Configuration
 {
-  public static Utilities.DEVELOPMENT_OPTION DevelopmentOptions = Utilities.DEVELOPMENT_OPTION.BLE_STACK_PI;
+  public static Core.Utilities.DEVELOPMENT_OPTION DevelopmentOptions = Core.Utilities.DEVELOPMENT_OPTION.BLE_STACK_PI;
 
   /// <summary>
   /// The two file names below are used only when file logging is on.

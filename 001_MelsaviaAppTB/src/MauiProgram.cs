@@ -1,27 +1,42 @@
 using Microsoft.Extensions.Logging;
-using Mindscape.Raygun4Net;
-using Mindscape.Raygun4Net.Messages;
-using SkiaSharp.Extended.UI.Controls;
 using SkiaSharp.Views.Maui.Controls.Hosting;
-using Melsavia.App.Android.Services;
-using Melsavia.App.Common;
-using Melsavia.App.Common.Chromecast;
-using Melsavia.App.Common.Common;
-using Melsavia.App.Common.Game;
-using Melsavia.App.Common.Game.BadBoys;
-using Melsavia.App.Common.Game.Bluetooth;
-using Melsavia.App.Common.Savegame;
-using Melsavia.App.Common.Tiles;
-using Melsavia.App.Common.Views;
-using Melsavia.App.Common.Views.Replay;
-using Melsavia.App.Common.Views.Visualizer;
-using Melsavia.BLE.Android;
+using Melsavia.App.TB.Platforms.Android.PhotoPicker;
+using Melsavia.App.TB.Platforms.Android.ScreenOrientations;
+using Melsavia.App.TB.Platforms.Android.StatusBar;
+using Melsavia.App.TB.Platforms.Android.WebBrowser;
+using Melsavia.App.TB.Services.Accelerometer;
+using Melsavia.App.TB.Services.Dialog;
+using Melsavia.App.TB.Services.Navigation;
+using Melsavia.App.TB.Services.PhotoPicker;
+using Melsavia.App.TB.Services.Rate;
+using Melsavia.App.TB.Services.Resign;
+using Melsavia.App.TB.Services.ScreenOrientation;
+using Melsavia.App.TB.Services.ShakeToLog;
+using Melsavia.App.TB.Services.StatusBar;
+using Melsavia.App.TB.Services.StoreReview;
+using Melsavia.App.TB.Services.WebBrowser;
+using Melsavia.App.TB.Storage;
+using Melsavia.App.TB.ViewModel.Utilities;
+using Melsavia.BLE.Platform.Bluetooth;
+using Melsavia.Core;
 using Melsavia.Core.Analytics;
-using Melsavia.Core.Game;
-using Melsavia.Core.Savegame;
-using Melsavia.Core.Savegame.Replays;
-using Melsavia.Core.Utility;
-using Melsavia.Core.Visualizer;
+using Melsavia.Core.Analytics.AppCenterLogs;
+using Melsavia.Core.Analytics.Raygun;
+using Melsavia.Core.Bluetooth;
+using Melsavia.Core.Diagnostic;
+using Melsavia.Core.Network.Client.ACP.Feedback;
+using Melsavia.Core.Platform;
+using Melsavia.Core.Platform.Headsets;
+using Melsavia.Core.Products.ProductManager;
+using Melsavia.Core.Products.Workflows;
+using Melsavia.Core.Services.AppLifeCycle;
+using Melsavia.Core.Services.ConnectStatus;
+using Melsavia.Core.Services.DevicePermissions;
+using Melsavia.Core.Services.Dialog;
+using Melsavia.Core.Services.Resign;
+using Melsavia.Core.Services.WebBrowsing;
+using Melsavia.Core.Storage;
+using IAccelerometer = Melsavia.App.TB.Services.Accelerometer.IAccelerometer;
 
 namespace Melsavia.App.TB
 {
@@ -32,10 +47,7 @@ namespace Melsavia.App.TB
             MauiAppBuilder builder = MauiApp.CreateBuilder();
             builder
                 .UseMauiApp<SelriMexApp>()
-                .UseSkiaSharp(true)
-                .Services.AddSwarm2Services()
-                .AddCommonServices()
-                .AddCommonViews();
+                .UseSkiaSharp(true);
 
             ILoggingBuilder lb = builder.Logging;
 
@@ -45,34 +57,126 @@ namespace Melsavia.App.TB
             lb.SetMinimumLevel(LogLevel.Error);
 #endif
 
-            lb.AddRaygunProvider(
-                options =>
-                {
-                    if (Constants.IsRaygunEnabled)
-                    {
-                        RaygunClient client = options.GetRaygunClient();
-                        client.EnableRequestExceptionHandling();
-                        client.UserCustomData = new object?[] { RaygunConnection.GetCustomUserData() };
-                        client.EnableSessionTracking();
-                        client.ApplicationVersion = Device.RuntimePlatform;
-                        client.SendingMessage += RaygunConnection.SendingMessage;
-                    }
-                });
-
-            lb.AddDiagnostics();
-            
 #if BOTS_DUMP_VIEW
             builder.Services.UpdateServices();
 #endif
-            builder.Services.Swarm2BluetoothContext();
-
             IServiceCollection services = builder.Services;
 
-            services.AddTransient<SetupController>();
-            services.AddTransient<SetupPage>();
+            // Platform (005) and BLE (003)
+            services.AddSingleton<IFilesystemManager, Melsavia.Platform.Android.Platform.FilesystemManager>();
+            services.AddSingleton<INativeLogger, Melsavia.Platform.Android.Platform.NativeLogger>();
+            services.AddSingleton<IPlatformInfo, Melsavia.Platform.Android.Platform.PlatformInfo>();
+            services.AddSingleton<IBuildInfo, Melsavia.Platform.Android.Platform.BuildInfo>();
+            services.AddSingleton<ILifecycleEventPropagator, Melsavia.Platform.Android.Platform.LifecycleEventPropagator>();
+            services.AddSingleton<ICaffeine, Melsavia.Platform.Android.Platform.Caffeine>();
+            services.AddSingleton<IUpdaterWrapper, Melsavia.Platform.Android.Platform.FWUpdate.FWUpdateWrapper>();
+            services.AddSingleton<IConnectivitySettingsService, Melsavia.App.Platform.Android.DependencyService.ConnectivitySettings>();
+            services.AddSingleton<IAppLifeCycle, Melsavia.App.Platform.Android.DependencyService.AppLifeCycle>();
+            services.AddSingleton<IBLEScanner, BLEScanner>();
+            services.AddSingleton<IODeviceConnectionListener, DeviceConnectionListener>();
 
-            services.AddTransient<Swarm2Descriptor>();
-            services.AddTransient<Swarm2GameContext>();
+            // Core (004) and the per-area persistent states it resolves
+            services.AddSingleton<IPersistentState, PersistentStateManager>();
+            services.AddSingleton<IAnalyticsState, AnalyticsStateManager>();
+            services.AddSingleton<IHotkeysPersistenteState, HotkeysStateManager>();
+            services.AddSingleton<IIcemanState, IcemanStateManager>();
+            services.AddSingleton<IMerlinState, MerlinStateManager>();
+            services.AddSingleton<ISparrowState, SparrowStateManager>();
+            services.AddSingleton<IThunderbirdState, ThunderbirdStateManager>();
+            services.AddSingleton<IRateAppState, RateAppStateManager>();
+            services.AddSingleton<IEulaState, EulaStateManager>();
+            services.AddSingleton<IShowValuesState, ShowValuesStateManager>();
+            services.AddSingleton<IDeviceDataToRememberState, DeviceDataToRememberManager>();
+            services.AddSingleton<IConnectStatusService, ConnectStatus>();
+            services.AddSingleton<IAppState, AppState>();
+            services.AddSingleton<IAnalyticsLogger, SW2MAnalyticsLogging>();
+            services.AddSingleton<IAppLogging, AppLoggingProxy>();
+            services.AddSingleton<IRaygunAppCrashes, RaygunAppCrashes>();
+            services.AddSingleton<IProductManager, ProductManager>();
+            services.AddSingleton<IWorkflowManager, WorkflowManager>();
+            services.AddSingleton<IBLEManager, BLEManager>();
+            services.AddSingleton<IFeedbackService, FeedbackService>();
+
+            // App (001)
+            services.AddSingleton<IMobileNavigationService, MobileNavigationService>();
+            services.AddSingleton<IShakeToLog, ShakeToLogManager>();
+            services.AddSingleton<ICustomAlertDialog, CustomAlertDialogManager>();
+            services.AddSingleton<IRateService, RateManager>();
+            services.AddSingleton<IStoreReviewManager, StoreReviewManager>();
+            services.AddSingleton<IScreenOrientationService, ScreenOrientationManager>();
+            services.AddSingleton<IStatusBarService, StatusBarManager>();
+            services.AddSingleton<IWebBrowsing, WebBrowser>();
+            services.AddSingleton<IWebBrowser, WebBrowserManager>();
+            services.AddSingleton<IPhotoPicker, PhotoPickerManager>();
+            services.AddSingleton<IConstants, ConstantsManager>();
+            services.AddSingleton<IViewModelResignedService, ViewModelResignedManager>();
+            services.AddSingleton<IAccelerometer, AccelerometerManager>();
+            services.AddSingleton<INativeDialog, NativeDialogManager>();
+
+            // The view models that the navigation service and the app resolve
+            services.AddSingleton<ViewModel.LandingViewModel.LandingViewModel>();
+            services.AddSingleton<ViewModel.DiagnosticsViewModel.DiagnosticsViewModel>();
+            services.AddSingleton<ViewModel.LogLevelViewModel.LogLevelViewModel>();
+            services.AddSingleton<ViewModel.RunModeViewModel.RunModeViewModel>();
+            services.AddSingleton<ViewModel.FeedbackViewModel.FeedbackViewModel>();
+            services.AddSingleton<ViewModel.FeedbackViewModel.FeedbackTypesViewModel>();
+            services.AddSingleton<ViewModel.PairingGuideViewModel.PairingGuideMenuViewModel>();
+            services.AddSingleton<ViewModel.PairingGuideViewModel.PairingGuideViewModel>();
+            services.AddSingleton<ViewModel.HomeViewModel.Headsets.MerlinP.HomeMerlinPViewModel>();
+            services.AddSingleton<ViewModel.HomeViewModel.Headsets.MerlinX.HomeMerlinXViewModel>();
+            services.AddSingleton<ViewModel.HomeViewModel.Headsets.MerlinPC.HomeMerlinPCViewModel>();
+            services.AddSingleton<ViewModel.PlaybackViewModel.Headsets.MerlinP.PlaybackMerlinPViewModel>();
+            services.AddSingleton<ViewModel.PlaybackViewModel.Headsets.MerlinX.PlaybackMerlinXViewModel>();
+            services.AddSingleton<ViewModel.MicViewModel.Headsets.MerlinP.MicMerlinPViewModel>();
+            services.AddSingleton<ViewModel.MicViewModel.Headsets.MerlinX.MicMerlinXViewModel>();
+            services.AddSingleton<ViewModel.MicViewModel.Headsets.MerlinPC.MicMerlinPCViewModel>();
+            services.AddSingleton<ViewModel.SettingsViewModel.Headsets.MerlinP.SettingsMerlinPViewModel>();
+            services.AddSingleton<ViewModel.SettingsViewModel.Headsets.MerlinX.SettingsMerlinXViewModel>();
+            services.AddSingleton<ViewModel.HomeViewModel.Headsets.SparrowP.HomeSparrowPViewModel>();
+            services.AddSingleton<ViewModel.HomeViewModel.Headsets.SparrowX.HomeSparrowXViewModel>();
+            services.AddSingleton<ViewModel.HomeViewModel.Headsets.SparrowPC.HomeSparrowPCViewModel>();
+            services.AddSingleton<ViewModel.MicViewModel.Headsets.SparrowP.MicSparrowPViewModel>();
+            services.AddSingleton<ViewModel.MicViewModel.Headsets.SparrowX.MicSparrowXViewModel>();
+            services.AddSingleton<ViewModel.MicViewModel.Headsets.SparrowPC.MicSparrowPCViewModel>();
+            services.AddSingleton<ViewModel.ModeViewModel.Headsets.BaseModeHeadsetsMobileViewModel>();
+            services.AddSingleton<ViewModel.ModeViewModel.Headsets.SparrowP.ModeSparrowPViewModel>();
+            services.AddSingleton<ViewModel.ModeViewModel.Headsets.SparrowPC.ModeSparrowPCViewModel>();
+            services.AddSingleton<ViewModel.ModeViewModel.Headsets.SparrowX.ModeSparrowXViewModel>();
+            services.AddSingleton<ViewModel.HeadphoneWheelViewModel.Headsets.SparrowP.WheelSparrowPViewModel>();
+            services.AddSingleton<ViewModel.HeadphoneWheelViewModel.Headsets.SparrowPC.WheelSparrowPCViewModel>();
+            services.AddSingleton<ViewModel.HeadphoneWheelViewModel.Headsets.SparrowX.WheelSparrowXViewModel>();
+            services.AddSingleton<ViewModel.HomeViewModel.Headsets.ThunderbirdP.HomeThunderbirdPViewModel>();
+            services.AddSingleton<ViewModel.HomeViewModel.Headsets.ThunderbirdX.HomeThunderbirdXViewModel>();
+            services.AddSingleton<ViewModel.HomeViewModel.Headsets.ThunderbirdPC.HomeThunderbirdPCViewModel>();
+            services.AddSingleton<ViewModel.PlaybackViewModel.Headsets.ThunderbirdP.PlaybackThunderbirdPViewModel>();
+            services.AddSingleton<ViewModel.PlaybackViewModel.Headsets.ThunderbirdX.PlaybackThunderbirdXViewModel>();
+            services.AddSingleton<ViewModel.PlaybackViewModel.Headsets.ThunderbirdPC.PlaybackThunderbirdPCViewModel>();
+            services.AddSingleton<ViewModel.MicViewModel.Headsets.ThunderbirdP.MicThunderbirdPViewModel>();
+            services.AddSingleton<ViewModel.MicViewModel.Headsets.ThunderbirdX.MicThunderbirdXViewModel>();
+            services.AddSingleton<ViewModel.MicViewModel.Headsets.ThunderbirdPC.MicThunderbirdPCViewModel>();
+            services.AddSingleton<ViewModel.CustomizeViewModel.Headsets.ThunderbirdP.CustomizeThunderbirdPViewModel>();
+            services.AddSingleton<ViewModel.CustomizeViewModel.Headsets.ThunderbirdX.CustomizeThunderbirdXViewModel>();
+            services.AddSingleton<ViewModel.CustomizeViewModel.Headsets.ThunderbirdPC.CustomizeThunderbirdPCViewModel>();
+            services.AddSingleton<ViewModel.SettingsViewModel.Headsets.ThunderbirdP.SettingsThunderbirdPViewModel>();
+            services.AddSingleton<ViewModel.SettingsViewModel.Headsets.ThunderbirdX.SettingsThunderbirdXViewModel>();
+            services.AddSingleton<ViewModel.SettingsViewModel.Headsets.ThunderbirdPC.SettingsThunderbirdPCViewModel>();
+            services.AddSingleton<ViewModel.ModeViewModel.Headsets.ThunderbirdP.ModeThunderbirdPViewModel>();
+            services.AddSingleton<ViewModel.ModeViewModel.Headsets.ThunderbirdX.ModeThunderbirdXViewModel>();
+            services.AddSingleton<ViewModel.ModeViewModel.Headsets.ThunderbirdPC.ModeThunderbirdPCViewModel>();
+            services.AddSingleton<ViewModel.HeadphoneWheelViewModel.Headsets.ThunderbirdP.WheelThunderbirdPViewModel>();
+            services.AddSingleton<ViewModel.HeadphoneWheelViewModel.Headsets.ThunderbirdX.WheelThunderbirdXViewModel>();
+            services.AddSingleton<ViewModel.HeadphoneWheelViewModel.Headsets.ThunderbirdPC.WheelThunderbirdPCViewModel>();
+            services.AddSingleton<ViewModel.FirmwareUpdateViewModel.Headsets.Thunderbird.FirmwareUpdateThunderbirdViewModel>();
+            services.AddSingleton<ViewModel.HomeViewModel.Headsets.IcemanPC.HomeIcemanPCViewModel>();
+            services.AddSingleton<ViewModel.PlaybackViewModel.Headsets.IcemanPC.PlaybackIcemanPCViewModel>();
+            services.AddSingleton<ViewModel.CustomizeViewModel.Headsets.IcemanPC.CustomizeIcemanPCViewModel>();
+            services.AddSingleton<ViewModel.SettingsViewModel.Headsets.IcemanPC.SettingsIcemanPCViewModel>();
+            services.AddSingleton<ViewModel.MicViewModel.Headsets.IcemanPC.MicIcemanPCViewModel>();
+            services.AddSingleton<ViewModel.FirmwareUpdateViewModel.Headsets.FirmwareUpdateViewModel>();
+            services.AddSingleton<ViewModel.EULAViewModel.EULAViewModel>();
+            services.AddSingleton<ViewModel.Dialogs.Headsets.RotateDeviceDialogViewModel>();
+            services.AddSingleton<ViewModel.CustomEQViewModel.Headsets.CustomEQViewModel>();
+            services.AddSingleton<ViewModel.PickDeviceViewModel.PickDeviceViewModel>();
 
             return builder.Build();
         }

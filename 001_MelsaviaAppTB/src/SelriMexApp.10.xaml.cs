@@ -1,6 +1,5 @@
 using Mopups.Services;
 
-using Melsavia.App.TB.Pages;
 
 namespace Melsavia.App.TB;
 

@@ -1,7 +1,4 @@
 using Raygun4Maui;
-using Melsavia.Core.logging;
-using Melsavia.Core.notifier;
-using Melsavia.Core.service;
 
 namespace Melsavia.App.TB;
 

@@ -24,6 +24,7 @@ namespace Melsavia.Core
     public int         LineNumber { get; private set; }
     public string      Message    { get; private set; }
 
+    [Newtonsoft.Json.JsonConstructor]
     public LoggerMessage(LoggerLevel level, DateTime timestamp, string message)
     {
       Level      = level;

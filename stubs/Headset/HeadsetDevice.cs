@@ -101,6 +101,23 @@ namespace Melsavia.Headset.StandIn
             }
         }
 
+        /// <summary>The unit runs a newly written firmware (e.g. "3.80.12.0"): its chips and its settings report it.</summary>
+        public void SetFirmware(string version)
+        {
+            var firmware = FirmwareVersion.Parse(version);
+            lock (_gate)
+            {
+                _chip.Firmware = firmware;
+                if (_chip.Slave != null)
+                    _chip.Slave.Firmware = firmware;
+            }
+            if (_coap != null)
+            {
+                SetValue("130", firmware.ToString());
+                SetValue("170", firmware.ToString());
+            }
+        }
+
         public void ComeIntoRange() => Air.PutInRange(Peripheral);
 
         /// <summary>Switched off or carried away: a link to it is lost.</summary>

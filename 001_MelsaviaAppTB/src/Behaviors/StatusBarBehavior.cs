@@ -2,8 +2,9 @@ using Microsoft.Extensions.DependencyInjection;
 using Melsavia.App.TB.Services.StatusBar;
 
 namespace Melsavia.App.TB.Behaviors;
+using Platform = Microsoft.Maui.ApplicationModel.Platform;
 
-public class StatusBarBehavior : PlatformBehavior<Page>
+public class StatusBarBehavior : PlatformBehavior<Page, Android.Views.View>
 {
 	public static readonly BindableProperty StatusBarColorProperty =
 		BindableProperty.Create(nameof(StatusBarColor), typeof(Color), typeof(StatusBarBehavior), Colors.Transparent);

@@ -325,5 +325,23 @@ namespace Melsavia.Core.Localization {
                 return ResourceManager.GetString("SupportLinkP", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Preset saved.
+        /// </summary>
+        public static string PresetSaved {
+            get {
+                return ResourceManager.GetString("PresetSaved", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to A preset with this name already exists.
+        /// </summary>
+        public static string RepeatedNameAlert {
+            get {
+                return ResourceManager.GetString("RepeatedNameAlert", resourceCulture);
+            }
+        }
     }
 }

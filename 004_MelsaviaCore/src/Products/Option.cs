@@ -9,6 +9,7 @@ namespace Melsavia.Core.Products
     public class Option<T> : ObservableObject
     {
         private bool _isSelected;
+        private bool _isInEditMode;
         private string _name;
 
         public int Id { get; set; }
@@ -26,9 +27,22 @@ namespace Melsavia.Core.Products
             set => SetProperty(ref _isSelected, value);
         }
 
+        /// <summary>
+        /// True while the row shows its edit and delete buttons.
+        /// </summary>
+        public bool IsInEditMode
+        {
+            get => _isInEditMode;
+            set => SetProperty(ref _isInEditMode, value);
+        }
+
         public bool IsTitle { get; set; }
         public bool IsSubtitle { get; set; }
         public bool IsEmptyItem { get; set; }
+        /// <summary>
+        /// A preset being edited that has not been saved under a name yet.
+        /// </summary>
+        public bool IsUnsavedItem { get; set; }
         public bool CanBeDeleted { get; set; }
         public bool CanBeEdited { get; set; }
 

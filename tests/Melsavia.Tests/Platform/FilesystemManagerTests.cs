@@ -3,11 +3,16 @@ using Melsavia.Core;
 using Melsavia.Core.Diagnostic;
 using Melsavia.Core.Storage;
 using Melsavia.Platform.Android.Platform;
+using Melsavia.Tests.Network;
 using Microsoft.Maui.Storage;
 using Xunit;
 
 namespace Melsavia.Tests.Platform;
 
+/// <summary>
+/// The logger and the persistent state are app-wide, so these run with the other tests that use them.
+/// </summary>
+[Collection(AppServicesCollection.Name)]
 public class FilesystemManagerTests
 {
     /// <summary>The app's folders as the phone would give them, in a fresh temporary folder.</summary>
@@ -43,7 +48,7 @@ public class FilesystemManagerTests
         Assert.Equal(LoggerLevel.DEBUG, LegacyPersistentState.Instance.LogLevel);
         Assert.Single(Directory.GetFiles(fileSystem.AppDataDirectory, "state*.json"));
 
-        Logger.Initialize(new NativeLogger(), filesystemManager, LoggerLevel.INFO);
+        Logger.Initialize(new NativeLogger(), filesystemManager, Logger.Instance.Level);
         Logger.I("written through the filesystem manager");
         Logger.SavePersistentLog();
 

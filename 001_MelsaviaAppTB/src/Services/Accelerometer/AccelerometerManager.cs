@@ -2,6 +2,7 @@ using Microsoft.Extensions.DependencyInjection;
 using Melsavia.Core;
 using Melsavia.Core.Analytics;
 using Melsavia.Core.Utilities;
+using Utilities = Melsavia.Core.Utilities.Utilities;
 
 namespace Melsavia.App.TB.Services.Accelerometer
 {

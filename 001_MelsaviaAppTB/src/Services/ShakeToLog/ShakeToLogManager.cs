@@ -5,6 +5,7 @@ using Microsoft.Maui.Devices.Sensors;
 
 namespace Melsavia.App.TB.Services.ShakeToLog
 {
+    using Accelerometer = Microsoft.Maui.Devices.Sensors.Accelerometer;
     /// <summary>
     /// Asks to send a log when the phone is shaken, at most once per three seconds.
     /// </summary>

@@ -1,5 +1,4 @@
 using Microsoft.Maui.Graphics.Text;
-using Melsavia.App.TB.Services.Messaging;
 using Mopups.Services;
 
 namespace Melsavia.App.TB.View.Controls;

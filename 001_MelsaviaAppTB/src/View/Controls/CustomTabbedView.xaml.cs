@@ -1,8 +1,6 @@
 using Melsavia.App.TB.Services.Navigation;
 using Microsoft.Maui.Controls.Shapes;
 using Microsoft.Maui.Layouts;
-using Melsavia.App.TB.Services.Messaging;
-using Melsavia.Core.Services.Settings;
 
 namespace Melsavia.App.TB.View.Controls;
 

@@ -3,7 +3,6 @@ using Microsoft.Maui.Controls.Xaml;
 
 namespace Melsavia.App.TB.View.Diagnostics;
 
-[XamlFilePath("View/Diagnostics/DiagnosticScreen.xaml")]
 public partial class DiagnosticScreen
 {
     /// <summary>

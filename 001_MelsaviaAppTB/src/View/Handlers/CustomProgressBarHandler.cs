@@ -1,8 +1,5 @@
 using Microsoft.Maui.Handlers;
 using SkiaSharp.Views.Maui.Handlers;
-using Melsavia.App.TB.UI.Essentials;
-using Melsavia.App.TB.View.Headsets.Controls.BaseProductControls;
-using Melsavia.Core.Languages;
 
 namespace Melsavia.App.TB.View.Handlers;
 

@@ -6,7 +6,6 @@ using Melsavia.App.TB.View.Controls.Sliders;
 using Microsoft.Maui.Controls.Shapes;
 using Microsoft.Maui.Devices;
 
-[XamlFilePath("View/Headsets/CustomEQScreen.xaml")]
 public partial class CustomEQScreen : BaseContentPage
 {
     #region properties

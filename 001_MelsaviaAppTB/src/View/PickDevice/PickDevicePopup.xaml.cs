@@ -10,7 +10,6 @@ using Microsoft.Maui.Controls.Shapes;
 using Microsoft.Maui.Graphics;
 using Mopups.Pages;
 using Mopups.Animations;
-using Mopups.Enums;
 namespace Melsavia.App.TB.View.PickDevice;
 public partial class PickDevicePopup : PopupPage {
     ILifecycleEventPropagator _lifecycleEventPropagator;

@@ -4,7 +4,6 @@ using Melsavia.Core.Diagnostic;
 using Melsavia.Core.Network.Models.ACP;
 using Melsavia.Core.Products;
 using Melsavia.Core.Products.Audio.Headsets;
-using Melsavia.Core.Products.Audio.Headsets.ACP;
 using Melsavia.Core.Products.EventArgs;
 using Melsavia.Core.Products.ProductManager;
 using Melsavia.Core.Products.Workflows;
@@ -14,6 +13,8 @@ using Melsavia.Core.Utilities;
 
 namespace Melsavia.App.TB.ViewModel.BaseViewModel
 {
+    using Settings = Melsavia.Core.Products.Audio.Headsets.Settings;
+    using Utilities = Melsavia.Core.Utilities.Utilities;
     public abstract class BaseHeadsetsViewModel : MobileProductViewModel
     {
         private BATTERY_LEVEL _batteryLevel;

@@ -1,6 +1,4 @@
 using Microsoft.Extensions.DependencyInjection;
-using Melsavia.App.TB.Views.BaseViews;
-using Melsavia.App.TB.Views.HeadsetsViews.Polling;
 using Melsavia.Core;
 using Melsavia.Core.Analytics;
 using Melsavia.Core.Diagnostic;
@@ -8,12 +6,6 @@ using Melsavia.Core.Network.Client.ACP;
 using Melsavia.Core.Network.Models.ACP;
 using Melsavia.Core.Products;
 using Melsavia.Core.Products.Audio.Headsets;
-using Melsavia.Core.Products.Audio.Headsets.ACP;
-using Melsavia.Core.Products.Audio.Headsets.ACP.Results;
-using Melsavia.Core.Products.Audio.Headsets.Results;
-using Melsavia.Core.Products.HeadsetsProduct;
-using Melsavia.Core.Products.HeadsetsProduct.Audio.Headsets.Results;
-using Melsavia.Core.Products.MobileLiteProduct.Ble;
 using Melsavia.Core.Products.ProductManager;
 using Melsavia.Core.Products.Workflows;
 using Melsavia.Core.Services.WebBrowsing;
@@ -25,6 +17,7 @@ using Version = Melsavia.Core.Version;
 
 namespace Melsavia.App.TB.ViewModel.BaseViewModel
 {
+    using Utilities = Melsavia.Core.Utilities.Utilities;
     /// <summary>
     /// Root of the view models; resolves the product manager, workflow manager and analytics logger
     /// from the MAUI service provider at construction, so Application.Current and its handler must

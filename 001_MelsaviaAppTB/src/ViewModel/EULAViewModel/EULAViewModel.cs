@@ -1,8 +1,6 @@
 using Melsavia.Core;
 using System.Threading.Tasks;
 using System.Windows.Input;
-using Melsavia.App.TB.Services.Dependency;
-using Melsavia.App.TB.ViewModel.HPSViewModel;
 using Melsavia.Core.Products;
 using Melsavia.Core.Storage;
 using Microsoft.Extensions.DependencyInjection;

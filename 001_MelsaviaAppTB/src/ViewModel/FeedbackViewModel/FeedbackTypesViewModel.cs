@@ -4,7 +4,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Melsavia.App.TB.TB_Localization;
-using Melsavia.App.TB.ViewModel.MainViewModel;
 using Melsavia.App.TB.ViewModel.Utilities;
 using Melsavia.Core;
 using Melsavia.Core.Products;

@@ -2,6 +2,7 @@ using System.Collections.ObjectModel;
 using System.Windows.Input;
 using Microsoft.Extensions.DependencyInjection;
 using Melsavia.App.TB.Services.Accelerometer;
+using IAccelerometer = Melsavia.App.TB.Services.Accelerometer.IAccelerometer;
 using Melsavia.App.TB.Services.ShakeToLog;
 using Melsavia.App.TB.ViewModel.Utilities;
 using Melsavia.Core;

@@ -1,5 +1,3 @@
-using Melsavia.Core.Config;
-using Melsavia.Core.Services.Settings;
 
 namespace Melsavia.App.TB.ViewModel.Utilities;
 

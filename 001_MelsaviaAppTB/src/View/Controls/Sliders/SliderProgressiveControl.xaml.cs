@@ -1,4 +1,3 @@
-using Melsavia.App.TB.Helpers;
 using System;
 using System.Windows.Input;
 using Microsoft.Maui.Controls;
@@ -8,8 +7,6 @@ using Microsoft.Maui;
 using static Microsoft.Maui.ApplicationModel.Permissions;
 using System.Timers;
 using System.Runtime.CompilerServices;
-using Melsavia.App.TB.Helpers.Utils;
-using Melsavia.App.TB.View.Controls.Anytime;
 
 namespace Melsavia.App.TB.View.Controls.Sliders
 {

@@ -6,7 +6,6 @@ using Melsavia.Core;
 using Melsavia.Core.Products;
 using Melsavia.Core.Products.Audio.Headsets;
 
-using Melsavia.App.TB.ViewModel.Mobile.Navigation;
 using Melsavia.App.TB.ViewModel.BaseViewModel;
 using Melsavia.App.TB.TB_Localization;
 using Melsavia.App.TB.Services.Dialog;

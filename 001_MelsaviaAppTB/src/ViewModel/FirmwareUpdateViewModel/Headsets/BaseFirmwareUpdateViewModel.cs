@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using Melsavia.App.TB.Services.Dialog;
 using Melsavia.App.TB.TB_Localization;
-using Melsavia.App.TB.ViewModel.BaseModel;
 using Melsavia.App.TB.ViewModel.BaseViewModel;
 using Melsavia.App.TB.ViewModel.FirmwareUpdateViewModel.Headsets.Models;
 using Melsavia.Core;

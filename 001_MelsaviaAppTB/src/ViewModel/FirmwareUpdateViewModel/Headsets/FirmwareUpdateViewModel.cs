@@ -4,13 +4,13 @@ using Microsoft.Extensions.DependencyInjection;
 using Melsavia.App.TB.TB_Localization;
 using Melsavia.Core;
 using Melsavia.Core.Bluetooth;
-using Melsavia.Core.FirmwareUpdate;
 using Melsavia.Core.Products;
 using Melsavia.Core.Products.Audio.Headsets;
 using Melsavia.Core.Products.DeviceConfig;
 using Melsavia.Core.Utilities;
 
 namespace Melsavia.App.TB.ViewModel.FirmwareUpdateViewModel.Headsets;
+using Utilities = Melsavia.Core.Utilities.Utilities;
 /// <summary>
 /// This ViewModel represents the firmware update viewmodel for the corresponding device.
 /// VM method such as StartDeviceValidations() should be implemented accordingly to start the validation process until the FW update is given.

@@ -3,7 +3,6 @@ using Microsoft.Maui.Controls;
 using Melsavia.App.TB.ViewModel.HeadphoneWheelViewModel.Headsets;
 using Melsavia.Core;
 using Melsavia.Core.Products;
-using Melsavia.Core.Products.Audio.Enums;
 using Melsavia.Core.Products.Audio.Headsets;
 using Melsavia.Core.Products.Audio.Headsets.Common;
 using Melsavia.Core.Storage;

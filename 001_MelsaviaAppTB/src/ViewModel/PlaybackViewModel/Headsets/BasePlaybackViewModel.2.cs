@@ -7,7 +7,6 @@ using Melsavia.Core.Products;
 using Melsavia.Core.Products.Audio.Headsets;
 using Melsavia.Core.Products.Audio.Headsets.EQ;
 using Melsavia.Core.Products.Audio.Headsets.Settings;
-using Melsavia.Core.Utility;
 using Microsoft.Extensions.DependencyInjection;
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,3 @@
-using Melsavia.App.TB.Events;
 using Melsavia.App.TB.ViewModel.Utilities;
 using Melsavia.Core;
 using Melsavia.Core.Products;

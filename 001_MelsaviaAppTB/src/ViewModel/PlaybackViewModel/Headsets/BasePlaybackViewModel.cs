@@ -4,21 +4,16 @@ using System.Windows.Input;
 using Melsavia.App.TB.Services.Navigation;
 using Melsavia.App.TB.TB_Localization;
 using Melsavia.App.TB.ViewModel.BaseViewModel;
-using Melsavia.App.TB.ViewModel.Dialogs.Default;
 using Melsavia.App.TB.ViewModel.Dialogs.Headsets;
-using Melsavia.App.TB.ViewModel.PlaybackViewModel.HeadphoneConfiguration;
 using Melsavia.App.TB.ViewModel.SuperHumanHearingPresetViewModel.Headsets;
 using Melsavia.Core;
-using Melsavia.Core.Connection;
 using Melsavia.Core.Products;
 using Melsavia.Core.Products.Audio.Headsets;
 using Melsavia.Core.Products.Audio.Headsets.EQ;
 using Melsavia.Core.Products.Audio.Headsets.Settings;
 using Melsavia.Core.Products.Listeners;
-using Melsavia.Core.Utility;
 using Melsavia.App.TB.ViewModel.Utilities;
 using Melsavia.App.TB.Services.Dialog;
-using Melsavia.App.TB.ViewModel.AlertViewModel;
 
 namespace Melsavia.App.TB.ViewModel.PlaybackViewModel.Headsets
 {

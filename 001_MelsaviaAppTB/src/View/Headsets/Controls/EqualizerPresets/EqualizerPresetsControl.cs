@@ -2,14 +2,11 @@ using System.Collections.ObjectModel;
 using System.Windows.Input;
 using Microsoft.Maui.Controls.Shapes;
 using Melsavia.App.TB.TB_Localization;
-using Melsavia.App.TB.TB_Styles;
-using Melsavia.App.TB.UI.Products.Controls;
-using Melsavia.App.TB.View.Headsets.Controls.BaseProductControls;
 using Melsavia.App.TB.Workarounds;
-using Melsavia.Core.io.swarm.Configuration.ValueItems;
 using Melsavia.Core.Products;
 
 namespace Melsavia.App.TB.View.Headsets.Controls.EqualizerPresets;
+using Binding = Microsoft.Maui.Controls.Binding;
 
 /// <summary>
 /// Section showing a title, the built-in preset list and the custom preset list, stacked in that
@@ -126,7 +123,7 @@ public class EqualizerPresetsControl<T> : ContentView
             }
         });
 
-    private View CreateContent()
+    private Microsoft.Maui.Controls.View CreateContent()
     {
         // BindingContext is the control itself, so child bindings resolve against its own bindable
         // properties.

@@ -3,6 +3,7 @@ using Mopups.Pages;
 using Melsavia.App.TB.View.Controls.BusyIndicator;
 
 namespace Melsavia.App.TB.View.Headsets.FirmwareUpdate.Dialogs;
+using Binding = Microsoft.Maui.Controls.Binding;
 
 public partial class FirmwareUpdatePopup : PopupPage
 {

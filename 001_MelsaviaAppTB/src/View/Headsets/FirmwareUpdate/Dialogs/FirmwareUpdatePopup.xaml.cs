@@ -7,6 +7,7 @@ using Melsavia.App.TB.View.Controls;
 using Melsavia.App.TB.View.Controls.Connecting;
 
 namespace Melsavia.App.TB.View.Headsets.FirmwareUpdate.Dialogs;
+using Binding = Microsoft.Maui.Controls.Binding;
 
 public partial class FirmwareUpdatePopup : PopupPage
 {

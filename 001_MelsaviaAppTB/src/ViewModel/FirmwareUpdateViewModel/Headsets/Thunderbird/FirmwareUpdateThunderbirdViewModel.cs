@@ -1,5 +1,6 @@
 using System.Collections.ObjectModel;
 using Microsoft.Extensions.DependencyInjection;
+using Melsavia.Core;
 using Melsavia.Core.Bluetooth;
 using Melsavia.Core.Products;
 using Melsavia.Core.Products.Audio.Headsets;
@@ -9,6 +10,7 @@ using Melsavia.App.TB.TB_Localization;
 using Melsavia.App.TB.ViewModel.FirmwareUpdateViewModel.Headsets.Models;
 
 namespace Melsavia.App.TB.ViewModel.FirmwareUpdateViewModel.Headsets.Thunderbird;
+using Utilities = Melsavia.Core.Utilities.Utilities;
 
 public class FirmwareUpdateThunderbirdViewModel : FirmwareUpdateViewModel
 {

@@ -1,7 +1,6 @@
 using System.Threading.Tasks;
 using Melsavia.App.TB.ViewModel.HeadphoneWheelViewModel.Headsets.Common.SPTH;
 using Melsavia.Core;
-using PCL.Utils;
 using Melsavia.Core.Products;
 using Melsavia.Core.Products.Audio.Headsets;
 using Melsavia.Core.Products.Audio.Headsets.SparrowPC;

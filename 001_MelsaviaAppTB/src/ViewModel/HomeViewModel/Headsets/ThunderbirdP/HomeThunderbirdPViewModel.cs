@@ -1,8 +1,6 @@
 using System.Threading.Tasks;
 using Melsavia.Core;
-using PCL.Utils;
 using Melsavia.Core.Products;
-using Melsavia.Core.Products.Audio.Enums;
 using Melsavia.Core.Products.Audio.Headsets;
 using Melsavia.Core.Products.Audio.Headsets.ThunderbirdP;
 using Melsavia.Core.Products.Audio.Headsets.ThunderbirdX;

@@ -6,7 +6,6 @@ using Melsavia.Core.Products.Audio.Headsets.Common.SPTH;
 using Melsavia.Core.Products.Audio.Headsets.EQ;
 using Melsavia.Core.Products.Audio.Headsets.IcemanPC;
 using Melsavia.Core.Products.EventArgs;
-using Melsavia.Core.Products.Helper;
 
 namespace Melsavia.App.TB.ViewModel.MicViewModel.Headsets.IcemanPC;
 

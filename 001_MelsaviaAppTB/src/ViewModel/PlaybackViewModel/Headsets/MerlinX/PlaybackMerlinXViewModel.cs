@@ -1,4 +1,5 @@
 namespace Melsavia.App.TB.ViewModel.PlaybackViewModel.Headsets.MerlinX;
+using Utilities = Melsavia.App.TB.ViewModel.Utilities.Utilities;
 
 using Melsavia.Core;
 using Melsavia.Core.Products;

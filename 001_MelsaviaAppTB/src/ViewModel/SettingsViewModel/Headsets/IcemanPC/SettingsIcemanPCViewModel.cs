@@ -1,5 +1,4 @@
 using Melsavia.App.TB;
-using Melsavia.App.TB.ViewModel.Base;
 using Melsavia.Core;
 using Melsavia.Core.Products;
 using Melsavia.Core.Products.Audio.Headsets.IcemanPC;

@@ -1,5 +1,4 @@
 using Melsavia.App.TB;
-using Melsavia.App.TB.ViewModel.Base;
 using Melsavia.App.TB.ViewModel.FirmwareUpdateViewModel.Headsets.Thunderbird;
 using Melsavia.Core;
 using Melsavia.Core.Products;

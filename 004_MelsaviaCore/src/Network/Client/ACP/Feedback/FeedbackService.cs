@@ -47,7 +47,7 @@ namespace Melsavia.Core.Network.Client.ACP.Feedback
 
             if (product != null)
             {
-				string productId = Utilities.Utilities.HexString((ushort)product.ProductIdentifier);
+				string productId = Utilities.Utilities.HexString((ushort)product.ProductIdentifier, false);
 				Dictionary<string, object> productDictionary = new Dictionary<string, object> {
 						{ productId, new FeedbackInputModel{ FirmwareVersion = product.FirmwareVersion?.ToString() } }
 					};

@@ -19,5 +19,6 @@ namespace Melsavia.Core.Products.Audio.Headsets.Settings
         GAME_CUSTOM_EQ_3 = 0x08,
         GAME_CUSTOM_EQ_4 = 0x09,
         GAME_CUSTOM_EQ_5 = 0x0A,
+        VOCAL_BOOST = TREBLE_BOOST,
     }
 }

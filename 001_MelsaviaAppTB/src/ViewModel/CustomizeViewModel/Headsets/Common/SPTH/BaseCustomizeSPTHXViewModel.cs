@@ -1,4 +1,3 @@
-using Melsavia.App.TB.ViewModel.Base;
 using Melsavia.App.TB.ViewModel.HeadphoneWheelViewModel.Headsets.Common.SPTH;
 using Melsavia.App.TB.ViewModel.ModeViewModel.Headsets.Common.SPTH;
 using Melsavia.App.TB.ViewModel.Utilities;

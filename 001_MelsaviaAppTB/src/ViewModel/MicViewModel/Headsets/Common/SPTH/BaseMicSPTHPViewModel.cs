@@ -3,9 +3,7 @@ using Melsavia.Core.Products;
 using Melsavia.Core.Products.Audio.Headsets;
 using Melsavia.Core.Products.Audio.Headsets.Common.SPTH;
 using Melsavia.Core.Products.EventArgs;
-using Melsavia.Core.Products.Helper;
 using Melsavia.Platform;
-using Melsavia.Platform.Models;
 
 namespace Melsavia.App.TB.ViewModel.MicViewModel.Headsets.Common.SPTH
 {

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Threading.Tasks;
 using Microsoft.Maui.ApplicationModel;
-using Melsavia.Core.Connectivity.Message.Common.Headsets;
 using Melsavia.Core.Products;
 using Melsavia.Core.Products.Audio.Headsets;
 using Melsavia.Core.Products.Audio.Headsets.Common.SPTH;

@@ -1,0 +1,106 @@
+// Stand-in for the Android host: what the system does to start the app on a phone. It puts the headsets
+// that the setting MELSAVIA_HEADSETS names in range, creates the app's MainApplication and calls its
+// OnCreate, then creates MainActivity and runs it through OnCreate (where the activity asks the app for
+// its window), OnStart and OnResume, all on the main Looper (the app's main thread); Stop runs OnPause,
+// OnStop and OnDestroy. The app's data folder is Context.AppDataRoot (setting MELSAVIA_DATA_DIR).
+using Android.App;
+using Android.OS;
+using Android.Runtime;
+using Melsavia.App.TB;
+using Melsavia.Headset.StandIn;
+using Microsoft.Maui.Controls;
+
+namespace Melsavia.Launcher;
+
+public sealed class AndroidHost
+{
+    readonly Instrumentation _instrumentation = new Instrumentation();
+
+    public MainApplication Application { get; private set; }
+
+    public MainActivity Activity { get; private set; }
+
+    /// <summary>The app's data folder (null: the default, see Context.AppDataRoot).</summary>
+    public AndroidHost(string dataDirectory = null)
+    {
+        if (dataDirectory != null)
+            Android.Content.Context.AppDataRoot = dataDirectory;
+    }
+
+    /// <summary>Starts the app as Android does and returns the page it shows.</summary>
+    public Page Start()
+    {
+        Android.Content.Context.AppPackageName = typeof(MainApplication).Assembly.GetName().Name;
+        Headsets.PutInRangeFromSetting();
+        RunOnMainThread(() =>
+        {
+            Application = new MainApplication(Java.Interop.JavaStandIn.NewPeerHandle(), JniHandleOwnership.DoNotTransfer);
+            _instrumentation.CallApplicationOnCreate(Application);
+            Activity = new MainActivity();
+            _instrumentation.CallActivityOnCreate(Activity, null);
+            _instrumentation.CallActivityOnStart(Activity);
+            _instrumentation.CallActivityOnResume(Activity);
+        });
+        return ShownPage;
+    }
+
+    /// <summary>The page on top of the activity's window (the current page of a navigation page).</summary>
+    public Page ShownPage
+    {
+        get
+        {
+            Page page = (Activity?.MauiWindow as Window)?.Page;
+            while (true)
+            {
+                switch (page)
+                {
+                    case NavigationPage navigation when navigation.CurrentPage != null:
+                        page = navigation.CurrentPage;
+                        continue;
+                    case FlyoutPage flyout when flyout.Detail != null:
+                        page = flyout.Detail;
+                        continue;
+                    default:
+                        return page;
+                }
+            }
+        }
+    }
+
+    /// <summary>The user leaves the app: the activity is paused, stopped and destroyed.</summary>
+    public void Stop()
+    {
+        if (Activity == null)
+            return;
+        RunOnMainThread(() =>
+        {
+            _instrumentation.CallActivityOnPause(Activity);
+            _instrumentation.CallActivityOnStop(Activity);
+            _instrumentation.CallActivityOnDestroy(Activity);
+        });
+        Activity = null;
+    }
+
+    /// <summary>Runs the action on the main Looper and waits for it; its exception is rethrown here.</summary>
+    public static void RunOnMainThread(Action action)
+    {
+        var done = new TaskCompletionSource(TaskCreationOptions.RunContinuationsAsynchronously);
+        new Handler(Looper.MainLooper).Post(() =>
+        {
+            try
+            {
+                action();
+                done.SetResult();
+            }
+            catch (Exception e)
+            {
+                done.SetException(e);
+            }
+        });
+        done.Task.GetAwaiter().GetResult();
+    }
+
+    /// <summary>"LandingPage (LandingViewModel)": the page's type and its binding context's type.</summary>
+    public static string Describe(Page page)
+        => page == null ? "(no page)" : $"{page.GetType().Name} ({page.BindingContext?.GetType().Name ?? "no binding context"})";
+}
