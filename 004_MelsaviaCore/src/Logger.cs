@@ -380,8 +380,7 @@ namespace Melsavia.Core
     public static void I(string message = "", [CallerFilePath] string filePathStr = null, [CallerMemberName] string methodStr = null, [CallerLineNumber] int line = 0)
     {
       var CLASS_NAME = new StackFrame(1).GetMethod().DeclaringType.Name;
-      // This sends the message to Trace, so it is logged at TRACE level, not INFO.
-      Trace(MessageString(message, Path.GetFileName(filePathStr), CLASS_NAME, methodStr, line));
+      Info(MessageString(message, Path.GetFileName(filePathStr), CLASS_NAME, methodStr, line));
     }
 
     public static void Info(string contentMessage)

@@ -22,9 +22,14 @@ namespace Melsavia.ChipSdk.StandIn
 
             // "GetOnX_Handler:Namespace.IXInvoker, Assembly": the getter hands out the native callback.
             var colon = register.Connector.IndexOf(':');
-            var invoker = Type.GetType(register.Connector.Substring(colon + 1), throwOnError: true);
-            var getter = invoker.GetMethod(register.Connector.Substring(0, colon), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
-                ?? throw new MissingMethodException(invoker.FullName, register.Connector.Substring(0, colon));
+            var invoker = Type.GetType(register.Connector.Substring(colon + 1), throwOnError: false);
+            var getter = invoker?.GetMethod(register.Connector.Substring(0, colon), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+            if (getter == null)
+            {
+                // The binding lacks that invoker: the call goes as a plain JNI method call on the object.
+                CallMethod(target, name, signature, args);
+                return;
+            }
             var callback = (Delegate)getter.Invoke(null, null);
 
             var types = JavaStandIn.ParameterTypes(signature);
@@ -50,6 +55,34 @@ namespace Melsavia.ChipSdk.StandIn
             {
                 // An exception thrown by the app's callback ends up in the SDK's thread, as on Java.
                 Console.Error.WriteLine($"[ChipSdk] {name} callback threw: {e.InnerException}");
+            }
+            finally
+            {
+                foreach (var local in locals)
+                    JNIEnv.DeleteLocalRef(local);
+            }
+        }
+
+        private static void CallMethod(IJavaPeerable target, string name, string signature, object[] args)
+        {
+            var locals = new List<IntPtr>();
+            var values = new JValue[args.Length];
+            for (int i = 0; i < args.Length; i++)
+                values[i] = args[i] switch
+                {
+                    float f => new JValue(f),
+                    int n => new JValue(n),
+                    bool b => new JValue(b),
+                    _ => new JValue(ToHandle(args[i], locals)),
+                };
+            var method = JNIEnv.GetMethodID(JNIEnv.GetObjectClass(target.Handle), name, signature);
+            try
+            {
+                JNIEnv.CallVoidMethod(target.Handle, method, values);
+            }
+            catch (Exception e)
+            {
+                Console.Error.WriteLine($"[ChipSdk] {name} callback threw: {e}");
             }
             finally
             {

@@ -64,7 +64,7 @@ namespace Melsavia.ChipSdk.StandIn
                     return true;
                 case "sendRaceCommand":
                     var command = args[0] as Array;
-                    ChipSdk.Record($"race {session.BleName} {Hex(command)}");
+                    ChipSdkStandIn.Record($"race {session.BleName} {Hex(command)}");
                     return true;
                 case "startGardavexDeviceUpdate":
                     StartImageUpdate(session, args[0] as string, args[1] as string, (bool)args[2]);
@@ -82,7 +82,7 @@ namespace Melsavia.ChipSdk.StandIn
                         session.Job = null;
                         session.Connected = false;
                     }
-                    ChipSdk.Record($"disconnect {session.BleName}");
+                    ChipSdkStandIn.Record($"disconnect {session.BleName}");
                     return true;
             }
             return false;
@@ -96,11 +96,11 @@ namespace Melsavia.ChipSdk.StandIn
                 session.BleAddress = bleAddress;
                 session.IsDongle = isDongle;
             }
-            ChipSdk.Record($"connect {bleName}");
+            ChipSdkStandIn.Record($"connect {bleName}");
             Run(session, token =>
             {
-                Thread.Sleep(ChipSdk.ChunkTime);
-                var reachable = ChipSdk.Reachable?.Invoke(bleName, bleAddress, isDongle) ?? !string.IsNullOrEmpty(bleName);
+                Thread.Sleep(ChipSdkStandIn.ChunkTime);
+                var reachable = ChipSdkStandIn.Reachable?.Invoke(bleName, bleAddress, isDongle) ?? !string.IsNullOrEmpty(bleName);
                 if (!reachable)
                 {
                     Fail(session, 0, SdkError.ErrorGrsDisconnect);
@@ -140,9 +140,9 @@ namespace Melsavia.ChipSdk.StandIn
                     return;
                 }
                 var total = images.Sum(i => (long)i.Length);
-                ChipSdk.Record($"image {session.BleName} {total} bytes");
+                ChipSdkStandIn.Record($"image {session.BleName} {total} bytes");
 
-                var fault = ChipSdk.TakeFault(step);
+                var fault = ChipSdkStandIn.TakeFault(step);
                 if (fault == ChipFault.BatteryLow)
                 {
                     Fail(session, 0, SdkError.ErrorBatteryLow);
@@ -155,7 +155,7 @@ namespace Melsavia.ChipSdk.StandIn
                     Fail(session, session.Progress, SdkError.ErrorFailedMalformedImageBuff);
                     return;
                 }
-                ChipSdk.Installed(new InstalledFirmware(session.BleName, session.BleAddress, session.IsDongle, version ?? session.NewVersion));
+                ChipSdkStandIn.Installed(new InstalledFirmware(session.BleName, session.BleAddress, session.IsDongle, version ?? session.NewVersion));
                 Callback(session, "onFWUpdateCompleted", "(Lcom/tb/gardavex/utils/ProductType;)V", session.ProductType);
             });
         }
@@ -174,8 +174,8 @@ namespace Melsavia.ChipSdk.StandIn
                     Fail(session, 0, SdkError.ErrorNvkeys);
                     return;
                 }
-                ChipSdk.Record($"nvkeys {session.BleName}{(slaveTable != null ? " dual-chip" : "")}");
-                var fault = ChipSdk.TakeFault(ChipStep.NVKeys);
+                ChipSdkStandIn.Record($"nvkeys {session.BleName}{(slaveTable != null ? " dual-chip" : "")}");
+                var fault = ChipSdkStandIn.TakeFault(ChipStep.NVKeys);
                 if (fault == ChipFault.NVKeys)
                 {
                     Fail(session, 0, SdkError.ErrorNvkeys);
@@ -193,8 +193,8 @@ namespace Melsavia.ChipSdk.StandIn
         /// the step ended otherwise (stopped, disconnected, failed part way).</summary>
         private bool Send(Session session, long total, ChipFault fault, CancellationToken token, int chunk = 0)
         {
-            chunk = chunk > 0 ? chunk : Math.Max(1, ChipSdk.ChunkSize);
-            var faultAt = ChipSdk.FaultAtPercent;
+            chunk = chunk > 0 ? chunk : Math.Max(1, ChipSdkStandIn.ChunkSize);
+            var faultAt = ChipSdkStandIn.FaultAtPercent;
             session.Progress = 0;
             for (long sent = 0; sent < total;)
             {
@@ -212,12 +212,12 @@ namespace Melsavia.ChipSdk.StandIn
                             Fail(session, session.Progress, SdkError.ErrorGrsDisconnect);
                             return false;
                         case ChipFault.Stall:
-                            ChipSdk.Record($"stalled {session.BleName} at {session.Progress:0}");
+                            ChipSdkStandIn.Record($"stalled {session.BleName} at {session.Progress:0}");
                             token.WaitHandle.WaitOne();
                             return false;
                     }
                 }
-                Thread.Sleep(ChipSdk.ChunkTime);
+                Thread.Sleep(ChipSdkStandIn.ChunkTime);
                 sent = Math.Min(total, sent + chunk);
                 session.Progress = (float)(sent * 100.0 / total);
                 Callback(session, "onProgressUpdated", "(Lcom/tb/gardavex/utils/ProductType;F)V", session.ProductType, session.Progress);
@@ -234,14 +234,15 @@ namespace Melsavia.ChipSdk.StandIn
                 session.Job?.Cancel();
                 session.Job = null;
             }
-            ChipSdk.Record($"stop {session.BleName}");
+            ChipSdkStandIn.Record($"stop {session.BleName}");
+            // The SDK confirms the stop later, from its own thread.
             if (wasRunning)
-                Callback(session, "onStopped", "(Lcom/tb/gardavex/utils/ProductType;F)V", session.ProductType, session.Progress);
+                ThreadPool.QueueUserWorkItem(_ => Callback(session, "onStopped", "(Lcom/tb/gardavex/utils/ProductType;F)V", session.ProductType, session.Progress));
         }
 
         private void Fail(Session session, float progress, SdkError error)
         {
-            ChipSdk.Record($"failed {session.BleName} {error.Name} at {progress:0}");
+            ChipSdkStandIn.Record($"failed {session.BleName} {error.Name} at {progress:0}");
             lock (session) session.Job = null;
             Callback(session, "onFailed", "(Lcom/tb/gardavex/utils/ProductType;FLcom/tb/gardavex/utils/Error;)V", session.ProductType, progress, error);
         }

@@ -46,6 +46,22 @@ namespace Melsavia.Server
             }
         }
 
+        /// <summary>Forgets the failed password attempts and blocks, so a test that blocked its client leaves the next one a fresh start.</summary>
+        public static void ClearPasswordAttempts()
+        {
+            lock (gate)
+            {
+                var attempts = running?.Services.GetRequiredService<ServerState>().PasswordAttempts;
+                if (attempts != null)
+                {
+                    lock (attempts)
+                    {
+                        attempts.Clear();
+                    }
+                }
+            }
+        }
+
         /// <summary>Address the in-process server is bound to, e.g. "http://127.0.0.1:41237"; null when stopped.</summary>
         public static string Address { get; private set; }
 

@@ -259,7 +259,7 @@ namespace Melsavia.Core.Products
         }
 
 
-        public virtual void Unload(bool unexpectedlyDisconnected, bool duringUpdate)
+        public virtual void Unload(bool unexpectedlyDisconnected = false, bool duringUpdate = false)
         {
             this.I();
 

@@ -841,10 +841,11 @@ namespace Melsavia.Core.Utilities
             {
                 XmlDocument doc = new XmlDocument();
                 doc.Load(path);
-                // The root element is omitted. Removing "@" turns attribute names into plain
+                // The root element is omitted (serializing the element itself, so an XML
+                // declaration does not break the JSON). Removing "@" turns attribute names into plain
                 // properties, but it also strips "@" from any text value. "In_nvdm" is renamed to
                 // "NVDM" everywhere, including inside values.
-                string result = JsonConvert.SerializeXmlNode(doc, Newtonsoft.Json.Formatting.None, true)
+                string result = JsonConvert.SerializeXmlNode(doc.DocumentElement, Newtonsoft.Json.Formatting.None, true)
                     .Replace("@", "")
                     .Replace("In_nvdm", "NVDM");
 

@@ -55,15 +55,15 @@ namespace Melsavia.Tests.Core
         {
             Logger.Initialize(null, TestHost.Files, LoggerLevel.DEBUG);
             var text = "persisted " + Guid.NewGuid().ToString("N");
-            Logger.Warn(text);
+            Logger.I(text);
             Logger.SavePersistentLog();
 
             Logger.Initialize(null, TestHost.Files, LoggerLevel.DEBUG);
-            Assert.DoesNotContain(Logger.Instance.Log.FetchBufferList(), m => m.Message == text);
+            Assert.DoesNotContain(Logger.Instance.Log.FetchBufferList(), m => m.Message.EndsWith(text));
             Logger.RestorePersistentLog();
 
-            var restored = Assert.Single(Logger.Instance.Log.FetchBufferList(), m => m.Message == text);
-            Assert.Equal(LoggerLevel.WARN, restored.Level);
+            var restored = Assert.Single(Logger.Instance.Log.FetchBufferList(), m => m.Message.EndsWith(text));
+            Assert.Equal(LoggerLevel.INFO, restored.Level);
         }
 
         [Fact]

@@ -6,10 +6,7 @@ using Melsavia.Core.Products.DeviceConfig;
 using Melsavia.Core.Products.Workflows;
 using Melsavia.Core.Products.Workflows.EventArgs;
 using Melsavia.Core.Products.Workflows.InputOutputs;
-using Microsoft.Extensions.DependencyInjection;
-using Microsoft.Maui;
-using Microsoft.Maui.Controls;
-using Microsoft.Maui.Handlers;
+using Melsavia.Tests.Network;
 using Xunit;
 
 namespace Melsavia.Tests.Core
@@ -23,7 +20,7 @@ namespace Melsavia.Tests.Core
         [Fact]
         public async Task Unload_workflow_disconnects_the_headset_and_outputs_the_product()
         {
-            TestApplication.EnsureRunning();
+            TestHost.EnsureApplication();
             var device = new LinkOnlyDevice();
             var product = new ThunderbirdPRXProduct(new ThunderbirdPRXBLEConfig(), device);
             Assert.True(await product.ApplicationEndpoint.Connect(CancellationToken.None));
@@ -39,40 +36,6 @@ namespace Melsavia.Tests.Core
             Assert.Same(product, output.Product);
             Assert.Equal(CONNECTION_STATE.DISCONNECTED, device.ConnectionState);
             Assert.Null(manager.RunningWorkflow);
-        }
-
-        /// <summary>
-        /// The MAUI application as the platform host would give it: Application.Current with a handler
-        /// whose MauiContext holds the services the products resolve.
-        /// </summary>
-        private static class TestApplication
-        {
-            private static readonly object Gate = new();
-
-            public static void EnsureRunning()
-            {
-                lock (Gate)
-                {
-                    if (Application.Current?.Handler?.MauiContext != null)
-                    {
-                        return;
-                    }
-                    var services = new ServiceCollection()
-                        .AddSingleton<IWorkflowManager, WorkflowManager>()
-                        .BuildServiceProvider();
-                    var handler = new ApplicationHandlerStandIn();
-                    handler.SetMauiContext(new MauiContext(services));
-                    var application = Application.Current ?? new Application();
-                    application.Handler = handler;
-                }
-            }
-        }
-
-        private sealed class ApplicationHandlerStandIn : ElementHandler<IApplication, object>
-        {
-            public ApplicationHandlerStandIn() : base(new PropertyMapper<IApplication, ApplicationHandlerStandIn>()) { }
-
-            protected override object CreatePlatformElement() => new object();
         }
 
         /// <summary>

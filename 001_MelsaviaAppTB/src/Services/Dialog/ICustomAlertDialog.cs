@@ -47,7 +47,7 @@ public interface ICustomAlertDialog
     bool BuildRateOptionDialog();
     
     //Simple Dialog
-    bool BuildSimpleDialog(string title, string body, string okText, bool isPrimaryAction, Action<bool> bodyAction = null, Action<bool> okAction = null, Action<bool> backButtonBehavior = null, string iconImage = "", string okButtonImage = "", string cancelButtonImage = "",
+    bool BuildSimpleDialog(string title, string body, string okText, bool isPrimaryAction = true, Action<bool> bodyAction = null, Action<bool> okAction = null, Action<bool> backButtonBehavior = null, string iconImage = "", string okButtonImage = "", string cancelButtonImage = "",
         bool isHorizontalAlert = false);
     
     /// <summary>

@@ -73,7 +73,7 @@ namespace Melsavia.App.TB.ViewModel.BaseViewModel
         /// Only the first transmitter (TX_ENUM.TX) is handled; updates for any other transmitter
         /// leave every property unchanged.
         /// </summary>
-        protected virtual void SetTXConnectedAndPosition(TX_PAIRED txPaired, TX_ENUM tx)
+        protected virtual void SetTXConnectedAndPosition(TX_PAIRED txPaired, TX_ENUM tx = TX_ENUM.TX)
         {
 
             if (tx == TX_ENUM.TX)

@@ -362,7 +362,7 @@ public class FeedbackViewModel : MobileBaseViewModel<object>
             Logger.D(e.Message);
             IsValidFeedback = true;
             CustomAlertDialogs.BuildSimpleDialog(Localized.Error,Localized.SomethingWentWrong,Localized.TryAgain,true,
-                imageName:"ic_warning_error");
+                iconImage:"ic_warning_error");
             CustomAlertDialogs.Show();
         }
     }

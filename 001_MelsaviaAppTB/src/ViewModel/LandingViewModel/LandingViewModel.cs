@@ -100,7 +100,7 @@ namespace Melsavia.App.TB.ViewModel.LandingViewModel
 					RateService?.PostponeRateApp();
 					// The user did not enjoy the app, so the rating prompt is postponed and they
 					// are sent to the improvement feedback screen.
-					await MobileNavigation.NavigateToAsync<FeedbackViewModel.FeedbackViewModel, object>(FEEDBACK_MODE.FEEDBACK_IMPROVE, forceNavigation: true);
+					await MobileNavigation.NavigateToAsync<FeedbackViewModel.FeedbackViewModel, object>(FEEDBACK_MODE.FEEDBACK_IMPROVE, forceNewPage: true);
 				});
 
 				CustomAlertDialogs?.Show();
@@ -642,7 +642,7 @@ namespace Melsavia.App.TB.ViewModel.LandingViewModel
 			{
 				// Navigation is not awaited. The 350 ms delay lets the picker cover the screen
 				// before the landing state is reset behind it.
-				_ = NavigateToPickDeviceScreen();
+				NavigateToPickDeviceScreen(null);
 				await Task.Delay(350);
 
 				// the information text + 'get connected' button should be visible as user invariably still had to connect

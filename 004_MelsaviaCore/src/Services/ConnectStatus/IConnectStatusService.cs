@@ -37,6 +37,9 @@ public interface IConnectStatusService
         CONNECTED_DEVICE,
         NotConnected,
         SHOW_CONGRAT,
-        Redirecting
+        Redirecting,
+        UserManualDisconnect,
+        UnmanagedDeviceConnected,
+        ConnectionScreen
     }
 }

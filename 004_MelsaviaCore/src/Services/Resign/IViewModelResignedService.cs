@@ -7,7 +7,7 @@ namespace Melsavia.Core.Services.Resign;
 /// </summary>
 public interface IViewModelResignedService
 {
-    public void OnViewModelResigned(Product product, FW_RELEASE_PRIORITY? softwarePriority, ReleaseNotes softwareReleaseNotes);
+    public void OnViewModelResigned(Product product, FW_RELEASE_PRIORITY? softwarePriority = null, ReleaseNotes softwareReleaseNotes = null);
 
     public Task NavigateToPairingGuide();
 

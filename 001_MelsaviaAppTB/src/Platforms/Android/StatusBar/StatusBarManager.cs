@@ -4,6 +4,7 @@ using Microsoft.Maui.Platform;
 using Melsavia.App.TB.Services.StatusBar;
 
 namespace Melsavia.App.TB.Platforms.Android.StatusBar;
+using Activity = global::Android.App.Activity;
 
 /// <summary>
 /// Sets the status bar colour of the current activity only on API 23 or later. On older versions

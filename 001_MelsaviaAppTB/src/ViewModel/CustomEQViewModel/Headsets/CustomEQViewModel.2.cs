@@ -59,8 +59,7 @@ namespace Melsavia.App.TB.ViewModel.CustomEQViewModel.Headsets
                 CustomAlertDialogs.BuildSimpleDialog(Core.Localization.Localized.Error,
                                                 Core.Localization.Localized.RepeatedNameAlert,
                                                 Localized.OK,
-                                                leftIconRecoursePath: "ic_delete_alert_swarm",
-                                                dialogLogo: "ic_empty");
+                                                iconImage: "ic_delete_alert_swarm");
 
                 CustomAlertDialogs.Show();
             });
@@ -82,10 +81,9 @@ namespace Melsavia.App.TB.ViewModel.CustomEQViewModel.Headsets
                 CustomAlertDialogs.BuildSimpleDialog(Core.Localization.Localized.PresetSaved,
                                                 Localized.PresetSavedText,
                                                 Localized.OK,
-                                                leftIconRecoursePath: "ic_overlay_row_swarm",
-                                                dialogLogo: "ic_empty",
+                                                iconImage: "ic_overlay_row_swarm",
                                                 okAction: okParameter => BackCommand(),
-                                                closeAction: closeParameter => BackCommand() // We also allow the user to go back
+                                                backButtonBehavior: closeParameter => BackCommand() // We also allow the user to go back
                                                 );
 
                 CustomAlertDialogs.Show();

@@ -1022,7 +1022,7 @@ public abstract class BaseFirmwareUpdateViewModel : BaseHeadsetsViewModel
         (bool param) =>
         {
             FWInitState();
-        });
+        }, null);
         CustomAlertDialogs.Show();
     }
 
@@ -1185,7 +1185,7 @@ public abstract class BaseFirmwareUpdateViewModel : BaseHeadsetsViewModel
                 RemoveLoadEventsToProduct(BaseHeadsetsProduct);
                 UnloadProductCallbacks();
                 await BaseHeadsetsProduct.ConnectedEndpoint?.Disconnect();
-                BaseHeadsetsProduct.Unload(reset: false);
+                BaseHeadsetsProduct.Unload(unexpectedlyDisconnected: false, duringUpdate: false);
                 ServiceProviderServiceExtensions.GetService<IConnectStatusService>(Microsoft.Maui.Controls.Application.Current.Handler.MauiContext.Services).ConnectedStatus = ApplicationConnectStatus.UserManualDisconnect;
                 MainThread.BeginInvokeOnMainThread(NavigateToPickDeviceScreen);
             }
@@ -1204,7 +1204,7 @@ public abstract class BaseFirmwareUpdateViewModel : BaseHeadsetsViewModel
 
         if (BaseHeadsetsProduct.IsLoaded)
         {
-            BaseHeadsetsProduct.Unload(reset: false);
+            BaseHeadsetsProduct.Unload(unexpectedlyDisconnected: false, duringUpdate: false);
         }
         else
         {
@@ -1282,12 +1282,12 @@ public abstract class BaseFirmwareUpdateViewModel : BaseHeadsetsViewModel
                 ProductManager.StartConnectionListener(BaseHeadsetsProduct);
                 BaseHeadsetsProduct.Load
                 (
-                forUpdate: false,
+                mock: false,
                 forUpdateRetry: true,
-                acpDownloadReleaseNotes: true,
-                nativePlatformNumericVersion: GlobalState.Instance.NativePlatformNumericVersion,
+                clearQueue: true,
+                platformVersion: GlobalState.Instance.NativePlatformNumericVersion,
                 appVersion: GlobalState.Instance.AppVersion,
-                nativePlatform: GlobalState.Instance.NativePlatform
+                platform: GlobalState.Instance.NativePlatform
                 );
             }
 
@@ -1299,7 +1299,7 @@ public abstract class BaseFirmwareUpdateViewModel : BaseHeadsetsViewModel
         if (iODevices?.Count == 1)
         {
             var iODeviceBLEName = iODevices[0].BLEName;
-            TX_1_Identifier = iODevices[0].NativeIdentifier;
+            TX_1_Identifier = iODevices[0].NativeIdentifier?.ToString();
             Logger.D($"Only one TX connected TX: {iODeviceBLEName}-{TX_1_Identifier}");
             SetupFirmwareUpdateStatusTxRxOn();
             IsOkButtonEnabled = true;

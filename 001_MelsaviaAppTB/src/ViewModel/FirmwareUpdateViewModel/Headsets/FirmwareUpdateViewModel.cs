@@ -23,25 +23,25 @@ public class FirmwareUpdateViewModel : BaseFirmwareUpdateViewModel
         FirmwareUpdateStatus = FIRMWARE_UPDATE_STATUS.CONNECTING_IDLE_DEVICES;
 
         SetupFirmwareUpdateStatus(
-            githubGif: false,
-            headsetsProgress: 1d,
-            showAnimation: true,
-            headsetDelayedStart: false,
-            headsetIcon: "ic_fwupdate_swarm",
-            showTxLayout: false,
-            showRxLayout: true,
-            tx0Icon: "ic_tx_off_swarm",
-            tx1Icon: "ic_tx_one_disconnected",
-            tx2Icon: "ic_tx_two_disconnected",
-            rxIcon: "ic_rx_off_swarm",
-            txAnimationOff: false,
-            rxAnimationOff: false,
-            rxAnimationOn: true,
-            secondaryButtonText: _fwLatestPriorityUpdate == FW_RELEASE_PRIORITY.MANDATORY ? Localized.ConnectOther : Localized.Later,
-            animationSpeed: 0.4, 
-            showMultiTxInfo: false,
-            updateImageSource: "ic_white_update_swarm",
-            message: Localized.UpdateNow);
+            false,
+            1d,
+            true,
+            false,
+            "ic_fwupdate_swarm",
+            false,
+            true,
+            "ic_tx_off_swarm",
+            "ic_tx_one_disconnected",
+            "ic_tx_two_disconnected",
+            "ic_rx_off_swarm",
+            false,
+            false,
+            true,
+            _fwLatestPriorityUpdate == FW_RELEASE_PRIORITY.MANDATORY ? Localized.ConnectOther : Localized.Later,
+            0.4, 
+            false,
+            "ic_white_update_swarm",
+            Localized.UpdateNow);
 
         ConfigureSubtitle(Localized.FWBeforeStaringSubtitle);
     }

@@ -453,8 +453,7 @@ namespace Melsavia.App.TB.ViewModel.PlaybackViewModel.Headsets
                     null, 
                     "ic_delete_alert_swarm", 
                     "ic_confirm_white_swarm", 
-                    "ic_close_white_alert_swarm", 
-                    showCloseButton: false);
+                    "ic_close_white_alert_swarm");
                 
                 CustomAlertDialogs.Show();
             }

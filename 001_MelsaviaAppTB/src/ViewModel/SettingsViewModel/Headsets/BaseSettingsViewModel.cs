@@ -118,7 +118,7 @@ public abstract class BaseSettingsViewModel : BaseHeadsetsViewModel, ISocialMedi
     {
 	get
 	{
-	    return _twitterClickedCommand ?? (_twitterClickedCommand = new Command(async delegate
+	    return _twitterClickedCommand ?? (_twitterClickedCommand = new Command(async delegate()
 	    {
 		await TwitterClicked();
 	    }));
@@ -129,7 +129,7 @@ public abstract class BaseSettingsViewModel : BaseHeadsetsViewModel, ISocialMedi
     {
 	get
 	{
-	    return _instagramClickedCommand ?? (_instagramClickedCommand = new Command(async delegate
+	    return _instagramClickedCommand ?? (_instagramClickedCommand = new Command(async delegate()
 	    {
 		await InstagramClicked();
 	    }));
@@ -140,7 +140,7 @@ public abstract class BaseSettingsViewModel : BaseHeadsetsViewModel, ISocialMedi
     {
 	get
 	{
-	    return _facebookClickedCommand ?? (_facebookClickedCommand = new Command(async delegate
+	    return _facebookClickedCommand ?? (_facebookClickedCommand = new Command(async delegate()
 	    {
 		await FacebookClicked();
 	    }));
@@ -151,7 +151,7 @@ public abstract class BaseSettingsViewModel : BaseHeadsetsViewModel, ISocialMedi
     {
 	get
 	{
-	    return _youTubeClickedCommand ?? (_youTubeClickedCommand = new Command(async delegate
+	    return _youTubeClickedCommand ?? (_youTubeClickedCommand = new Command(async delegate()
 	    {
 		await YouTubeClicked();
 	    }));
@@ -162,7 +162,7 @@ public abstract class BaseSettingsViewModel : BaseHeadsetsViewModel, ISocialMedi
     {
 	get
 	{
-	    return _techSupportClickedCommand ?? (_techSupportClickedCommand = new Command(async delegate
+	    return _techSupportClickedCommand ?? (_techSupportClickedCommand = new Command(async delegate()
 	    {
 		await SelriMexTechSupportClicked();
 	    }));
@@ -315,7 +315,7 @@ public abstract class BaseSettingsViewModel : BaseHeadsetsViewModel, ISocialMedi
     {
 	get
 	{
-	    return _updateFWClickedCommand ?? (_updateFWClickedCommand = new Command(delegate
+	    return _updateFWClickedCommand ?? (_updateFWClickedCommand = new Command(delegate()
 	    {
 		UpdateFWClickedAction();
 	    }));
@@ -326,7 +326,7 @@ public abstract class BaseSettingsViewModel : BaseHeadsetsViewModel, ISocialMedi
     {
 	get
 	{
-	    return _feedbackClickedCommand ?? (_feedbackClickedCommand = new Command(delegate
+	    return _feedbackClickedCommand ?? (_feedbackClickedCommand = new Command(delegate()
 	    {
 		FeedbackCommand(FEEDBACK_MODE.FEEDBACK_FEEDBACK);
 	    }));
@@ -353,7 +353,7 @@ public abstract class BaseSettingsViewModel : BaseHeadsetsViewModel, ISocialMedi
     {
 	get
 	{
-	    return _privacyPolicyClickedCommand ?? (_privacyPolicyClickedCommand = new Command(async delegate
+	    return _privacyPolicyClickedCommand ?? (_privacyPolicyClickedCommand = new Command(async delegate()
 	    {
 		// The privacy policy link comes from the IConstants service, resolved on each tap.
 		IConstants service = Application.Current.Handler.MauiContext.Services.GetService<IConstants>();

@@ -309,7 +309,7 @@ public class SHHHeadsetsMobileViewModel : MobileProductViewModel, IPresetSetting
     {
 	get
 	{
-	    return _backClickedCommand ?? (_backClickedCommand = new Command(delegate
+	    return _backClickedCommand ?? (_backClickedCommand = new Command(delegate()
 	    {
 		MobileNavigation.GoBack();
 	    }));

@@ -109,7 +109,15 @@ namespace Melsavia.Core.Network.Client.ACP
                 }
                 catch (NotImplementedException)
                 {
-                    var dispatcher = Microsoft.Maui.Controls.Application.Current?.Dispatcher;
+                    Microsoft.Maui.Dispatching.IDispatcher dispatcher = null;
+                    try
+                    {
+                        dispatcher = Microsoft.Maui.Controls.Application.Current?.Dispatcher;
+                    }
+                    catch (InvalidOperationException)
+                    {
+                        // The application has no dispatcher.
+                    }
                     if (dispatcher != null)
                     {
                         await dispatcher.DispatchAsync(action);

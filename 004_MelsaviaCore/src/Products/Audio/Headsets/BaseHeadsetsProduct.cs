@@ -837,7 +837,7 @@ namespace Melsavia.Core.Products.Audio.Headsets
             Loaded?.Invoke(this, runningFWVersion, latestFWVersion, acpFWVersion, fwReleasePriority, fwReleaseNotes, forUpdateRetry);
         }
 
-        public override void Unload(bool unexpectedlyDisconnected, bool duringUpdate)
+        public override void Unload(bool unexpectedlyDisconnected = false, bool duringUpdate = false)
         {
             // CoAP handlers are detached before the base unload so no device update is processed
             // against an unloading product.

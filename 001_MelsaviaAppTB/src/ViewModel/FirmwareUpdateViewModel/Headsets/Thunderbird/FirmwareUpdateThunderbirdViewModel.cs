@@ -57,11 +57,11 @@ public class FirmwareUpdateThunderbirdViewModel : FirmwareUpdateViewModel
     {
         Logger.D();
         FirmwareUpdateStatus = FIRMWARE_UPDATE_STATUS.TX_ONE_TX_TWO_RX_INCOMPLETE;
-        SetupFirmwareUpdateStatus(visibleHomeContent: false, contentOpacity: 1f, isCloseButtonEnabled: true,
-            isContentIndicatorEnabled: false, indicatorSource: "ic_fwupdate_swarm", isMandatory: false,
-            isSubtitleIconEnabled: true, subtitleIconSource: "ic_tx_off_swarm", TxStatusIconSource: IC_TX_ONE_DISCONNECTED, TxTwoStatusIconSource: IC_TX_TWO_DISCONNECTED, RxStatusIconSource: IC_RX_OFF,
-            isUpdateProgressVisible: false, isOkEnabled: false, isOkVisible: true, cancelButtonText: _fwLatestPriorityUpdate == FW_RELEASE_PRIORITY.CRITICAL ? Localized.ConnectOther : Localized.Later, 
-            imageOpacity: 0.4, hideListDevicesStatus: false, okImageButtonSource: "ic_white_update_swarm", okButtonText: Localized.UpdateNow);
+        SetupFirmwareUpdateStatus(false, 1f, true,
+            false, "ic_fwupdate_swarm", false,
+            true, "ic_tx_off_swarm", IC_TX_ONE_DISCONNECTED, IC_TX_TWO_DISCONNECTED, IC_RX_OFF,
+            false, false, true, _fwLatestPriorityUpdate == FW_RELEASE_PRIORITY.CRITICAL ? Localized.ConnectOther : Localized.Later, 
+            0.4, false, "ic_white_update_swarm", Localized.UpdateNow);
         
         ConfigureSubtitle(Localized.FWBeforeStaringSubtitle);
     }
@@ -70,20 +70,20 @@ public class FirmwareUpdateThunderbirdViewModel : FirmwareUpdateViewModel
     {
         Logger.D();
         FirmwareUpdateStatus = FIRMWARE_UPDATE_STATUS.TX_ONE_TX_TWO_RX_COMPLETE;
-        SetupFirmwareUpdateStatus(visibleHomeContent: false, contentOpacity: 1f, isCloseButtonEnabled: true,
-            isContentIndicatorEnabled: false, indicatorSource: "ic_fwupdate_swarm", isMandatory: false,
-            isSubtitleIconEnabled: true, subtitleIconSource: "ic_tx_off_swarm", TxStatusIconSource: IC_TX_ONE_CONNECTED, TxTwoStatusIconSource: IC_TX_TWO_CONNECTED, RxStatusIconSource: IC_RX_ON,
-            isUpdateProgressVisible: true, isOkEnabled: false, isOkVisible: true, cancelButtonText: _fwLatestPriorityUpdate == FW_RELEASE_PRIORITY.CRITICAL ? Localized.ConnectOther : Localized.Later, 
-            imageOpacity: 1f, hideListDevicesStatus: true, okImageButtonSource: "ic_white_update_swarm", okButtonText: Localized.UpdateNow);
+        SetupFirmwareUpdateStatus(false, 1f, true,
+            false, "ic_fwupdate_swarm", false,
+            true, "ic_tx_off_swarm", IC_TX_ONE_CONNECTED, IC_TX_TWO_CONNECTED, IC_RX_ON,
+            true, false, true, _fwLatestPriorityUpdate == FW_RELEASE_PRIORITY.CRITICAL ? Localized.ConnectOther : Localized.Later, 
+            1f, true, "ic_white_update_swarm", Localized.UpdateNow);
     }
     
     private void SetupFirmwareUpdateStatusError()
     {
-        SetupFirmwareUpdateStatus(visibleHomeContent: true, contentOpacity: 0.1, isCloseButtonEnabled: true, 
-            isContentIndicatorEnabled: true, indicatorSource: "ic_warning_error", isMandatory: false,
-            isSubtitleIconEnabled: false, subtitleIconSource: "ic_tx_off_swarm", TxStatusIconSource: IC_TX_ONE_DISCONNECTED, TxTwoStatusIconSource: IC_TX_TWO_DISCONNECTED, RxStatusIconSource: IC_RX_OFF,
-            isUpdateProgressVisible: false, isOkEnabled: true, isOkVisible: true, cancelButtonText: Localized.Cancel, 
-            imageOpacity: 1f, hideListDevicesStatus: true, okImageButtonSource: "ic_try_again", okButtonText: Localized.TryAgain, true);
+        SetupFirmwareUpdateStatus(true, 0.1, true, 
+            true, "ic_warning_error", false,
+            false, "ic_tx_off_swarm", IC_TX_ONE_DISCONNECTED, IC_TX_TWO_DISCONNECTED, IC_RX_OFF,
+            false, true, true, Localized.Cancel, 
+            1f, true, "ic_try_again", Localized.TryAgain, true);
 
         ConfigureTitle(Localized.Error);
         ConfigureSubtitle(Localized.SomethingWentWrongForThunderbird);
@@ -286,7 +286,7 @@ public class FirmwareUpdateThunderbirdViewModel : FirmwareUpdateViewModel
             var name = iODevices[0].BLEName;
             // With one device it always takes the first-transmitter slot, and the second slot is
             // cleared.
-            TX_1_Identifier = iODevices[0].NativeIdentifier;
+            TX_1_Identifier = iODevices[0].NativeIdentifier?.ToString();
             TX_2_Identifier = string.Empty;
             Logger.D($"Only one TX connected TX: {name}-{TX_1_Identifier}");
             TxStatusIconSource = IC_TX_ONE_CONNECTED;
@@ -305,10 +305,10 @@ public class FirmwareUpdateThunderbirdViewModel : FirmwareUpdateViewModel
             }
             
             var nameOne = iODevices[0].BLEName;
-            TX_1_Identifier = iODevices[0].NativeIdentifier;
+            TX_1_Identifier = iODevices[0].NativeIdentifier?.ToString();
             Logger.D($"First TX connected: {nameOne}/{TX_1_Identifier}");
             var nameTwo = iODevices[1].BLEName;
-            TX_2_Identifier = iODevices[1].NativeIdentifier;
+            TX_2_Identifier = iODevices[1].NativeIdentifier?.ToString();
             Logger.D($"Second TX connected: {nameTwo}/{TX_2_Identifier}");
             TxStatusIconSource = IC_TX_ONE_CONNECTED;
             TxTwoStatusIconSource = IC_TX_TWO_CONNECTED;

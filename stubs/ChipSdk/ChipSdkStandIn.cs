@@ -6,7 +6,7 @@ using Java.Interop;
 
 namespace Melsavia.ChipSdk.StandIn
 {
-    /// <summary>A failure the SDK reports on the next update step that matches <see cref="ChipSdk.FaultStep"/>.</summary>
+    /// <summary>A failure the SDK reports on the next update step that matches <see cref="ChipSdkStandIn.FaultStep"/>.</summary>
     public enum ChipFault
     {
         None,
@@ -36,7 +36,7 @@ namespace Melsavia.ChipSdk.StandIn
     /// <summary>An image the SDK has written to a unit: the unit's BLE name and identifier, and the image's version.</summary>
     public sealed record InstalledFirmware(string BleName, string BleAddress, bool IsDongle, string Version);
 
-    public static class ChipSdk
+    public static class ChipSdkStandIn
     {
         public const string SolraNoClass = "com/tb/gardavex/SolraNo";
 
