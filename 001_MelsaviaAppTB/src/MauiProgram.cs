@@ -178,6 +178,30 @@ namespace Melsavia.App.TB
             services.AddSingleton<ViewModel.CustomEQViewModel.Headsets.CustomEQViewModel>();
             services.AddSingleton<ViewModel.PickDeviceViewModel.PickDeviceViewModel>();
 
+            services.AddSingleton<ViewModel.PlaybackViewModel.Headsets.MerlinPC.PlaybackMerlinPCViewModel>();
+            services.AddSingleton<ViewModel.CustomizeViewModel.Headsets.MerlinP.CustomizeMerlinPViewModel>();
+            services.AddSingleton<ViewModel.CustomizeViewModel.Headsets.MerlinX.CustomizeMerlinXViewModel>();
+            services.AddSingleton<ViewModel.CustomizeViewModel.Headsets.MerlinPC.CustomizeMerlinPCViewModel>();
+            services.AddSingleton<ViewModel.SettingsViewModel.Headsets.MerlinPC.SettingsMerlinPCViewModel>();
+            services.AddSingleton<ViewModel.AutoShutOffViewModel.Headsets.AutoShutOffHeadsetsMobileViewModel>();
+            services.AddSingleton<ViewModel.SuperHumanHearingPresetViewModel.Headsets.SHHHeadsetsMobileViewModel>();
+            services.AddSingleton<ViewModel.PlaybackViewModel.Headsets.SparrowP.PlaybackSparrowPViewModel>();
+            services.AddSingleton<ViewModel.PlaybackViewModel.Headsets.SparrowX.PlaybackSparrowXViewModel>();
+            services.AddSingleton<ViewModel.PlaybackViewModel.Headsets.SparrowPC.PlaybackSparrowPCViewModel>();
+            services.AddSingleton<ViewModel.CustomizeViewModel.Headsets.SparrowP.CustomizeSparrowPViewModel>();
+            services.AddSingleton<ViewModel.CustomizeViewModel.Headsets.SparrowX.CustomizeSparrowXViewModel>();
+            services.AddSingleton<ViewModel.CustomizeViewModel.Headsets.SparrowPC.CustomizeSparrowPCViewModel>();
+            services.AddSingleton<ViewModel.SettingsViewModel.Headsets.SparrowP.SettingsSparrowPViewModel>();
+            services.AddSingleton<ViewModel.SettingsViewModel.Headsets.SparrowX.SettingsSparrowXViewModel>();
+            services.AddSingleton<ViewModel.SettingsViewModel.Headsets.SparrowPC.SettingsSparrowPCViewModel>();
+            services.AddSingleton<ViewModel.HeadphoneWheelViewModel.Headsets.BaseWheelHeadsetsMobileViewModel>();
+            services.AddSingleton<ViewModel.ModeViewModel.Headsets.Common.SPTH.BaseModeSPTHPViewModel>();
+            services.AddSingleton<ViewModel.ModeViewModel.Headsets.Common.SPTH.BaseModeSPTHPCViewModel>();
+            services.AddSingleton<ViewModel.ModeViewModel.Headsets.Common.SPTH.BaseModeSPTHXViewModel>();
+            services.AddSingleton<ViewModel.HeadphoneWheelViewModel.Headsets.Common.SPTH.BaseWheelSPTHPViewModel>();
+            services.AddSingleton<ViewModel.HeadphoneWheelViewModel.Headsets.Common.SPTH.BaseWheelSPTHPCViewModel>();
+            services.AddSingleton<ViewModel.HeadphoneWheelViewModel.Headsets.Common.SPTH.BaseWheelSPTHXViewModel>();
+
             return builder.Build();
         }
     }

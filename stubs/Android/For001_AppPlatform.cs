@@ -82,6 +82,7 @@ namespace Android.Graphics
 		public static Color Transparent => new Color (0);
 		public static Color White => new Color (unchecked((int)0xFFFFFFFF));
 		public static Color Black => new Color (unchecked((int)0xFF000000));
+		public static Color Red => new Color (unchecked((int)0xFFFF0000));
 
 		public static implicit operator int (Color color) => color.ToArgb;
 
@@ -103,5 +104,24 @@ namespace Microsoft.Maui.Platform
 			color.ToRgba (out byte r, out byte g, out byte b, out byte a);
 			return new Android.Graphics.Color (r, g, b, a);
 		}
+	}
+}
+
+namespace Android.Text
+{
+	public enum JustificationMode
+	{
+		None = 0,
+		InterWord = 1,
+		InterCharacter = 2,
+	}
+}
+
+namespace Android.Widget
+{
+	public partial class TextView
+	{
+		/// <summary>How the text's lines are justified (API 26 and later).</summary>
+		public virtual Android.Text.JustificationMode JustificationMode { get; set; }
 	}
 }

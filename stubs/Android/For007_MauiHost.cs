@@ -213,6 +213,8 @@ namespace Microsoft.Maui
 			MauiContext = new MauiContext (Services);
 
 			Application = Services.GetRequiredService<IApplication> ();
+			if (Application is Microsoft.Maui.Controls.Application controlsApplication)
+				PageViews.Install (controlsApplication, MauiContext);
 			var handler = new ApplicationHandler ();
 			handler.SetMauiContext (MauiContext);
 			// Setting the handler on the element connects both ways (handler.VirtualView is the app).
@@ -236,6 +238,75 @@ namespace Microsoft.Maui
 			public ApplicationHandler () : base (Microsoft.Maui.Handlers.ElementHandler.ElementMapper, Microsoft.Maui.Handlers.ElementHandler.ElementCommandMapper) { }
 
 			protected override object CreatePlatformElement () => MauiApplication.Current ?? (object) Android.App.Application.Context;
+		}
+	}
+
+	/// <summary>The Android view of each page. On a phone a page has its handler and Android view before
+	/// it is shown (Loaded comes when the view is attached to the screen); on net10.0 a page counts as
+	/// loaded as soon as it is in a window. So the platform stand-in gives every page its handler before the
+	/// page goes into a window: an implicit style for Page in the app's resources attaches PageViewBehavior
+	/// to each page when it is made, and that sets the page's handler (a ViewHandler whose platform view is
+	/// an Android.Views.View) when the page's Window is about to change.</summary>
+	public static partial class PageViews
+	{
+		const string ResourcesProperty = "Resources";
+
+		internal static void Install (Microsoft.Maui.Controls.Application application, IMauiContext context)
+		{
+			var style = new Microsoft.Maui.Controls.Style (typeof (Microsoft.Maui.Controls.Page)) { ApplyToDerivedTypes = true };
+			style.Behaviors.Add (new PageViewBehavior (context));
+			AddTo (application, style);
+			// The app may set its resources anew (its XAML's InitializeComponent): the style goes in again.
+			application.PropertyChanged += (sender, e) => {
+				if (e.PropertyName == ResourcesProperty)
+					AddTo (application, style);
+			};
+		}
+
+		static void AddTo (Microsoft.Maui.Controls.Application application, Microsoft.Maui.Controls.Style style)
+		{
+			if (!application.Resources.TryGetValue (typeof (Microsoft.Maui.Controls.Page).FullName, out _))
+				application.Resources.Add (style);
+		}
+
+		/// <summary>Gives the page its handler (once) just before the page goes into a window.</summary>
+		sealed class PageViewBehavior : Microsoft.Maui.Controls.Behavior<Microsoft.Maui.Controls.Page>
+		{
+			const string WindowProperty = "Window";
+			readonly IMauiContext context;
+
+			public PageViewBehavior (IMauiContext context) { this.context = context; }
+
+			protected override void OnAttachedTo (Microsoft.Maui.Controls.Page page)
+			{
+				base.OnAttachedTo (page);
+				// Attached while the page is being made: the handler waits until the page is whole.
+				page.PropertyChanging -= OnPagePropertyChanging;
+				page.PropertyChanging += OnPagePropertyChanging;
+			}
+
+			protected override void OnDetachingFrom (Microsoft.Maui.Controls.Page page)
+			{
+				page.PropertyChanging -= OnPagePropertyChanging;
+				base.OnDetachingFrom (page);
+			}
+
+			void OnPagePropertyChanging (object sender, Microsoft.Maui.Controls.PropertyChangingEventArgs e)
+			{
+				if (e.PropertyName != WindowProperty || sender is not Microsoft.Maui.Controls.Page page || page.Handler != null)
+					return;
+				var handler = new PageHandler ();
+				handler.SetMauiContext (context);
+				page.Handler = handler;
+			}
+		}
+
+		/// <summary>A page's handler; its platform view is an Android view of the app's context.</summary>
+		public sealed partial class PageHandler : Microsoft.Maui.Handlers.ViewHandler<IView, Android.Views.View>
+		{
+			public PageHandler () : base (Microsoft.Maui.Handlers.ViewHandler.ViewMapper, Microsoft.Maui.Handlers.ViewHandler.ViewCommandMapper) { }
+
+			protected override Android.Views.View CreatePlatformView () => new Android.Views.View (Android.App.Application.Context);
 		}
 	}
 

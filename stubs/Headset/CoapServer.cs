@@ -41,7 +41,7 @@ namespace Melsavia.Headset.StandIn
             _index = index.ToList();
             _values = values;
             _bandKeys = bandKeys;
-            _bands = bandKeys.Keys.ToDictionary(k => k, _ => new Dictionary<string, BandSet>());
+            _bands = bandKeys.ToDictionary(k => k.Key, k => new Dictionary<string, BandSet> { [k.Value] = EmptySlot() });
         }
 
         /// <summary>Set by the RACE commands that enable and disable the server.</summary>
@@ -192,7 +192,8 @@ namespace Melsavia.Headset.StandIn
         /// <summary>
         /// Custom EQs: naming the live game (mic) EQ saves its bands under that name, over a saved EQ
         /// of the same name or in the first free slot (none when all five are taken); writing a name
-        /// to the delete element removes the saved EQ of that name. The count element follows.
+        /// to the delete element removes the saved EQ of that name. A free slot holds an empty name
+        /// and flat bands. The count element follows.
         /// </summary>
         private IEnumerable<(string Resource, string Key)> CustomEQRules(string key, string value)
         {
@@ -216,7 +217,7 @@ namespace Melsavia.Headset.StandIn
                     var saved = _bands[slot];
                     if (saved.Values.Any(s => s.Name == kind.Delete || string.Join(",", s.Bands) == kind.Delete))
                     {
-                        saved.Clear();
+                        saved[_bandKeys[slot]] = EmptySlot();
                         result.Add((slot, _bandKeys[slot]));
                     }
                 }
@@ -227,7 +228,7 @@ namespace Melsavia.Headset.StandIn
                                             && p.Key[2] != '1' && p.Key[2] != 'c' && p.Key[2] != 'C')
                                 .OrderBy(p => Convert.ToInt32(p.Key, 16)).Select(p => p.Value).ToArray();
                 var slot = slots.FirstOrDefault(s => _bands[s].Values.Any(b => b.Name == value))
-                           ?? slots.FirstOrDefault(s => _bands[s].Count == 0);
+                           ?? slots.FirstOrDefault(s => !IsSaved(s));
                 if (slot != null)
                 {
                     _bands[slot].Clear();
@@ -238,11 +239,15 @@ namespace Melsavia.Headset.StandIn
 
             if (result.Count > 0)
             {
-                _values["CEC"][kind.Count] = slots.Count(s => _bands[s].Count > 0).ToString();
+                _values["CEC"][kind.Count] = slots.Count(IsSaved).ToString();
                 result.Add(("CEC", kind.Count));
             }
             return result;
         }
+
+        private static BandSet EmptySlot() => new() { Name = "", Bands = Enumerable.Repeat("0", 10).ToArray() };
+
+        private bool IsSaved(string slot) => _bands[slot].Values.Any(b => !string.IsNullOrEmpty(b.Name));
 
         /// <summary>A saved custom EQ must be a {"name":..,"bands":[..]} object; plain settings take any text.</summary>
         private bool Accepts(string resource, string value)

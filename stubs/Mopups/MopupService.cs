@@ -48,9 +48,10 @@ namespace Mopups.Services
                 _stack.Add(page);
             }
 
-            // The popup lies over the app's window: its resources resolve through the app.
+            // The popup lies over the app's window (so it appears as a page of that window does): its
+            // resources resolve through the window's app.
             if (page.Parent == null && Application.Current != null)
-                page.Parent = Application.Current;
+                page.Parent = (Element)Application.Current.Windows.FirstOrDefault() ?? Application.Current;
 
             var animation = animate ? page.Animation : null;
             animation?.Preparing(page.Content, page);
@@ -99,7 +100,7 @@ namespace Mopups.Services
                 await animation.Disappearing(page.Content, page);
             page.SendDisappearing();
             animation?.Disposing(page.Content, page);
-            if (page.Parent == Application.Current)
+            if (page.Parent == Application.Current || page.Parent is Window)
                 page.Parent = null;
             Popped?.Invoke(this, page);
         }

@@ -45,7 +45,8 @@ public class DualModeEnumToConsoleImageConverter : IValueConverter
 
     public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
     {
-        throw new NotImplementedException();
+        // The icon is shown only; nothing goes back to the transmitter mode.
+        return Microsoft.Maui.Controls.Binding.DoNothing;
     }
 
     #endregion

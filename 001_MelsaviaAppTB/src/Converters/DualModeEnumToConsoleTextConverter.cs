@@ -37,7 +37,8 @@ public class DualModeEnumToConsoleTextConverter : IValueConverter
 
     public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
     {
-        throw new NotImplementedException();
+        // The text is shown only; nothing goes back to the transmitter mode.
+        return Microsoft.Maui.Controls.Binding.DoNothing;
     }
 
     #endregion

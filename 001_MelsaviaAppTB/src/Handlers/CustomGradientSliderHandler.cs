@@ -1,6 +1,8 @@
 using Android.Graphics.Drawables;
 using Microsoft.Maui.Controls.Compatibility.Platform.Android;
 using Microsoft.Maui.Handlers;
+using SliderHandler = Microsoft.Maui.Handlers.AndroidPlatform.SliderHandler;
+using Melsavia.Platform.Android.Extensions;
 using Melsavia.App.TB.View.Controls.Sliders;
 using Melsavia.App.TB.Platforms.Android.Handlers;
 

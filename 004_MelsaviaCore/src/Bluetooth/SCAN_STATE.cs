@@ -20,8 +20,11 @@ namespace Melsavia.Core.Bluetooth
         /// </summary>
         UNKNOWN,
 
-        OFF = NOT_SCANNING,
+        /// <summary>
+        /// The scanner is off (Bluetooth turned off): no scan can start
+        /// </summary>
+        OFF,
 
-        STATE_OFF = NOT_SCANNING
+        STATE_OFF = OFF
     }
 }

@@ -91,7 +91,7 @@ namespace Melsavia.Core.Utilities
         }
 
         /// <summary>
-        /// Same exact-text rule as the button parser, limited to the five encoder functions listed.
+        /// Same exact-text rule as the button parser, limited to the encoder functions listed.
         /// </summary>
         public static REMAPPABLE_ENCODER_FUNCTION TryParseFromEncoderFunction(this string value, REMAPPABLE_ENCODER_FUNCTION defaultValue = default)
         {
@@ -99,7 +99,9 @@ namespace Melsavia.Core.Utilities
                 value.Equals(((int)REMAPPABLE_ENCODER_FUNCTION.CHAT_VOLUME).ToString()) ||
                 value.Equals(((int)REMAPPABLE_ENCODER_FUNCTION.MIC_MONITORING_VOLUME).ToString()) ||
                 value.Equals(((int)REMAPPABLE_ENCODER_FUNCTION.NOISE_GATE_VOLUME).ToString()) ||
-                value.Equals(((int)REMAPPABLE_ENCODER_FUNCTION.TREBLE_BOOST).ToString()))
+                value.Equals(((int)REMAPPABLE_ENCODER_FUNCTION.TREBLE_BOOST).ToString()) ||
+                value.Equals(((int)REMAPPABLE_ENCODER_FUNCTION.GAME_GAIN).ToString()) ||
+                value.Equals(((int)REMAPPABLE_ENCODER_FUNCTION.SIDETONE_VOLUME).ToString()))
             {
                 if (value.Equals(((int)REMAPPABLE_ENCODER_FUNCTION.BASS_BOOST).ToString()))
                     return REMAPPABLE_ENCODER_FUNCTION.BASS_BOOST;
@@ -111,6 +113,10 @@ namespace Melsavia.Core.Utilities
                     return REMAPPABLE_ENCODER_FUNCTION.NOISE_GATE_VOLUME;
                 if (value.Equals(((int)REMAPPABLE_ENCODER_FUNCTION.TREBLE_BOOST).ToString()))
                     return REMAPPABLE_ENCODER_FUNCTION.TREBLE_BOOST;
+                if (value.Equals(((int)REMAPPABLE_ENCODER_FUNCTION.GAME_GAIN).ToString()))
+                    return REMAPPABLE_ENCODER_FUNCTION.GAME_GAIN;
+                if (value.Equals(((int)REMAPPABLE_ENCODER_FUNCTION.SIDETONE_VOLUME).ToString()))
+                    return REMAPPABLE_ENCODER_FUNCTION.SIDETONE_VOLUME;
             }
 
             return defaultValue;
@@ -137,14 +143,16 @@ namespace Melsavia.Core.Utilities
         }
 
         /// <summary>
-        /// The guard lets only the three listed presets reach the switch, so its throwing arm is
+        /// The guard lets only the listed presets reach the switch, so its throwing arm is
         /// never hit from here.
         /// </summary>
         public static SHH_PRESET TryParseFromSHHPreset(this string value, SHH_PRESET defaultValue = default)
         {
             if (value.Equals(((int)SHH_PRESET.LEGACY).ToString()) ||
                 value.Equals(((int)SHH_PRESET.FOOTSTEPS).ToString()) ||
-                value.Equals(((int)SHH_PRESET.GUNSHOTS).ToString()))
+                value.Equals(((int)SHH_PRESET.GUNSHOTS).ToString()) ||
+                value.Equals(((int)SHH_PRESET.CINEMA).ToString()) ||
+                value.Equals(((int)SHH_PRESET.MUSIC).ToString()))
             {
                 // int.Parse is safe at this point because the guard has already matched a known
                 // integer string.
@@ -153,6 +161,8 @@ namespace Melsavia.Core.Utilities
                     (int)SHH_PRESET.LEGACY => SHH_PRESET.LEGACY,
                     (int)SHH_PRESET.FOOTSTEPS => SHH_PRESET.FOOTSTEPS,
                     (int)SHH_PRESET.GUNSHOTS => SHH_PRESET.GUNSHOTS,
+                    (int)SHH_PRESET.CINEMA => SHH_PRESET.CINEMA,
+                    (int)SHH_PRESET.MUSIC => SHH_PRESET.MUSIC,
                     _ => throw new Exception("UKNOWN VALUE"),
                 };
             }
@@ -227,7 +237,7 @@ namespace Melsavia.Core.Utilities
         }
 
         /// <summary>
-        /// Only the five listed shutoff times pass the guard. Other values give defaultValue.
+        /// Only the listed shutoff times pass the guard. Other values give defaultValue.
         /// </summary>
         public static Settings.AUTO_SHUTOFF_TIME TryParseFromAutoShutoffTime(this string value, Settings.AUTO_SHUTOFF_TIME defaultValue = default)
         {
@@ -235,7 +245,9 @@ namespace Melsavia.Core.Utilities
                 value.Equals(((int)Settings.AUTO_SHUTOFF_TIME.FIVE_MINUTES).ToString()) ||
                 value.Equals(((int)Settings.AUTO_SHUTOFF_TIME.TEN_MINUTES).ToString()) ||
                 value.Equals(((int)Settings.AUTO_SHUTOFF_TIME.TWENTY_MINUTES).ToString()) ||
-                value.Equals(((int)Settings.AUTO_SHUTOFF_TIME.THIRTY_MINUTES).ToString()))
+                value.Equals(((int)Settings.AUTO_SHUTOFF_TIME.THIRTY_MINUTES).ToString()) ||
+                value.Equals(((int)Settings.AUTO_SHUTOFF_TIME.FIFTEEN_MINUTES).ToString()) ||
+                value.Equals(((int)Settings.AUTO_SHUTOFF_TIME.SIXTY_MINUTES).ToString()))
             {
                 return (int.Parse(value)) switch
                 {
@@ -244,6 +256,8 @@ namespace Melsavia.Core.Utilities
                     (int)Settings.AUTO_SHUTOFF_TIME.TEN_MINUTES => Settings.AUTO_SHUTOFF_TIME.TEN_MINUTES,
                     (int)Settings.AUTO_SHUTOFF_TIME.TWENTY_MINUTES => Settings.AUTO_SHUTOFF_TIME.TWENTY_MINUTES,
                     (int)Settings.AUTO_SHUTOFF_TIME.THIRTY_MINUTES => Settings.AUTO_SHUTOFF_TIME.THIRTY_MINUTES,
+                    (int)Settings.AUTO_SHUTOFF_TIME.FIFTEEN_MINUTES => Settings.AUTO_SHUTOFF_TIME.FIFTEEN_MINUTES,
+                    (int)Settings.AUTO_SHUTOFF_TIME.SIXTY_MINUTES => Settings.AUTO_SHUTOFF_TIME.SIXTY_MINUTES,
                     _ => throw new Exception("UKNOWN VALUE"),
                 };
             }

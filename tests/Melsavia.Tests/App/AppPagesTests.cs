@@ -1,3 +1,7 @@
+using Android.App;
+using Android.Runtime;
+using Melsavia.App.TB;
+using Melsavia.App.TB.Services.Initializer;
 using Melsavia.App.TB.Services.Navigation;
 using Melsavia.Launcher;
 using Microsoft.Extensions.DependencyInjection;
@@ -12,24 +16,29 @@ public class AppPagesTests
     /// <summary>
     /// Every page and popup that MobileInitializer.RegisterMappings maps is created as the navigation
     /// service creates it, with its view model (resolved from the app's services) bound: a missing
-    /// resource key, a bad XAML value or a view model the program does not register fails here.
+    /// resource key, a bad XAML value or a view model that the program does not register fails here.
     /// </summary>
     [Fact]
     public void EveryMappedPageAndPopup_IsCreatedWithItsViewModelBound()
     {
         string dataDirectory = Path.Combine(Path.GetTempPath(), "melsavia-pages-" + Guid.NewGuid().ToString("N"));
-        var host = new AndroidHost(dataDirectory);
+        Android.Content.Context.AppDataRoot = dataDirectory;
+        Android.Content.Context.AppPackageName = typeof(MainApplication).Assembly.GetName().Name;
         try
         {
-            host.Start();
-            IServiceProvider services = host.Application.Services;
-            var map = ((NavigationService)services.GetService<IMobileNavigationService>()).Map;
-            Assert.NotEmpty(map);
-
             var failures = new List<string>();
+            int created = 0;
             AndroidHost.RunOnMainThread(() =>
             {
-                foreach (var (viewModelType, pageType) in map)
+                // The app as Android creates it (MainApplication.OnCreate builds the MauiApp and gives
+                // SelriMexApp its handler), then the mappings that the app registers when it starts.
+                var application = new MainApplication(Java.Interop.JavaStandIn.NewPeerHandle(), JniHandleOwnership.DoNotTransfer);
+                new Instrumentation().CallApplicationOnCreate(application);
+                IServiceProvider services = application.Services;
+                var navigation = (NavigationService)services.GetService<IMobileNavigationService>();
+                new MobileInitializer { MobileService = (IMobileNavigationService)navigation }.RegisterMappings();
+
+                foreach (var (viewModelType, pageType) in navigation.Map)
                 {
                     try
                     {
@@ -38,20 +47,23 @@ public class AppPagesTests
                         var page = (Page)Activator.CreateInstance(pageType);
                         page.BindingContext = viewModel;
                         Assert.Same(viewModel, page.BindingContext);
+                        created++;
                     }
                     catch (Exception e)
                     {
-                        failures.Add($"{pageType.Name} ({viewModelType.Name}): {(e.InnerException ?? e).Message}");
+                        var cause = e.InnerException ?? e;
+                        failures.Add($"{pageType.Name} ({viewModelType.Name}): {cause.GetType().Name}: {cause.Message} {cause.StackTrace?.Split('\n').FirstOrDefault()?.Trim()}");
                     }
                 }
             });
 
             Assert.True(failures.Count == 0, string.Join(Environment.NewLine, failures));
+            Assert.True(created > 60, $"only {created} pages were created");
         }
         finally
         {
-            host.Stop();
-            Directory.Delete(dataDirectory, true);
+            if (Directory.Exists(dataDirectory))
+                Directory.Delete(dataDirectory, true);
         }
     }
 }

@@ -267,6 +267,19 @@ public class MobileInitializer : IInitializer
                             typeof(View.Headsets.HeadphoneWheelScreen));
         MobileService.RegisterViewMapping(typeof(ViewModel.HeadphoneWheelViewModel.Headsets.ThunderbirdPC.WheelThunderbirdPCViewModel),
                             typeof(View.Headsets.HeadphoneWheelScreen));
+        // The common SPTH mode and wheel view models, which the SPTH customize tabs navigate to.
+        MobileService.RegisterViewMapping(typeof(ViewModel.ModeViewModel.Headsets.Common.SPTH.BaseModeSPTHPViewModel),
+            typeof(View.Headsets.ModeButtonScreen));
+        MobileService.RegisterViewMapping(typeof(ViewModel.ModeViewModel.Headsets.Common.SPTH.BaseModeSPTHPCViewModel),
+            typeof(View.Headsets.ModeButtonScreen));
+        MobileService.RegisterViewMapping(typeof(ViewModel.ModeViewModel.Headsets.Common.SPTH.BaseModeSPTHXViewModel),
+            typeof(View.Headsets.ModeButtonScreen));
+        MobileService.RegisterViewMapping(typeof(ViewModel.HeadphoneWheelViewModel.Headsets.Common.SPTH.BaseWheelSPTHPViewModel),
+            typeof(View.Headsets.HeadphoneWheelScreen));
+        MobileService.RegisterViewMapping(typeof(ViewModel.HeadphoneWheelViewModel.Headsets.Common.SPTH.BaseWheelSPTHPCViewModel),
+            typeof(View.Headsets.HeadphoneWheelScreen));
+        MobileService.RegisterViewMapping(typeof(ViewModel.HeadphoneWheelViewModel.Headsets.Common.SPTH.BaseWheelSPTHXViewModel),
+            typeof(View.Headsets.HeadphoneWheelScreen));
 
 
         // Both this Thunderbird firmware view model and the general FirmwareUpdateViewModel map to

@@ -4,7 +4,6 @@ using System.Linq;
 using Android.Content;
 using Android.Net;
 using Android.Net.Wifi;
-using AndroidX.Core.App;
 using Melsavia.App.TB.Connection.Gateway.Platform;
 
 namespace Melsavia.App.TB.Connection.Gateway.Platform;

@@ -1,7 +1,7 @@
 using Android.Content.Res;
 using Microsoft.Maui.Handlers;
 using Microsoft.Maui.Platform;
-using EditorHandler = Microsoft.Maui.Handlers.EditorHandler;
+using EditorHandler = Microsoft.Maui.Handlers.AndroidPlatform.EditorHandler;
 
 namespace Melsavia.App.TB.Platforms.Android.Handlers;
 

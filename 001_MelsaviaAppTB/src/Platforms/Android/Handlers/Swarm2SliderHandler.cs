@@ -1,5 +1,6 @@
 using AndroidX.Core.Content;
 using Microsoft.Maui.Handlers;
+using SliderHandler = Microsoft.Maui.Handlers.AndroidPlatform.SliderHandler;
 using Melsavia.App.TB.View.Renderers;
 
 namespace Melsavia.App.TB.Platforms.Android.Handlers;

@@ -176,10 +176,9 @@ namespace Melsavia.Core.Products.Audio.Headsets.EQ
         }
 
         /// <summary>
-        /// Reads p.Name without a null check on p, so an empty custom slot throws here, unlike
-        /// IsEQNameRepeated.
+        /// Empty custom slots (null entries) are skipped, as in IsEQNameRepeated.
         /// </summary>
-        public override int GetSavedEQCount() => AllCustomGameEQ.Where(p => !string.IsNullOrEmpty(p.Name)).Count();
+        public override int GetSavedEQCount() => AllCustomGameEQ.Where(p => p != null && !string.IsNullOrEmpty(p.Name)).Count();
 
         /// <summary>
         /// Merges a setting the device reported into the cache and raises events only for values

@@ -176,9 +176,9 @@ namespace Melsavia.Core.Products.Audio.Headsets.EQ
         }
 
         /// <summary>
-        /// Throws on a null slot entry, because p itself is never checked for null.
+        /// Empty custom slots (null entries) are skipped.
         /// </summary>
-        public override int GetSavedEQCount() => AllCustomMicEQ.Where(p => !string.IsNullOrEmpty(p.Name)).Count();
+        public override int GetSavedEQCount() => AllCustomMicEQ.Where(p => p != null && !string.IsNullOrEmpty(p.Name)).Count();
 
         /// <summary>
         /// Unlike the game manager, the mic curve is also taken from APPLY echoes, and an active
