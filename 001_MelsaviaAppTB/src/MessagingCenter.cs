@@ -53,12 +53,14 @@ public static class MessagingCenter
         }
     }
 
+    /// <summary>As MAUI's: removes only the subscriptions made without an argument type, so a
+    /// subscription with one (Subscribe&lt;TSender, TArgs&gt;) stays.</summary>
     public static void Unsubscribe<TSender>(object subscriber, string message) where TSender : class
     {
         lock (_subscriptions)
         {
             _subscriptions.RemoveAll(s => !s.Subscriber.TryGetTarget(out var target)
-                                          || (ReferenceEquals(target, subscriber) && s.Message == message && s.SenderType == typeof(TSender)));
+                                          || (ReferenceEquals(target, subscriber) && s.Message == message && s.SenderType == typeof(TSender) && s.ArgsType == null));
         }
     }
 }

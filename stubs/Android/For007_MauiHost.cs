@@ -293,7 +293,10 @@ namespace Microsoft.Maui
 
 			void OnPagePropertyChanging (object sender, Microsoft.Maui.Controls.PropertyChangingEventArgs e)
 			{
-				if (e.PropertyName != WindowProperty || sender is not Microsoft.Maui.Controls.Page page || page.Handler != null)
+				// A navigation page keeps no handler: its pushes and pops then finish at once, where a
+				// platform handler would finish them after the screen's transition.
+				if (e.PropertyName != WindowProperty || sender is not Microsoft.Maui.Controls.Page page || page.Handler != null
+					|| page is IStackNavigationView)
 					return;
 				var handler = new PageHandler ();
 				handler.SetMauiContext (context);
@@ -312,7 +315,7 @@ namespace Microsoft.Maui
 
 	/// <summary>The MAUI activity: OnCreate asks the app for its window (as MAUI does after the activity
 	/// is created) and each lifecycle step is told to that window.</summary>
-	[Register ("crc6488302ad6e9e4df1a/MauiAppCompatActivity", DoNotGenerateAcw = true)]
+	[Register ("microsoft/maui/MauiAppCompatActivity", DoNotGenerateAcw = true)]
 	public partial class MauiAppCompatActivity : AndroidX.AppCompat.App.AppCompatActivity
 	{
 		bool stopped;

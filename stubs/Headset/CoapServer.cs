@@ -193,7 +193,7 @@ namespace Melsavia.Headset.StandIn
         /// Custom EQs: naming the live game (mic) EQ saves its bands under that name, over a saved EQ
         /// of the same name or in the first free slot (none when all five are taken); writing a name
         /// to the delete element removes the saved EQ of that name. A free slot holds an empty name
-        /// and flat bands. The count element follows.
+        /// and flat bands. The saved EQ becomes the active preset; the count element follows.
         /// </summary>
         private IEnumerable<(string Resource, string Key)> CustomEQRules(string key, string value)
         {
@@ -234,6 +234,9 @@ namespace Melsavia.Headset.StandIn
                     _bands[slot].Clear();
                     _bands[slot][_bandKeys[slot]] = new BandSet { Name = value, Bands = bands };
                     result.Add((slot, _bandKeys[slot]));
+                    // The saved EQ becomes the active preset: custom slots count from 16.
+                    live[kind.Bands[..2] + "10"] = (16 + slots.IndexOf(slot)).ToString();
+                    result.Add((kind.Live, kind.Bands[..2] + "10"));
                 }
             }
 

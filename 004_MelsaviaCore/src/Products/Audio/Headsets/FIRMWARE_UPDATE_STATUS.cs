@@ -37,7 +37,6 @@ namespace Melsavia.Core.Products.Audio.Headsets
         CONNECTING_IDLE_DEVICES,
         TX_ONE_TX_TWO_RX_COMPLETE,
         TX_ONE_TX_TWO_RX_INCOMPLETE,
-        UPDATE_READY_TO_RECEIVE_FW,
         // Other names of the states above.
         COMPLETED = COMPLETE,
         INTERNET_ERROR = ERROR_INTERNET,
@@ -47,5 +46,7 @@ namespace Melsavia.Core.Products.Audio.Headsets
         UPDATE_ERROR_RX = ERROR_RX,
         UPDATE_ERROR_TX = ERROR_TX,
         UPDATE_IN_PROGRESS = IN_PROGRESS,
+        // TX and RX are on: the popup's next step starts the update.
+        UPDATE_READY_TO_RECEIVE_FW = TX_RX_ON,
     }
 }
