@@ -69,7 +69,7 @@ namespace Melsavia.ChipSdk.StandIn
         /// <summary>Raised when an image has been written and verified on a unit.</summary>
         public static event Action<InstalledFirmware> FirmwareInstalled;
 
-        /// <summary>What the SDK did, in order: "connect NAME", "image NAME 2114 bytes", "nvkeys NAME", "stopped", "failed ERROR"...</summary>
+        /// <summary>What the SDK did, in order: "connect NAME (ADDRESS)", "image NAME 2114 bytes", "nvkeys NAME", "stopped", "failed ERROR"...</summary>
         public static IReadOnlyList<string> Steps
         {
             get { lock (_gate) return _steps.ToList(); }

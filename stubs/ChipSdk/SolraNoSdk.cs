@@ -96,7 +96,7 @@ namespace Melsavia.ChipSdk.StandIn
                 session.BleAddress = bleAddress;
                 session.IsDongle = isDongle;
             }
-            ChipSdkStandIn.Record($"connect {bleName}");
+            ChipSdkStandIn.Record($"connect {bleName} ({bleAddress})");
             Run(session, token =>
             {
                 Thread.Sleep(ChipSdkStandIn.ChunkTime);
