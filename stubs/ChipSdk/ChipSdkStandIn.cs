@@ -69,7 +69,8 @@ namespace Melsavia.ChipSdk.StandIn
         /// <summary>Raised when an image has been written and verified on a unit.</summary>
         public static event Action<InstalledFirmware> FirmwareInstalled;
 
-        /// <summary>What the SDK did, in order: "connect NAME (ADDRESS)", "image NAME 2114 bytes", "nvkeys NAME", "stopped", "failed ERROR"...</summary>
+        /// <summary>What the SDK did, in order: "connect NAME (ADDRESS)", "race NAME HEX", "image NAME N bytes",
+        /// "nvkeys NAME [dual-chip]", "stalled NAME at P", "failed NAME ERROR at P", "stop NAME", "disconnect NAME".</summary>
         public static IReadOnlyList<string> Steps
         {
             get { lock (_gate) return _steps.ToList(); }

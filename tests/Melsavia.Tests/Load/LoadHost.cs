@@ -1,0 +1,132 @@
+using Melsavia.App.TB.ViewModel.LandingViewModel;
+using Melsavia.App.TB.ViewModel.PickDeviceViewModel;
+using Melsavia.Core.Network.HttpClientService;
+using Melsavia.Headset.StandIn;
+using Melsavia.Launcher;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Maui.Controls;
+using Mopups.Pages;
+using Mopups.Services;
+using Xunit;
+
+namespace Melsavia.Tests.Load;
+
+/// <summary>The load jobs start the app (process-wide Application.Current, Essentials) and use the one
+/// in-process radio: they run alone.</summary>
+[CollectionDefinition(Name, DisableParallelization = true)]
+public class LoadJobsCollection
+{
+    public const string Name = "Load jobs";
+}
+
+/// <summary>
+/// The app started as the launcher starts it, with the stand-in headsets that the setting names in
+/// range, its data in a folder of the test's own, and the update server pointed at a closed port of
+/// this machine (no server: the load goes on without an offer). The user's taps are the commands that
+/// the pages bind, run on the app's main thread.
+/// </summary>
+internal sealed class LoadHost : IDisposable
+{
+    public static readonly TimeSpan Wait = TimeSpan.FromSeconds(8);
+
+    readonly bool _ownsDirectory;
+
+    public LoadHost(string headsets, string dataDirectory = null)
+    {
+        _ownsDirectory = dataDirectory == null;
+        DataDirectory = dataDirectory ?? Path.Combine(Path.GetTempPath(), "melsavia-load-" + Guid.NewGuid().ToString("N"));
+        Environment.SetEnvironmentVariable(Headsets.Setting, headsets);
+        HttpClientService.ServerOverride = new Uri("http://127.0.0.1:9");
+        RemovePopups();
+        Host = new AndroidHost(DataDirectory);
+        Landing = (LandingViewModel)Host.Start().BindingContext;
+    }
+
+    public string DataDirectory { get; }
+
+    public AndroidHost Host { get; }
+
+    public LandingViewModel Landing { get; }
+
+    public IServiceProvider Services => Host.Application.Services;
+
+    public T Service<T>() => Services.GetService<T>();
+
+    public HeadsetDevice Headset(string model) => Headsets.InRange.Single(h => h.Model == model && h.IsRX);
+
+    public PopupPage TopPopup => MopupService.Instance.PopupStack.LastOrDefault();
+
+    public PickDeviceViewModel Picker => TopPopup?.BindingContext as PickDeviceViewModel;
+
+    public object ShownViewModel => Host.ShownPage?.BindingContext;
+
+    /// <summary>The user taps the command (on the main thread, as a page's binding runs it).</summary>
+    public static void Tap(System.Windows.Input.ICommand command, object parameter = null)
+        => AndroidHost.RunOnMainThread(() => command.Execute(parameter));
+
+    /// <summary>Waits until the condition holds; false when it still does not after the wait.</summary>
+    public static async Task<bool> Until(Func<bool> condition, TimeSpan? wait = null)
+    {
+        var end = DateTime.UtcNow + (wait ?? Wait);
+        while (!condition())
+        {
+            if (DateTime.UtcNow > end)
+                return false;
+            await Task.Delay(25);
+        }
+        return true;
+    }
+
+    /// <summary>Waits until Home of the view model T is shown with its four tabs and has appeared.</summary>
+    public async Task<bool> HomeShown<T>()
+    {
+        if (!await Until(() => ShownViewModel is T && Host.ShownPage is TabbedPage { Children.Count: 4 }))
+            return false;
+        // The page appears on the main thread (tabs first, then its view model): let it finish.
+        AndroidHost.RunOnMainThread(() => { });
+        return true;
+    }
+
+    /// <summary>From Landing: "Get connected", then the first headset listed in the picker.</summary>
+    public async Task<Tuple<string, Melsavia.Core.Products.Product>> PickFirstListed()
+    {
+        Tap(Landing.ConnectClickedCommand);
+        Assert.True(await Until(() => Picker?.ProductList?.Count > 0), "no headset listed");
+        var listed = Picker.ProductList[0];
+        Tap(Picker.TryToConnectClickedCommand, listed);
+        return listed;
+    }
+
+    public void Dispose()
+    {
+        // The headsets go away first: a load still running fails, a loaded product unloads and the app
+        // goes back to Landing; then the app is left (its workflows done) and its folder removed.
+        var loaded = Service<Melsavia.Core.Products.ProductManager.IProductManager>().GetCandidateToConnect()?.IsLoaded == true;
+        Headsets.TakeAllAway();
+        var workflows = Service<Melsavia.Core.Products.Workflows.IWorkflowManager>();
+        Until(() => workflows.RunningWorkflow == null && workflows.WorkflowQueue.Count == 0 && (!loaded || ShownViewModel is LandingViewModel)).GetAwaiter().GetResult();
+        AndroidHost.RunOnMainThread(() => { });
+        Host.Stop();
+        RemovePopups();
+        Environment.SetEnvironmentVariable(Headsets.Setting, null);
+        HttpClientService.ServerOverride = null;
+        if (_ownsDirectory && Directory.Exists(DataDirectory))
+        {
+            try
+            {
+                Directory.Delete(DataDirectory, true);
+            }
+            catch (IOException)
+            {
+                // A file the app still writes (its log) keeps the temporary folder for now.
+            }
+        }
+    }
+
+    /// <summary>A new start has no popup over it (nor one that an earlier app left).</summary>
+    static void RemovePopups()
+    {
+        foreach (var popup in MopupService.Instance.PopupStack.Reverse())
+            MopupService.Instance.RemovePageAsync(popup, false).GetAwaiter().GetResult();
+    }
+}

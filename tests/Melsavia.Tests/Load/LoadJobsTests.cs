@@ -1,0 +1,136 @@
+using Melsavia.App.TB.TB_Localization;
+using Melsavia.App.TB.ViewModel.BaseViewModel;
+using Melsavia.App.TB.ViewModel.HomeViewModel.Headsets.MerlinX;
+using Melsavia.App.TB.ViewModel.HomeViewModel.Headsets.ThunderbirdX;
+using Melsavia.App.TB.ViewModel.HomeViewModel.Headsets.ThunderbirdP;
+using Melsavia.App.TB.ViewModel.LandingViewModel;
+using Melsavia.Core.Products.Audio.Headsets.SparrowX;
+using Melsavia.Core.Products.ProductManager;
+using Melsavia.Core.Storage;
+using Microsoft.Maui.Controls;
+using Mopups.Services;
+using Xunit;
+
+namespace Melsavia.Tests.Load;
+
+/// <summary>
+/// The jobs up to Home, each run from the app's start as a new user would: the launcher starts the
+/// app to Landing with stand-in headsets in range, then the user taps what the pages bind.
+/// </summary>
+[Collection(LoadJobsCollection.Name)]
+public class LoadJobsTests
+{
+    [Fact]
+    public async Task PickDevice_ListsTheHeadsetInRange_AndChoosingItMakesItTheCandidateAndConnects()
+    {
+        using var app = new LoadHost("SparrowX");
+
+        var (mac, product) = await app.PickFirstListed();
+
+        Assert.IsType<SparrowXRXProduct>(product);
+        var manager = app.Service<IProductManager>();
+        Assert.Same(product, manager.GetCandidateToConnect());
+        Assert.Equal(mac, manager.GetCandidateToConnectMAC());
+        Assert.True(await LoadHost.Until(() => app.Headset("SparrowX").IsConnected), "the headset was not connected");
+    }
+
+    [Fact]
+    public async Task PickDevice_WithNoHeadsetInRange_TheScanTimesOutAndThePopupSaysNoDeviceFound()
+    {
+        using var app = new LoadHost("");
+        ((ProductManager)app.Service<IProductManager>()).ScanningTimeout = 500;
+
+        LoadHost.Tap(app.Landing.ConnectClickedCommand);
+
+        Assert.True(await LoadHost.Until(() => app.Picker?.IsProductListEmpty == true), "the scan did not time out");
+        Assert.False(app.Picker.IsScanning);
+        Assert.Contains(app.TopPopup.GetVisualTreeDescendants().OfType<Label>(), label => label.Text == Localized.NoDeviceFound);
+    }
+
+    [Fact]
+    public async Task Connect_ToAHeadsetThatRefusesTheConnection_LandingSaysTheConnectionFailed()
+    {
+        using var app = new LoadHost("MerlinP.RX");
+        LoadHost.Tap(app.Landing.ConnectClickedCommand);
+        Assert.True(await LoadHost.Until(() => app.Picker?.ProductList?.Count > 0), "no headset listed");
+        app.Headset("MerlinP").AcceptsConnections = false;
+        LoadHost.Tap(app.Picker.TryToConnectClickedCommand, app.Picker.ProductList[0]);
+
+        Assert.True(await LoadHost.Until(() => app.Landing.StatusTitle == Localized.ConnectionFailed), $"Landing shows '{app.Landing.StatusTitle}'");
+        Assert.True(app.Landing.IsTryAgainButtonVisible);
+        Assert.False(app.Service<IProductManager>().GetCandidateToConnect()?.IsLoaded ?? false);
+    }
+
+    [Fact]
+    public async Task LoadProduct_ReachesLoaded_RemembersTheDevice_AndShowsTheModelsHomeWithItsFourTabs()
+    {
+        using var app = new LoadHost("ThunderbirdP");
+
+        var (mac, product) = await app.PickFirstListed();
+
+        Assert.True(await app.HomeShown<HomeThunderbirdPViewModel>(), $"shown: {app.ShownViewModel}");
+        Assert.True(product.IsLoaded);
+        Assert.Equal(new Melsavia.Core.Version("3.80.10.0"), product.FirmwareVersion);
+        Assert.Equal(new Guid(mac), app.Service<IPersistentState>().GetDeviceDataToRemember().MacAddress);
+    }
+
+    [Fact]
+    public async Task Home_ShowsTheHeadsetsBatteryAndTXStatus_AndFollowsTheirChanges()
+    {
+        using var app = new LoadHost("ThunderbirdP");
+        await app.PickFirstListed();
+        Assert.True(await app.HomeShown<HomeThunderbirdPViewModel>(), $"shown: {app.ShownViewModel}");
+        var playback = (BaseHeadsetsViewModel)((TabbedPage)app.Host.ShownPage).Children[0].BindingContext;
+        Assert.True(await LoadHost.Until(() => playback.BatteryLevelText == "85"), $"battery shown: {playback.BatteryLevelText}");
+        Assert.True(playback.IsTransmitterConnected);
+
+        app.Headset("ThunderbirdP").SetValue("240", "40");
+        app.Headset("ThunderbirdP").SetValue("400", "0");
+
+        Assert.True(await LoadHost.Until(() => playback.BatteryLevelText == "40"), $"battery shown: {playback.BatteryLevelText}");
+        Assert.True(await LoadHost.Until(() => !playback.IsTransmitterConnected), "the TX still shows connected");
+    }
+
+    [Fact]
+    public async Task Landing_OnTheNextStart_ConnectsTheRememberedDeviceWithoutThePicker()
+    {
+        string dataDirectory = Path.Combine(Path.GetTempPath(), "melsavia-load-" + Guid.NewGuid().ToString("N"));
+        var popups = 0;
+        try
+        {
+            using (var first = new LoadHost("ThunderbirdX", dataDirectory))
+            {
+                await first.PickFirstListed();
+                Assert.True(await first.HomeShown<HomeThunderbirdXViewModel>(), $"shown: {first.ShownViewModel}");
+            }
+
+            using var next = new LoadHost("ThunderbirdX", dataDirectory);
+            MopupService.Instance.Pushed += CountPopup;
+            LoadHost.Tap(next.Landing.ConnectClickedCommand);
+
+            Assert.True(await next.HomeShown<HomeThunderbirdXViewModel>(), $"shown: {next.ShownViewModel}");
+            Assert.Equal(0, popups);
+        }
+        finally
+        {
+            MopupService.Instance.Pushed -= CountPopup;
+            Directory.Delete(dataDirectory, true);
+        }
+
+        void CountPopup(object sender, Mopups.Pages.PopupPage popup) => popups++;
+    }
+
+    [Fact]
+    public async Task Disconnect_WhenTheHeadsetGoesAway_TheAppGoesBackToLanding()
+    {
+        using var app = new LoadHost("MerlinX");
+        var (_, product) = await app.PickFirstListed();
+        Assert.True(await app.HomeShown<HomeMerlinXViewModel>(), $"shown: {app.ShownViewModel}");
+
+        app.Headset("MerlinX").GoOutOfRange();
+
+        Assert.True(await LoadHost.Until(() => app.ShownViewModel is LandingViewModel), $"shown: {app.ShownViewModel}");
+        Assert.False(product.IsLoaded);
+        Assert.Null(app.Service<IProductManager>().GetCandidateToConnect());
+    }
+}
