@@ -105,6 +105,8 @@ internal sealed class LoadHost : IDisposable
         Headsets.TakeAllAway();
         var workflows = Service<Melsavia.Core.Products.Workflows.IWorkflowManager>();
         Until(() => workflows.RunningWorkflow == null && workflows.WorkflowQueue.Count == 0 && (!loaded || ShownViewModel is LandingViewModel)).GetAwaiter().GetResult();
+        // A popup that is closing itself (the picker after a connection) is let close first.
+        Until(() => MopupService.Instance.PopupStack.Count == 0, TimeSpan.FromSeconds(2)).GetAwaiter().GetResult();
         AndroidHost.RunOnMainThread(() => { });
         Host.Stop();
         RemovePopups();
