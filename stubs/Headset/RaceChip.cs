@@ -144,7 +144,7 @@ namespace Melsavia.Headset.StandIn
             }
         }
 
-        /// <summary>NVKey values: firmware as major, minor, build; battery as a percentage; NVKey status as 1 installed, 0 not.</summary>
+        /// <summary>NVKey values: firmware as major, minor, build (high byte first); battery as a percentage; NVKey status as 1 installed, 0 not.</summary>
         private byte[] ReadKey(byte[] payload)
         {
             if (payload.Length < 2)
@@ -152,7 +152,7 @@ namespace Melsavia.Headset.StandIn
             var key = (ushort)(payload[0] | (payload[1] << 8));
             return key switch
             {
-                KeyFirmwareVersion => new[] { Firmware.Major, Firmware.Minor, (byte)Firmware.Build },
+                KeyFirmwareVersion => new[] { Firmware.Major, Firmware.Minor, (byte)(Firmware.Build >> 8), (byte)Firmware.Build },
                 KeyBatteryLevel => new[] { (byte)Math.Clamp(_batteryLevel(), 0, 100) },
                 KeyNVKeysStatus => new[] { (byte)(NVKeysInstalled ? 0x01 : 0x00) },
                 _ => new[] { Failure }

@@ -71,7 +71,7 @@ public class BLETests : IDisposable
         // RACE NVKey read of the firmware version (key 0x0003); the headset runs 3.80.10.
         device.WriteBuffer(new byte[] { 0x05, 0x5A, 0x04, 0x00, 0x00, 0x0A, 0x03, 0x00 });
 
-        Assert.Equal(new byte[] { 0x05, 0x5B, 0x05, 0x00, 0x00, 0x0A, 3, 80, 10 }, await received.Task.WaitAsync(Wait));
+        Assert.Equal(new byte[] { 0x05, 0x5B, 0x06, 0x00, 0x00, 0x0A, 3, 80, 0, 10 }, await received.Task.WaitAsync(Wait));
         Assert.True(await device.Disconnect());
         Assert.False(headset.IsConnected);
     }

@@ -23,14 +23,14 @@ namespace Melsavia.Tests.Core
         [Fact]
         public async Task Firmware_version_read_is_framed_and_its_answer_parsed()
         {
-            var chip = new FakeChip((command, payload) => command == 0x0A00 && payload.SequenceEqual(new byte[] { 0x03, 0x00 }) ? new byte[] { 1, 4, 2 } : null);
+            var chip = new FakeChip((command, payload) => command == 0x0A00 && payload.SequenceEqual(new byte[] { 0x03, 0x00 }) ? new byte[] { 1, 4, 0x03, 0xDD } : null);
             var endpoint = await ConnectedEndpoint(chip);
 
             var outcome = await Send(endpoint, new GetFWVersionOutgoingMessage(false));
 
             Assert.Equal(new byte[] { 0x05, 0x5A, 0x04, 0x00, 0x00, 0x0A, 0x03, 0x00 }, chip.Frames[0]);
             var version = Assert.IsType<GetFWVersionIncomingMessage>(outcome.Response);
-            Assert.Equal((1, 4, 2), (version.MajorNumber, version.MinorNumber, version.RevisionNumber));
+            Assert.Equal((1, 4, 989), (version.MajorNumber, version.MinorNumber, version.RevisionNumber));
         }
 
         [Fact]

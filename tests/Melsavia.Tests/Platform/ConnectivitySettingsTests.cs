@@ -5,6 +5,8 @@ using Xunit;
 
 namespace Melsavia.Tests.Platform;
 
+/// <summary>Switches the phone's Bluetooth, which the radio of the other tests reads: runs alone.</summary>
+[Collection("Radio")]
 public class ConnectivitySettingsTests
 {
     [Fact]

@@ -57,7 +57,8 @@ namespace Melsavia.Core.Products.Audio.Headsets.RaceMessages
     }
 
     /// <summary>
-    /// Asks for the running firmware version. Reply payload: major, minor, revision.
+    /// Asks for the running firmware version. Reply payload: major, minor, build (two bytes, high byte first, as the
+    /// advertised version in Utilities.GetVersion).
     /// </summary>
     public class GetFWVersionOutgoingMessage : ReadNVKeyOutgoingMessage
     {
@@ -72,7 +73,7 @@ namespace Melsavia.Core.Products.Audio.Headsets.RaceMessages
     {
         public int MajorNumber => Payload.Length > 0 ? Payload[0] : 0;
         public int MinorNumber => Payload.Length > 1 ? Payload[1] : 0;
-        public int RevisionNumber => Payload.Length > 2 ? Payload[2] : 0;
+        public int RevisionNumber => Payload.Length > 3 ? (Payload[2] << 8) | Payload[3] : 0;
     }
 
     /// <summary>
