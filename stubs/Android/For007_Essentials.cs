@@ -5,7 +5,8 @@
 // over those Preferences, the phone's DeviceInfo and DeviceDisplay, AppInfo from the app's package,
 // FileSystem over the app's files and cache folders, the main thread and dispatcher on the main Looper,
 // Connectivity, an Accelerometer that reports a shake when the user shakes the phone (Shake), and a
-// Browser that starts the VIEW activity (recorded in Context.StartedActivities).
+// Browser that starts the VIEW activity (recorded in Context.StartedActivities). The main thread's and
+// dispatchers' work of an ended run of the app is dropped (For007_AppProcess.cs).
 // Essentials lets a platform set its implementations through internal SetDefault/SetCurrent methods;
 // the stand-in, not being built into Essentials, reaches them by reflection.
 using System.Reflection;
@@ -40,10 +41,8 @@ namespace Microsoft.Maui.ApplicationModel
 				null, new object [] { preferences, appInfo }, null);
 			SetImplementation (typeof (VersionTracking), "SetDefault", versionTracking);
 
-			typeof (MainThread).GetMethod ("SetCustomImplementation", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).Invoke (null, new object [] {
-				new Func<bool> (() => Android.OS.Looper.MyLooper () == Android.OS.Looper.MainLooper),
-				new Action<Action> (action => new Android.OS.Handler (Android.OS.Looper.MainLooper).Post (action)) });
-			DispatcherProvider.SetCurrent (new LooperDispatcherProvider ());
+			// The main thread and its dispatchers, for this run of the app (see For007_AppProcess.cs).
+			SetMainThread ();
 		}
 
 		static void SetImplementation (Type type, string method, object implementation)
@@ -302,6 +301,8 @@ namespace Microsoft.Maui.ApplicationModel
 	{
 		readonly Android.OS.Looper looper;
 		readonly Android.OS.Handler handler;
+		// The run of the app the dispatcher serves: its work is dropped once that run has ended.
+		readonly int forRun = AndroidEssentials.Run;
 
 		public LooperDispatcher (Android.OS.Looper looper)
 		{
@@ -310,8 +311,8 @@ namespace Microsoft.Maui.ApplicationModel
 		}
 
 		public bool IsDispatchRequired => Android.OS.Looper.MyLooper () != looper;
-		public bool Dispatch (Action action) => handler.Post (action);
-		public bool DispatchDelayed (TimeSpan delay, Action action) => handler.PostDelayed (action, (long) delay.TotalMilliseconds);
+		public bool Dispatch (Action action) { AndroidEssentials.PostForRun (handler, forRun, action); return true; }
+		public bool DispatchDelayed (TimeSpan delay, Action action) { AndroidEssentials.PostForRun (handler, forRun, action, (long) delay.TotalMilliseconds); return true; }
 		public IDispatcherTimer CreateTimer () => new LooperTimer (this);
 
 		sealed class LooperTimer : IDispatcherTimer

@@ -2,7 +2,9 @@
 // that the setting MELSAVIA_HEADSETS names in range, creates the app's MainApplication and calls its
 // OnCreate, then creates MainActivity and runs it through OnCreate (where the activity asks the app for
 // its window), OnStart and OnResume, all on the main Looper (the app's main thread); Stop runs OnPause,
-// OnStop and OnDestroy. The app's data folder is Context.AppDataRoot (setting MELSAVIA_DATA_DIR).
+// OnStop and OnDestroy, then ends the app's run as Android kills its process (its main-thread work is
+// dropped, its broadcast receivers and BLE listeners and its process-wide state go). The app's data
+// folder is Context.AppDataRoot (setting MELSAVIA_DATA_DIR).
 using Android.App;
 using Android.OS;
 using Android.Runtime;
@@ -15,6 +17,9 @@ namespace Melsavia.Launcher;
 public sealed class AndroidHost
 {
     readonly Instrumentation _instrumentation = new Instrumentation();
+
+    // The broadcast receivers registered before the app started (the app's own are the others).
+    Android.Content.BroadcastReceiver[] _receiversBefore = Array.Empty<Android.Content.BroadcastReceiver>();
 
     public MainApplication Application { get; private set; }
 
@@ -32,8 +37,11 @@ public sealed class AndroidHost
     {
         Android.Content.Context.AppPackageName = typeof(MainApplication).Assembly.GetName().Name;
         Headsets.PutInRangeFromSetting();
+        _receiversBefore = Android.Content.Context.RegisteredReceivers();
         RunOnMainThread(() =>
         {
+            // An await on the main thread resumes on the main thread, as on a phone.
+            SynchronizationContext.SetSynchronizationContext(new Microsoft.Maui.ApplicationModel.MainLooperSynchronizationContext());
             Application = new MainApplication(Java.Interop.JavaStandIn.NewPeerHandle(), JniHandleOwnership.DoNotTransfer);
             _instrumentation.CallApplicationOnCreate(Application);
             Activity = new MainActivity();
@@ -77,8 +85,31 @@ public sealed class AndroidHost
             _instrumentation.CallActivityOnPause(Activity);
             _instrumentation.CallActivityOnStop(Activity);
             _instrumentation.CallActivityOnDestroy(Activity);
+            // Android then kills the app's process: what the app left to run on its main thread
+            // (queued work, timers, awaits that resume there) dies with it and never reaches a next start.
+            Microsoft.Maui.ApplicationModel.AndroidEssentials.EndRun();
+            SynchronizationContext.SetSynchronizationContext(null);
+            foreach (var receiver in Android.Content.Context.RegisteredReceivers().Except(_receiversBefore))
+                Android.App.Application.Context.UnregisterReceiver(receiver);
+            ReleaseBluetooth();
         });
+        // The main Looper runs (and so drops) what the stopped app had queued on it.
+        RunOnMainThread(() => { });
+        // The app's process-wide state (GlobalState: run mode, EULA...) goes with its process: what comes next finds it new.
+        typeof(Melsavia.Core.GlobalState).GetField("instance", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).SetValue(null, null);
         Activity = null;
+    }
+
+    /// <summary>The phone's BLE stack lets go of the killed process: its scan stops and the app's
+    /// listeners on the adapter go.</summary>
+    static void ReleaseBluetooth()
+    {
+        var adapter = Plugin.BLE.CrossBluetoothLE.Current.Adapter;
+        if (adapter.IsScanning)
+            adapter.StopScanningForDevicesAsync().GetAwaiter().GetResult();
+        foreach (var handlers in adapter.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                     .Where(f => typeof(Delegate).IsAssignableFrom(f.FieldType)))
+            handlers.SetValue(adapter, null);
     }
 
     /// <summary>Runs the action on the main Looper and waits for it; its exception is rethrown here.</summary>

@@ -29,6 +29,9 @@ internal sealed class LoadHost : IDisposable
 {
     public static readonly TimeSpan Wait = TimeSpan.FromSeconds(8);
 
+    // How long the app's workflows may take to end once the headsets are gone (a task's timeout and more).
+    static readonly TimeSpan WorkflowsEnd = TimeSpan.FromSeconds(15);
+
     readonly bool _ownsDirectory;
 
     public LoadHost(string headsets, string dataDirectory = null)
@@ -103,13 +106,14 @@ internal sealed class LoadHost : IDisposable
         // goes back to Landing; then the app is left (its workflows done) and its folder removed.
         var loaded = Service<Melsavia.Core.Products.ProductManager.IProductManager>().GetCandidateToConnect()?.IsLoaded == true;
         Headsets.TakeAllAway();
+        // A load task still waiting for an answer of the headset that went away ends at its timeout (10 s).
         var workflows = Service<Melsavia.Core.Products.Workflows.IWorkflowManager>();
-        Until(() => workflows.RunningWorkflow == null && workflows.WorkflowQueue.Count == 0 && (!loaded || ShownViewModel is LandingViewModel)).GetAwaiter().GetResult();
+        Until(() => workflows.RunningWorkflow == null && workflows.WorkflowQueue.Count == 0 && (!loaded || ShownViewModel is LandingViewModel), WorkflowsEnd).GetAwaiter().GetResult();
         // A popup that is closing itself (the picker after a connection) is let close first.
         Until(() => MopupService.Instance.PopupStack.Count == 0, TimeSpan.FromSeconds(2)).GetAwaiter().GetResult();
         AndroidHost.RunOnMainThread(() => { });
-        Host.Stop();
         RemovePopups();
+        Host.Stop();
         Environment.SetEnvironmentVariable(Headsets.Setting, null);
         HttpClientService.ServerOverride = null;
         if (_ownsDirectory && Directory.Exists(DataDirectory))
@@ -128,7 +132,11 @@ internal sealed class LoadHost : IDisposable
     /// <summary>A new start has no popup over it (nor one that an earlier app left).</summary>
     static void RemovePopups()
     {
-        foreach (var popup in MopupService.Instance.PopupStack.Reverse())
-            MopupService.Instance.RemovePageAsync(popup, false).GetAwaiter().GetResult();
+        // On the main thread, as the app's pages are touched (a removal without animation ends at once).
+        AndroidHost.RunOnMainThread(() =>
+        {
+            foreach (var popup in MopupService.Instance.PopupStack.Reverse())
+                MopupService.Instance.RemovePageAsync(popup, false).GetAwaiter().GetResult();
+        });
     }
 }
