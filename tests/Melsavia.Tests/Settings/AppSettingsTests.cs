@@ -170,6 +170,8 @@ namespace Melsavia.Tests.Settings
             AppTabs.OnPage(() => customEQ.SaveClickedCommand.Execute(null));
             await app.AnswerDialog(Localized.SavePreset, "Footsteps");
             await app.AnswerDialog(CoreLocalized.PresetSaved);
+            // "Preset saved" shows once the name is sent, not once the headset has it.
+            await SettingsHost.Until(() => app.Headset.GetBands("CG1", "1700").Name == "Footsteps");
             Assert.Equal(new[] { "6", "0", "0", "-4", "0", "0", "0", "0", "0", "0" }, app.Headset.GetBands("CG1", "1700").Bands);
 
             // Back on Home: the saved EQ is the selected custom slot of the Playback tab.
