@@ -56,7 +56,7 @@ public class LoadJobsTests
         app.Headset("MerlinP").AcceptsConnections = false;
         LoadHost.Tap(app.Picker.TryToConnectClickedCommand, app.Picker.ProductList[0]);
 
-        Assert.True(await LoadHost.Until(() => app.Landing.StatusTitle == Localized.ConnectionFailed), $"Landing shows '{app.Landing.StatusTitle}'");
+        Assert.True(await LoadHost.Until(() => app.Landing.StatusTitle == Localized.ConnectionFailed && app.Landing.IsConnectOtherButtonVisible), $"Landing shows '{app.Landing.StatusTitle}'");
         Assert.True(app.Landing.IsTryAgainButtonVisible);
         Assert.False(app.Service<IProductManager>().GetCandidateToConnect()?.IsLoaded ?? false);
     }
