@@ -104,7 +104,7 @@ namespace Melsavia.Tests.Core
         /// answers each confirmable request with a piggybacked ACK in a RACE frame (05 5B len 04 99 ...).
         /// A null answer function leaves every request unanswered.
         /// </summary>
-        private sealed class FakeHeadset : IODevice
+        private sealed class FakeHeadset : LinkOnlyDevice
         {
             private readonly Func<string, string, string, (CoapMessageCode Code, string Payload)> _answer;
 
@@ -115,30 +115,7 @@ namespace Melsavia.Tests.Core
 
             public List<(string Method, string Path, string Payload)> Requests { get; } = new();
 
-            public event EventHandler<BufferReceivedEventArgs> BufferReceived;
-            public event EventHandler<ErrorOccurredEventArgs> ErrorOccurred;
-
-            public CONNECTION_STATE ConnectionState { get; private set; } = CONNECTION_STATE.DISCONNECTED;
-            public IDeviceConfig Configuration => null;
-            public IAdvertisementData AdvertisementData => null;
-            public Guid? ID { get; } = Guid.NewGuid();
-            public object NativeIdentifier => ID;
-            public object DiscoveredBluetoothDevice => null;
-            public string BLEName => "Test Headset";
-
-            public Task<bool> Connect(bool forceConnection, CancellationToken? cancellationToken = null)
-            {
-                ConnectionState = CONNECTION_STATE.CONNECTED;
-                return Task.FromResult(true);
-            }
-
-            public Task<bool> Disconnect()
-            {
-                ConnectionState = CONNECTION_STATE.DISCONNECTED;
-                return Task.FromResult(true);
-            }
-
-            public void WriteBuffer(byte[] buf, int channel = 0)
+            public override void WriteBuffer(byte[] buf, int channel = 0)
             {
                 if (buf.Length < 6 || buf[0] != 0x05 || buf[1] != 0x5A)
                 {
@@ -174,11 +151,9 @@ namespace Melsavia.Tests.Core
                 Task.Run(async () =>
                 {
                     await Task.Delay(20);
-                    BufferReceived?.Invoke(this, new BufferReceivedEventArgs(frame, channel));
+                    Receive(frame, channel);
                 });
             }
-
-            public void Dispose() { }
         }
     }
 }

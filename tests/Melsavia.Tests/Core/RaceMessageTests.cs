@@ -105,7 +105,7 @@ namespace Melsavia.Tests.Core
         /// answers with a response frame carrying the same command ID, or, behind a relay frame,
         /// with an acknowledgement and then the far chip's answer in a relay notification.
         /// </summary>
-        private sealed class FakeChip : IODevice
+        private sealed class FakeChip : LinkOnlyDevice
         {
             private readonly Func<ushort, byte[], byte[]> _answer;
             private readonly bool _relay;
@@ -120,30 +120,7 @@ namespace Melsavia.Tests.Core
 
             public List<byte[]> Frames { get; } = new();
 
-            public event EventHandler<BufferReceivedEventArgs> BufferReceived;
-            public event EventHandler<ErrorOccurredEventArgs> ErrorOccurred;
-
-            public CONNECTION_STATE ConnectionState { get; private set; } = CONNECTION_STATE.DISCONNECTED;
-            public IDeviceConfig Configuration => null;
-            public IAdvertisementData AdvertisementData => null;
-            public Guid? ID { get; } = Guid.NewGuid();
-            public object NativeIdentifier => ID;
-            public object DiscoveredBluetoothDevice => null;
-            public string BLEName => "Test Chip";
-
-            public Task<bool> Connect(bool forceConnection, CancellationToken? cancellationToken = null)
-            {
-                ConnectionState = CONNECTION_STATE.CONNECTED;
-                return Task.FromResult(true);
-            }
-
-            public Task<bool> Disconnect()
-            {
-                ConnectionState = CONNECTION_STATE.DISCONNECTED;
-                return Task.FromResult(true);
-            }
-
-            public void WriteBuffer(byte[] buf, int channel = 0)
+            public override void WriteBuffer(byte[] buf, int channel = 0)
             {
                 if (buf.Length < 6 || buf[0] != 0x05 || buf[1] != 0x5A)
                 {
@@ -173,7 +150,7 @@ namespace Melsavia.Tests.Core
                     foreach (var reply in replies)
                     {
                         await Task.Delay(20);
-                        BufferReceived?.Invoke(this, new BufferReceivedEventArgs(reply, channel));
+                        Receive(reply, channel);
                     }
                 });
             }
@@ -183,8 +160,6 @@ namespace Melsavia.Tests.Core
                 return new byte[] { 0x05, type, (byte)((payload.Length + 2) & 0xFF), (byte)((payload.Length + 2) >> 8), (byte)(command & 0xFF), (byte)(command >> 8) }
                     .Concat(payload).ToArray();
             }
-
-            public void Dispose() { }
         }
     }
 }

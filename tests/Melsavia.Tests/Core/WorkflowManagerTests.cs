@@ -37,38 +37,5 @@ namespace Melsavia.Tests.Core
             Assert.Equal(CONNECTION_STATE.DISCONNECTED, device.ConnectionState);
             Assert.Null(manager.RunningWorkflow);
         }
-
-        /// <summary>
-        /// A headset link that connects and disconnects and answers nothing.
-        /// </summary>
-        private sealed class LinkOnlyDevice : IODevice
-        {
-            public event EventHandler<BufferReceivedEventArgs> BufferReceived;
-            public event EventHandler<ErrorOccurredEventArgs> ErrorOccurred;
-
-            public CONNECTION_STATE ConnectionState { get; private set; } = CONNECTION_STATE.DISCONNECTED;
-            public IDeviceConfig Configuration => null;
-            public IAdvertisementData AdvertisementData => null;
-            public Guid? ID { get; } = Guid.NewGuid();
-            public object NativeIdentifier => ID;
-            public object DiscoveredBluetoothDevice => null;
-            public string BLEName => "Test Headset";
-
-            public Task<bool> Connect(bool forceConnection, CancellationToken? cancellationToken = null)
-            {
-                ConnectionState = CONNECTION_STATE.CONNECTED;
-                return Task.FromResult(true);
-            }
-
-            public Task<bool> Disconnect()
-            {
-                ConnectionState = CONNECTION_STATE.DISCONNECTED;
-                return Task.FromResult(true);
-            }
-
-            public void WriteBuffer(byte[] buf, int channel = 0) { }
-
-            public void Dispose() { }
-        }
     }
 }

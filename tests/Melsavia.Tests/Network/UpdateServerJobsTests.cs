@@ -23,6 +23,7 @@ using Melsavia.Core.Products.Workflows.InputOutputs;
 using Melsavia.Core.Products.Workflows.Tasks;
 using Melsavia.Core.Utilities;
 using Melsavia.Server;
+using Melsavia.Tests.Core;
 using Xunit;
 using CoreVersion = Melsavia.Core.Version;
 
@@ -353,37 +354,6 @@ namespace Melsavia.Tests.Network
 
             public string VersionString { get; }
             public string BuildString { get; }
-        }
-
-        /// <summary>A headset link that connects and disconnects and answers nothing.</summary>
-        private sealed class LinkOnlyDevice : IODevice
-        {
-            public event EventHandler<BufferReceivedEventArgs> BufferReceived;
-            public event EventHandler<ErrorOccurredEventArgs> ErrorOccurred;
-
-            public CONNECTION_STATE ConnectionState { get; private set; } = CONNECTION_STATE.DISCONNECTED;
-            public IDeviceConfig Configuration => null;
-            public IAdvertisementData AdvertisementData => null;
-            public Guid? ID { get; } = Guid.NewGuid();
-            public object NativeIdentifier => ID;
-            public object DiscoveredBluetoothDevice => null;
-            public string BLEName => "Test Headset";
-
-            public Task<bool> Connect(bool forceConnection, CancellationToken? cancellationToken = null)
-            {
-                ConnectionState = CONNECTION_STATE.CONNECTED;
-                return Task.FromResult(true);
-            }
-
-            public Task<bool> Disconnect()
-            {
-                ConnectionState = CONNECTION_STATE.DISCONNECTED;
-                return Task.FromResult(true);
-            }
-
-            public void WriteBuffer(byte[] buf, int channel = 0) { }
-
-            public void Dispose() { }
         }
     }
 }
