@@ -48,4 +48,12 @@ internal static class UserInput
             entry.Text = text;
             entry.SendCompleted();
         });
+
+    /// <summary>The user types the text into the editor and confirms it.</summary>
+    public static void Type(Editor editor, string text)
+        => AndroidHost.RunOnMainThread(() =>
+        {
+            editor.Text = text;
+            editor.SendCompleted();
+        });
 }

@@ -1,7 +1,9 @@
 using Melsavia.App.TB.TB_Localization;
 using Melsavia.App.TB.ViewModel.FeedbackViewModel;
 using Melsavia.Core.Storage;
+using Melsavia.Tests.App;
 using Melsavia.Tests.Load;
+using Microsoft.Maui.Controls;
 using Plugin.StoreReview;
 using Xunit;
 
@@ -33,9 +35,9 @@ public class RateAppTests
 
             using (var tenth = new AppJobsHost(dataDirectory: rates))
             {
-                var enjoy = await tenth.Dialog();
-                Assert.Equal(string.Format(Localized.EnjoyingAudioHub, Localized.AppName), enjoy.TitleLabel);
-                LoadHost.Tap(enjoy.OkButtonClickedCommand);
+                await tenth.Dialog();
+                Assert.Contains(UserInput.FindAll<Label>(tenth.App.TopPopup), l => l.Text == string.Format(Localized.EnjoyingAudioHub, Localized.AppName));
+                UserInput.Click(UserInput.Find<Button>(tenth.App.TopPopup, b => b.Text == Localized.Yes));
                 Assert.True(await LoadHost.Until(() => ((StoreReviewImplementation)CrossStoreReview.Current).Requests.Count > requests), "no review was requested");
                 Assert.NotNull(tenth.App.Service<IPersistentState>().GetDateTimeUserRatedApp());
             }
@@ -44,7 +46,8 @@ public class RateAppTests
 
             using (var tenth = new AppJobsHost(dataDirectory: postpones))
             {
-                LoadHost.Tap((await tenth.Dialog()).CancelButtonClickedCommand);
+                await tenth.Dialog();
+                UserInput.Click(UserInput.Find<Button>(tenth.App.TopPopup, b => b.Text == Localized.NotReally));
                 await tenth.Shown<FeedbackViewModel>();
                 Assert.Equal(1, tenth.App.Service<IPersistentState>().GetNumberPostponeRate());
             }
