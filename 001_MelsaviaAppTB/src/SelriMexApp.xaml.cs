@@ -223,6 +223,12 @@ public partial class SelriMexApp : Application
         {
             _analyticsLogging.SendLog(AnalyticsLogLevel.Min, $"User {visibility} Melsavia.");
         }
+
+        // The start's first FOREGROUND is no return: CreateWindow has already put the app in the foreground.
+        if (visibility == VISIBILITY.BACKGROUND)
+            OnBackgrounded();
+        else if (!GlobalState.Instance.IsAppInForeground)
+            OnForegrounded();
     }
 
     private void OnLaunched()
@@ -235,7 +241,7 @@ public partial class SelriMexApp : Application
     private void OnWillTerminate()
     {
         Logger.I();
-
+        OnEnded();
 
     }
 

@@ -75,6 +75,24 @@ public sealed class AndroidHost
         }
     }
 
+    /// <summary>The user goes to another app and comes back: the activity is paused and stopped, then
+    /// restarted, started and resumed; what happens meanwhile (off the main thread) runs in between.</summary>
+    public void LeaveAndComeBack(Action meanwhile = null)
+    {
+        RunOnMainThread(() =>
+        {
+            _instrumentation.CallActivityOnPause(Activity);
+            _instrumentation.CallActivityOnStop(Activity);
+        });
+        meanwhile?.Invoke();
+        RunOnMainThread(() =>
+        {
+            _instrumentation.CallActivityOnRestart(Activity);
+            _instrumentation.CallActivityOnStart(Activity);
+            _instrumentation.CallActivityOnResume(Activity);
+        });
+    }
+
     /// <summary>The user leaves the app: the activity is paused, stopped and destroyed.</summary>
     public void Stop()
     {

@@ -1,5 +1,6 @@
-// Stand-in for the Android host: starts the app as a phone does, prints the page shown, and when the
-// input ends (the user leaves the app) runs the activity's OnPause, OnStop and OnDestroy.
+// Stand-in for the Android host: starts the app as a phone does, prints the page shown, sends it to the
+// background and back on the input line "away", and when the input ends (the user leaves the app) runs
+// the activity's OnPause, OnStop and OnDestroy.
 using Melsavia.ChipSdk.StandIn;
 using Melsavia.Headset.StandIn;
 using Melsavia.Launcher;
@@ -11,9 +12,12 @@ ChipSdkStandIn.FirmwareInstalled += unit => Headsets.InRange.FirstOrDefault(d =>
 var host = new AndroidHost();
 var page = host.Start();
 Console.WriteLine($"Page shown: {AndroidHost.Describe(page)}");
-Console.WriteLine("Close the input (Ctrl+D) to leave the app.");
-while (Console.ReadLine() != null)
+Console.WriteLine("Type away to go to another app and come back; close the input (Ctrl+D) to leave the app.");
+string line;
+while ((line = Console.ReadLine()) != null)
 {
+    if (line.Trim() == "away")
+        host.LeaveAndComeBack();
     Console.WriteLine($"Page shown: {AndroidHost.Describe(host.ShownPage)}");
 }
 host.Stop();

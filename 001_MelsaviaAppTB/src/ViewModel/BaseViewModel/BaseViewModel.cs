@@ -86,6 +86,7 @@ namespace Melsavia.App.TB.ViewModel.BaseViewModel
 
             AnalyticsLogging.AppConnectedFromLaunchEvent(GlobalState.Instance.PlatformInfo);
             AnalyticsLogging.LaunchingProductSuccessEvent(product);
+            AppConnectedFromLaunchEvent(product);
             // Staging and development runs always log at FULL; otherwise the stored level is used
             // and .Value throws if none is stored.
             Logger.Instance.Level = Utilities.IsStagingOrDevelopmentMode(GlobalState.Instance.RunMode) ? LoggerLevel.FULL : state.GetLogLevel().Value;
