@@ -300,6 +300,51 @@ namespace Melsavia.Core.Localization {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to 15 MINUTES.
+        /// </summary>
+        public static string s15Minutes {
+            get {
+                return ResourceManager.GetString("s15Minutes", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to 60 MINUTES.
+        /// </summary>
+        public static string s60Minutes {
+            get {
+                return ResourceManager.GetString("s60Minutes", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Cinema.
+        /// </summary>
+        public static string Cinema {
+            get {
+                return ResourceManager.GetString("Cinema", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to GAME GAIN.
+        /// </summary>
+        public static string GameGain {
+            get {
+                return ResourceManager.GetString("GameGain", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to SIDETONE VOLUME.
+        /// </summary>
+        public static string SidetoneVolume {
+            get {
+                return ResourceManager.GetString("SidetoneVolume", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to GAME AND CHAT MIX.
         /// </summary>
         public static string GameAndChatMix {

@@ -10,16 +10,19 @@ using Melsavia.App.TB.ViewModel.SuperHumanHearingPresetViewModel.Headsets;
 using Melsavia.Core.Products;
 using Melsavia.Core.Products.Audio.Headsets;
 using Melsavia.Core.Products.Audio.Headsets.Settings;
+using Melsavia.Tests.App;
+using Melsavia.App.TB.View.Controls.Label;
 using Melsavia.Tests.Load;
+using Microsoft.Maui.Controls;
 using Xunit;
 using CoreLocalized = Melsavia.Core.Localization.Localized;
 
 namespace Melsavia.Tests.Settings
 {
     /// <summary>
-    /// The settings jobs as the pages drive them: a tab's bound command or property changes the
-    /// setting, the change goes as a CoAP PUT to the stand-in headset, and what the headset then holds
-    /// shows in the view model.
+    /// The settings jobs as the user does them on the pages: a switch tapped, a slider dragged and let
+    /// go, an option row tapped; the change goes as a CoAP PUT to the stand-in headset, and what the
+    /// headset then holds (also when it changes on the headset's side) shows on the page.
     /// </summary>
     [Collection(LoadJobsCollection.Name)]
     public class AppSettingsTests
@@ -29,26 +32,30 @@ namespace Melsavia.Tests.Settings
         {
             using var app = await AppTabs.Start("SparrowX");
             var playback = await app.Tab<PlaybackSparrowXViewModel>();
-            Assert.Equal(60f, playback.MasterVolume);
+            var volume = app.Row(Localized.MasterVolume);
+            var shh = app.Row(Localized.SuperhumanHearing);
+            Assert.Equal(60, volume.Value);
             var bassBoost = playback.PresetModeList.Single(o => !o.IsSubtitle && o.Type == GAME_EQ_SLOT.BASS_BOOST);
 
-            AppTabs.OnPage(() => playback.OnMasterVolumeSliderChangedCommand.Execute(70f));
-            AppTabs.OnPage(() => playback.OnSHHLevelChangedCommand.Execute(35f));
-            AppTabs.OnPage(() => playback.IsSHHEnabled = true);
+            UserInput.Drag(UserInput.Find<Slider>(volume), 70);
+            UserInput.Tap(AppTabs.Switch(shh));
+            UserInput.Drag(UserInput.Find<Slider>(shh), 35);
             AppTabs.OnPage(() => playback.GamePresetClickedCommand.Execute(bassBoost));
             await SettingsHost.Until(() => app.Headset.GetValue("260") == "70" && app.Headset.GetValue("820") == "35"
                                            && app.Headset.GetValue("800") == "1" && app.Headset.GetValue("1210") == "2");
             Assert.True(bassBoost.IsSelected);
+            Assert.True(shh.Checked);
 
             // The dongle switches to Bluetooth: the switch now shows (and sets) SHH over Bluetooth.
             app.Headset.SetValue("290", "0");
-            await SettingsHost.Until(() => !playback.IsSHHEnabled);
-            AppTabs.OnPage(() => playback.IsSHHEnabled = true);
+            await SettingsHost.Until(() => !shh.Checked);
+            UserInput.Tap(AppTabs.Switch(shh));
             await SettingsHost.Until(() => app.Headset.GetValue("830") == "1");
 
-            // The headset's own wheel turns the volume: the open tab follows (observe, CoapPolling).
+            // The headset's own wheel turns the volume and SHH goes off on it: the open tab follows.
             app.Headset.SetValue("260", "45");
-            await SettingsHost.Until(() => playback.MasterVolume == 45f);
+            app.Headset.SetValue("830", "0");
+            await SettingsHost.Until(() => UserInput.Find<Slider>(volume).Value == 45 && !shh.Checked);
         }
 
         [Fact]
@@ -56,103 +63,120 @@ namespace Melsavia.Tests.Settings
         {
             using var app = await AppTabs.Start("SparrowX");
             var mic = await app.Tab<MicSparrowXViewModel>();
+            var monitor = app.Row(Localized.MonitorVolume);
+            var noiseGate = app.Row(Localized.NoiseGate);
+            var mute = UserInput.Find<LabelToggleControl>(app.Page, t => t.TitleToogle == Localized.Mute);
             var clarity = mic.PresetModeList.Single(o => !o.IsSubtitle && o.Type == MIC_EQ_SLOT.CLARITY);
+            // The headset monitors the mic: the switch shows it on.
+            Assert.True(monitor.Checked);
 
-            AppTabs.OnPage(() => mic.OnMicMonitoringVolumeChangedCommand.Execute(80f));
-            AppTabs.OnPage(() => mic.OnMicSensitivityLevelChangedCommand.Execute(25f));
-            AppTabs.OnPage(() => mic.NoiseGateEnable = true);
-            AppTabs.OnPage(() => mic.NoiseGateVolumeChangedCommand.Execute(45f));
-            AppTabs.OnPage(() => mic.MicMuteEnable = true);
+            UserInput.Drag(UserInput.Find<Slider>(app.Row(Localized.Sensivity)), 25);
+            UserInput.Drag(UserInput.Find<Slider>(monitor), 80);
+            UserInput.Tap(AppTabs.Switch(monitor));
+            UserInput.Tap(AppTabs.Switch(noiseGate));
+            UserInput.Drag(UserInput.Find<Slider>(noiseGate), 45);
+            UserInput.Tap(AppTabs.Switch(mute));
             AppTabs.OnPage(() => mic.MicPresetClickedCommand.Execute(clarity));
 
-            await SettingsHost.Until(() => app.Headset.GetValue("630") == "80" && app.Headset.GetValue("610") == "25"
-                                           && app.Headset.GetValue("700") == "1" && app.Headset.GetValue("710") == "45"
-                                           && app.Headset.GetValue("600") == "1" && app.Headset.GetValue("1310") == "3");
+            await SettingsHost.Until(() => app.Headset.GetValue("610") == "25" && app.Headset.GetValue("630") == "80"
+                                           && app.Headset.GetValue("620") == "0" && app.Headset.GetValue("700") == "1"
+                                           && app.Headset.GetValue("710") == "45" && app.Headset.GetValue("600") == "1"
+                                           && app.Headset.GetValue("1310") == "3");
             Assert.True(clarity.IsSelected);
+            Assert.True(!monitor.Checked && noiseGate.Checked && mute.Checked);
 
-            // Muted on the headset's own button: the tab follows.
+            // Changed on the headset (its mute button, its monitor, the noise gate threshold): the tab follows.
             app.Headset.SetValue("600", "0");
-            await SettingsHost.Until(() => !mic.MicMuteEnable);
+            app.Headset.SetValue("620", "1");
+            app.Headset.SetValue("710", "20");
+            await SettingsHost.Until(() => !mute.Checked && monitor.Checked && UserInput.Find<Slider>(noiseGate).Value == 20);
         }
 
         [Fact]
         public async Task Customize_tab_LED_brightness_and_voice_prompts()
         {
             using var app = await AppTabs.Start("SparrowX");
-            var customize = await app.Tab<CustomizeSparrowXViewModel>();
+            await app.Tab<CustomizeSparrowXViewModel>();
+            var led = app.Row(Localized.LEDBrightness);
 
-            AppTabs.OnPage(() => customize.OnLedBrightnessLevelChangedCommand.Execute(90f));
-            AppTabs.OnPage(() => customize.OnVoiceAndTonePromptsLevelChangedCommand.Execute(20f));
-
+            UserInput.Drag(UserInput.Find<Slider>(led), 90);
+            UserInput.Drag(UserInput.Find<Slider>(app.Row(Localized.VoiceTonesPrompt)), 20);
             await SettingsHost.Until(() => app.Headset.GetValue("430") == "90" && app.Headset.GetValue("c00") == "20");
             Assert.Equal(90f, app.Product.TxLedBrightnessLevel);
+
+            app.Headset.SetValue("430", "40");
+            await SettingsHost.Until(() => UserInput.Find<Slider>(led).Value == 40);
         }
 
         [Fact]
         public async Task SHH_preset_screen_opened_from_Playback_sets_the_preset()
         {
             using var app = await AppTabs.Start("SparrowX");
-            var playback = await app.Tab<PlaybackSparrowXViewModel>();
-            AppTabs.OnPage(() => playback.IsSHHEnabled = true);
+            await app.Tab<PlaybackSparrowXViewModel>();
+            UserInput.Tap(AppTabs.Switch(app.Row(Localized.SuperhumanHearing)));
 
-            AppTabs.OnPage(() => playback.SHHPresetClickedCommand.Execute(null));
-            var shh = await app.Shown<SHHHeadsetsMobileViewModel>();
-            var cinema = shh.PresetModeList.Single(o => !o.IsSubtitle && o.Type == SHH_PRESET.CINEMA);
-            AppTabs.OnPage(() => shh.PresetClickedCommand.Execute(cinema));
+            app.Open(Localized.Preset);
+            await app.Shown<SHHHeadsetsMobileViewModel>();
+            Assert.Equal(new[] { CoreLocalized.Legacy, CoreLocalized.Cinema, Localized.Music }, app.Options());
+            app.Choose(CoreLocalized.Cinema);
 
             await SettingsHost.Until(() => app.Headset.GetValue("810") == "3");
-            Assert.True(cinema.IsSelected);
             Assert.Equal(SHH_PRESET.CINEMA, app.Product.SHHPreset);
+            await app.Back();
+            Assert.Equal(CoreLocalized.Cinema, app.Shows(Localized.Preset));
         }
 
         [Fact]
         public async Task Auto_shut_off_screen_opened_from_Customize_sets_the_time()
         {
             using var app = await AppTabs.Start("SparrowX");
-            var customize = await app.Tab<CustomizeSparrowXViewModel>();
+            await app.Tab<CustomizeSparrowXViewModel>();
 
-            AppTabs.OnPage(() => customize.AutoShutOffClickedCommand.Execute(null));
-            var autoShutOff = await app.Shown<AutoShutOffHeadsetsMobileViewModel>();
-            var hour = autoShutOff.PresetModeList.First(o => !o.IsSubtitle && o.Type == AUTO_SHUTOFF_TIME.SIXTY_MINUTES);
-            AppTabs.OnPage(() => autoShutOff.PresetClickedCommand.Execute(hour));
+            app.Open(Localized.AutoShutOff);
+            await app.Shown<AutoShutOffHeadsetsMobileViewModel>();
+            Assert.Equal(new[] { CoreLocalized.Off, CoreLocalized.s15Minutes, CoreLocalized.s30Minutes, CoreLocalized.s60Minutes }, app.Options());
+            app.Choose(CoreLocalized.s60Minutes);
 
             await SettingsHost.Until(() => app.Headset.GetValue("280") == "6");
-            Assert.True(hour.IsSelected);
+            await app.Back();
+            await SettingsHost.Until(() => app.Shows(Localized.AutoShutOff) == CoreLocalized.s60Minutes);
         }
 
         [Fact]
         public async Task Mode_button_screen_opened_from_Customize_remaps_the_button()
         {
             using var app = await AppTabs.Start("SparrowX");
-            var customize = await app.Tab<CustomizeSparrowXViewModel>();
+            await app.Tab<CustomizeSparrowXViewModel>();
 
-            AppTabs.OnPage(() => customize.ModeClickedCommand.Execute(null));
-            var mode = await app.Shown<BaseModeHeadsetsMobileViewModel>();
-            await SettingsHost.Until(() => mode.PresetModeList.Count > 0);
-            var noiseGate = mode.PresetModeList.Single(o => o.Type == REMAPPABLE_BUTTON_FUNCTION.NOISE_GATE);
-            AppTabs.OnPage(() => mode.PresetClickedCommand.Execute(noiseGate));
+            app.Open(Localized.ModeButton);
+            await app.Shown<BaseModeHeadsetsMobileViewModel>();
+            await SettingsHost.Until(() => app.Options().Count > 0);
+            Assert.Equal(new[] { CoreLocalized.CycleGamePresets, CoreLocalized.NoiseGateOnOff }, app.Options());
+            app.Choose(CoreLocalized.NoiseGateOnOff);
 
             // The dongle's switch (PC) decides which mode's button is remapped: PC (b20), not Xbox (b10).
             await SettingsHost.Until(() => app.Headset.GetValue("b20") == "1");
             Assert.Equal("0", app.Headset.GetValue("b10"));
-            Assert.True(noiseGate.IsSelected);
+            await app.Back();
+            await SettingsHost.Until(() => app.Shows(Localized.ModeButton) == CoreLocalized.NoiseGateOnOff);
         }
 
         [Fact]
         public async Task Wheel_screen_opened_from_Customize_remaps_the_encoder()
         {
             using var app = await AppTabs.Start("SparrowX");
-            var customize = await app.Tab<CustomizeSparrowXViewModel>();
+            await app.Tab<CustomizeSparrowXViewModel>();
 
-            AppTabs.OnPage(() => customize.WheelClickedCommand.Execute(null));
-            var wheel = await app.Shown<BaseWheelHeadsetsMobileViewModel>();
-            await SettingsHost.Until(() => wheel.PresetModeList.Count > 0);
-            var gameGain = wheel.PresetModeList.Single(o => o.Type == REMAPPABLE_ENCODER_FUNCTION.GAME_GAIN);
-            AppTabs.OnPage(() => wheel.PresetClickedCommand.Execute(gameGain));
+            app.Open(Localized.Wheel);
+            await app.Shown<BaseWheelHeadsetsMobileViewModel>();
+            await SettingsHost.Until(() => app.Options().Count > 0);
+            Assert.Equal(new[] { CoreLocalized.GameGain, CoreLocalized.MicMonitorVolume, CoreLocalized.NoiseGateVolume, CoreLocalized.SidetoneVolume }, app.Options());
+            app.Choose(CoreLocalized.GameGain);
 
             await SettingsHost.Until(() => app.Headset.GetValue("a20") == "6");
             Assert.Equal("1", app.Headset.GetValue("a10"));
-            Assert.True(gameGain.IsSelected);
+            await app.Back();
+            await SettingsHost.Until(() => app.Shows(Localized.Wheel) == CoreLocalized.GameGain);
         }
 
         [Fact]

@@ -8,6 +8,10 @@ using Melsavia.Core.Products.Audio.Headsets;
 using Melsavia.Core.Products.Workflows;
 using Melsavia.Headset.StandIn;
 using Melsavia.Launcher;
+using Melsavia.App.TB.View.Controls;
+using Melsavia.App.TB.View.Controls.Label;
+using Melsavia.App.TB.View.Controls.Sliders;
+using Melsavia.Tests.App;
 using Melsavia.Tests.Load;
 using Microsoft.Maui.Controls;
 using Xunit;
@@ -62,6 +66,36 @@ namespace Melsavia.Tests.Settings
             OnPage(() => home.CurrentPage = tab);
             return (T)tab.BindingContext;
         }
+
+        /// <summary>The page the user sees: Home's selected tab or the screen shown over Home.</summary>
+        public Page Page => App.Host.ShownPage is TabbedPage home ? home.CurrentPage : App.Host.ShownPage;
+
+        /// <summary>The slider row (or switch row) of the page whose title reads so.</summary>
+        public SliderProgressiveOptionalTogglePresetControl Row(string title)
+            => UserInput.Find<SliderProgressiveOptionalTogglePresetControl>(Page, r => r.TitleToogle == title);
+
+        /// <summary>The switch of the row (its image with the tap gesture).</summary>
+        public static Image Switch(IVisualTreeElement row)
+            => UserInput.Find<Image>(row, i => i.GestureRecognizers.Count > 0);
+
+        /// <summary>The option rows of the screen's list, by the name they show.</summary>
+        public List<string> Options() => UserInput.FindAll<LabelSmallToggleButtonControl_Swarm>(Page).Select(o => o.Title).ToList();
+
+        /// <summary>The user taps the option row showing the name.</summary>
+        public void Choose(string name) => UserInput.Tap(UserInput.Find<LabelSmallToggleButtonControl_Swarm>(Page, o => o.Title == name));
+
+        /// <summary>The user taps the row (label and arrow) titled so, which opens its screen.</summary>
+        public void Open(string title) => UserInput.Tap(UserInput.Find<LabelPresetControl>(Page, r => r.PresetTitle == title));
+
+        /// <summary>The back arrow of the screen's navigation bar, then Home shown again.</summary>
+        public async Task Back()
+        {
+            UserInput.Tap(UserInput.Find<Image>(UserInput.Find<NavigationBarControl>(Page), i => i.GestureRecognizers.Count > 0));
+            Assert.True(await LoadHost.Until(() => App.Host.ShownPage is TabbedPage), $"shown: {AndroidHost.Describe(App.Host.ShownPage)}");
+        }
+
+        /// <summary>What the row titled so shows as its choice.</summary>
+        public string Shows(string title) => UserInput.Find<LabelPresetControl>(Page, r => r.PresetTitle == title)?.PresetSelectedName;
 
         /// <summary>The view model of the page the app shows once it has navigated there.</summary>
         public async Task<T> Shown<T>(TimeSpan? wait = null) where T : class

@@ -161,6 +161,8 @@ namespace Melsavia.App.TB.ViewModel.Utilities
 				AUTO_SHUTOFF_TIME.S10_MINUTES => CoreLocalized.s10Minutes,
 				AUTO_SHUTOFF_TIME.S20_MINUTES => CoreLocalized.s20Minutes,
 				AUTO_SHUTOFF_TIME.S30_MINUTES => CoreLocalized.s30Minutes,
+				AUTO_SHUTOFF_TIME.FIFTEEN_MINUTES => CoreLocalized.s15Minutes,
+				AUTO_SHUTOFF_TIME.SIXTY_MINUTES => CoreLocalized.s60Minutes,
 				_ => string.Empty
 			};
 		}
@@ -172,6 +174,8 @@ namespace Melsavia.App.TB.ViewModel.Utilities
 				SHH_PRESET.FOOTSTEPS => CoreLocalized.Footsteps,
 				SHH_PRESET.GUNSHOTS => CoreLocalized.Gunshots,
 				SHH_PRESET.BALANCED => CoreLocalized.Legacy,
+				SHH_PRESET.CINEMA => CoreLocalized.Cinema,
+				SHH_PRESET.MUSIC => Localized.Music,
 				_ => string.Empty
 			};
 		}
@@ -256,6 +260,8 @@ namespace Melsavia.App.TB.ViewModel.Utilities
 				REMAPPABLE_ENCODER_FUNCTION.BASS_BOOST_LEVEL => CoreLocalized.BassBoostLevel,
 				REMAPPABLE_ENCODER_FUNCTION.TREBLE_BOOST_LEVEL => CoreLocalized.TrebleBoostLevel,
 				REMAPPABLE_ENCODER_FUNCTION.NOISE_GATE_VOLUME => CoreLocalized.NoiseGateVolume,
+				REMAPPABLE_ENCODER_FUNCTION.GAME_GAIN => CoreLocalized.GameGain,
+				REMAPPABLE_ENCODER_FUNCTION.SIDETONE_VOLUME => CoreLocalized.SidetoneVolume,
 				_ => string.Empty,
 			};
 		}

@@ -27,7 +27,7 @@ public partial class SliderProgressiveOptionalTogglePresetControl
     /// enabled.
     /// </summary>
     public static readonly BindableProperty CheckedProperty =
-        BindableProperty.Create(nameof(Checked), typeof(bool), typeof(SliderProgressiveOptionalTogglePresetControl), default(bool));
+        BindableProperty.Create(nameof(Checked), typeof(bool), typeof(SliderProgressiveOptionalTogglePresetControl), default(bool), BindingMode.TwoWay);
 
     /// <summary>
     /// Defaults to true, meaning the row shows a toggle unless told otherwise.
@@ -74,7 +74,7 @@ public partial class SliderProgressiveOptionalTogglePresetControl
     /// Changes also reach the slider through OnValueSliderChanged.
     /// </summary>
     public static readonly BindableProperty ValueProperty =
-        BindableProperty.Create(nameof(Value), typeof(double), typeof(SliderProgressiveOptionalTogglePresetControl), 0.0d, BindingMode.OneWay, propertyChanged: OnValueSliderChanged);
+        BindableProperty.Create(nameof(Value), typeof(double), typeof(SliderProgressiveOptionalTogglePresetControl), 0.0d, BindingMode.TwoWay, propertyChanged: OnValueSliderChanged);
     public static readonly BindableProperty MinValueProperty =
         BindableProperty.Create(nameof(MinValue), typeof(double), typeof(SliderProgressiveOptionalTogglePresetControl), null,
             BindingMode.OneWay);

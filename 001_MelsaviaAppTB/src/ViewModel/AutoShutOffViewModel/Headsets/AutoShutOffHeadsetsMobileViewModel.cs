@@ -136,7 +136,7 @@ public class AutoShutOffHeadsetsMobileViewModel : MobileProductViewModel, IPrese
         // duplicates, but it also does not refresh the selection.
         if (PresetModeList.Count == 0)
         {
-            AddAutoShutOffTimes(BaseHeadsetsProduct.AllAutoShutOffPresets);
+            AddAutoShutOffTimes(BaseHeadsetsProduct.AllAutoShutOffPresets.Distinct().ToList());
         }
     }
 
