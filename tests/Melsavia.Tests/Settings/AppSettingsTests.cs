@@ -1,13 +1,11 @@
 using Melsavia.App.TB.TB_Localization;
 using Melsavia.App.TB.ViewModel.AutoShutOffViewModel.Headsets;
-using Melsavia.App.TB.ViewModel.CustomEQViewModel.Headsets;
 using Melsavia.App.TB.ViewModel.CustomizeViewModel.Headsets.SparrowX;
 using Melsavia.App.TB.ViewModel.HeadphoneWheelViewModel.Headsets;
 using Melsavia.App.TB.ViewModel.MicViewModel.Headsets.SparrowX;
 using Melsavia.App.TB.ViewModel.ModeViewModel.Headsets;
 using Melsavia.App.TB.ViewModel.PlaybackViewModel.Headsets.SparrowX;
 using Melsavia.App.TB.ViewModel.SuperHumanHearingPresetViewModel.Headsets;
-using Melsavia.Core.Products;
 using Melsavia.Core.Products.Audio.Headsets;
 using Melsavia.Core.Products.Audio.Headsets.Settings;
 using Melsavia.Tests.App;
@@ -123,7 +121,7 @@ namespace Melsavia.Tests.Settings
             await SettingsHost.Until(() => app.Headset.GetValue("810") == "3");
             Assert.Equal(SHH_PRESET.CINEMA, app.Product.SHHPreset);
             await app.Back();
-            Assert.Equal(CoreLocalized.Cinema, app.Shows(Localized.Preset));
+            await SettingsHost.Until(() => app.Shows(Localized.Preset) == CoreLocalized.Cinema);
         }
 
         [Fact]
@@ -184,14 +182,14 @@ namespace Melsavia.Tests.Settings
         {
             using var app = await AppTabs.Start("SparrowX");
             var playback = await app.Tab<PlaybackSparrowXViewModel>();
-            var customEQ = await app.CreateCustomEQ(playback);
+            await app.CreateCustomEQ(playback);
 
-            // Each slider writes its band (two-way binding), then its value-changed command runs (preview).
-            AppTabs.OnPage(() => { customEQ.Band32Hz = 6f; customEQ.OnS31HzBandChanged.Execute(6f); });
-            AppTabs.OnPage(() => { customEQ.Band250Hz = -4f; customEQ.OnS250HzBandChanged.Execute(-4f); });
+            // Each band's slider dragged and let go: the headset plays the band (preview).
+            UserInput.Drag(app.Band(0), 6);
+            UserInput.Drag(app.Band(3), -4);
             await SettingsHost.Until(() => app.Headset.GetValue("1220") == "6" && app.Headset.GetValue("1250") == "-4");
 
-            AppTabs.OnPage(() => customEQ.SaveClickedCommand.Execute(null));
+            UserInput.Click(UserInput.Find<Button>(app.Page, b => b.Text == Localized.Save));
             await app.AnswerDialog(Localized.SavePreset, "Footsteps");
             await app.AnswerDialog(CoreLocalized.PresetSaved);
             // "Preset saved" shows once the name is sent, not once the headset has it.
@@ -216,10 +214,10 @@ namespace Melsavia.Tests.Settings
             // The headset already holds a custom EQ named "Footsteps".
             app.Product.SaveCurrentEQ("Footsteps", AUDIO_PATH.GAME);
             await SettingsHost.Until(() => playback.AdvancedPresetModeList.Any(o => o.Name == "Footsteps"));
-            var customEQ = await app.CreateCustomEQ(playback);
-            AppTabs.OnPage(() => { customEQ.Band64Hz = 3f; customEQ.OnS63HzBandChanged.Execute(3f); });
+            await app.CreateCustomEQ(playback);
+            UserInput.Drag(app.Band(1), 3);
 
-            AppTabs.OnPage(() => customEQ.SaveClickedCommand.Execute(null));
+            UserInput.Click(UserInput.Find<Button>(app.Page, b => b.Text == Localized.Save));
             await app.AnswerDialog(Localized.SavePreset, " footsteps ");
             await app.AnswerDialog(CoreLocalized.Error);
 

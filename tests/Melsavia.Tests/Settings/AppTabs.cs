@@ -20,8 +20,9 @@ namespace Melsavia.Tests.Settings
 {
     /// <summary>
     /// The app started by the launcher as a new user starts it: the stand-in headset that the setting
-    /// names picked from the list and loaded, Home shown with its tabs; the user's taps are the
-    /// commands and properties that the pages bind, run on the app's main thread.
+    /// names picked from the list and loaded, Home shown with its tabs; the user's taps and drags go to
+    /// the pages' own controls (the EQ slots' long-press rows, which have no tap gesture, run the
+    /// command that the page binds), on the app's main thread.
     /// </summary>
     internal sealed class AppTabs : IDisposable
     {
@@ -94,6 +95,9 @@ namespace Melsavia.Tests.Settings
             Assert.True(await LoadHost.Until(() => App.Host.ShownPage is TabbedPage), $"shown: {AndroidHost.Describe(App.Host.ShownPage)}");
         }
 
+        /// <summary>The slider of the Custom EQ screen's band (0 is the lowest).</summary>
+        public Slider Band(int band) => UserInput.Find<Slider>(UserInput.FindAll<SliderMiddlePoint>(Page)[band]);
+
         /// <summary>What the row titled so shows as its choice.</summary>
         public string Shows(string title) => UserInput.Find<LabelPresetControl>(Page, r => r.PresetTitle == title)?.PresetSelectedName;
 
@@ -113,18 +117,15 @@ namespace Melsavia.Tests.Settings
             return await Shown<CustomEQViewModel>(TimeSpan.FromSeconds(6));
         }
 
-        /// <summary>The user answers the dialog titled so once it is on top: types the text (if any) and taps OK.</summary>
+        /// <summary>The user answers the dialog titled so once it is on top: types the text (if any) in its entry and clicks OK.</summary>
         public async Task AnswerDialog(string title, string text = null)
         {
             AlertSwitchDialogViewModel dialog = null;
             Assert.True(await LoadHost.Until(() => (dialog = (App.TopPopup as AlertSwitchDialog)?.BindingContext as AlertSwitchDialogViewModel) != null
                                                    && !dialog.ButtonsBlocked && dialog.TitleLabel == title), $"no dialog '{title}'");
-            OnPage(() =>
-            {
-                if (text != null)
-                    dialog.EntryText = text;
-                dialog.OkButtonClickedCommand.Execute(null);
-            });
+            if (text != null)
+                UserInput.Type(UserInput.Find<Entry>(App.TopPopup), text);
+            UserInput.Click(UserInput.Find<Button>(App.TopPopup, b => b.Text == dialog.ButtonOkLabel));
         }
 
         /// <summary>What the page's binding does: a command run or a property set, on the main thread.</summary>
