@@ -8,6 +8,10 @@ using Melsavia.Core.Products.Audio.Headsets;
 using Melsavia.Core.Products.Workflows;
 using Melsavia.Headset.StandIn;
 using Melsavia.Launcher;
+using Melsavia.App.TB.View.Controls;
+using Melsavia.App.TB.View.Controls.Label;
+using Melsavia.App.TB.View.Controls.Sliders;
+using Melsavia.Tests.App;
 using Melsavia.Tests.Load;
 using Microsoft.Maui.Controls;
 using Xunit;
@@ -16,8 +20,9 @@ namespace Melsavia.Tests.Settings
 {
     /// <summary>
     /// The app started by the launcher as a new user starts it: the stand-in headset that the setting
-    /// names picked from the list and loaded, Home shown with its tabs; the user's taps are the
-    /// commands and properties that the pages bind, run on the app's main thread.
+    /// names picked from the list and loaded, Home shown with its tabs; the user's taps and drags go to
+    /// the pages' own controls (the EQ slots' long-press rows, which have no tap gesture, run the
+    /// command that the page binds), on the app's main thread.
     /// </summary>
     internal sealed class AppTabs : IDisposable
     {
@@ -63,6 +68,39 @@ namespace Melsavia.Tests.Settings
             return (T)tab.BindingContext;
         }
 
+        /// <summary>The page the user sees: Home's selected tab or the screen shown over Home.</summary>
+        public Page Page => App.Host.ShownPage is TabbedPage home ? home.CurrentPage : App.Host.ShownPage;
+
+        /// <summary>The slider row (or switch row) of the page whose title reads so.</summary>
+        public SliderProgressiveOptionalTogglePresetControl Row(string title)
+            => UserInput.Find<SliderProgressiveOptionalTogglePresetControl>(Page, r => r.TitleToogle == title);
+
+        /// <summary>The switch of the row (its image with the tap gesture).</summary>
+        public static Image Switch(IVisualTreeElement row)
+            => UserInput.Find<Image>(row, i => i.GestureRecognizers.Count > 0);
+
+        /// <summary>The option rows of the screen's list, by the name they show.</summary>
+        public List<string> Options() => UserInput.FindAll<LabelSmallToggleButtonControl_Swarm>(Page).Select(o => o.Title).ToList();
+
+        /// <summary>The user taps the option row showing the name.</summary>
+        public void Choose(string name) => UserInput.Tap(UserInput.Find<LabelSmallToggleButtonControl_Swarm>(Page, o => o.Title == name));
+
+        /// <summary>The user taps the row (label and arrow) titled so, which opens its screen.</summary>
+        public void Open(string title) => UserInput.Tap(UserInput.Find<LabelPresetControl>(Page, r => r.PresetTitle == title));
+
+        /// <summary>The back arrow of the screen's navigation bar, then Home shown again.</summary>
+        public async Task Back()
+        {
+            UserInput.Tap(UserInput.Find<Image>(UserInput.Find<NavigationBarControl>(Page), i => i.GestureRecognizers.Count > 0));
+            Assert.True(await LoadHost.Until(() => App.Host.ShownPage is TabbedPage), $"shown: {AndroidHost.Describe(App.Host.ShownPage)}");
+        }
+
+        /// <summary>The slider of the Custom EQ screen's band (0 is the lowest).</summary>
+        public Slider Band(int band) => UserInput.Find<Slider>(UserInput.FindAll<SliderMiddlePoint>(Page)[band]);
+
+        /// <summary>What the row titled so shows as its choice.</summary>
+        public string Shows(string title) => UserInput.Find<LabelPresetControl>(Page, r => r.PresetTitle == title)?.PresetSelectedName;
+
         /// <summary>The view model of the page the app shows once it has navigated there.</summary>
         public async Task<T> Shown<T>(TimeSpan? wait = null) where T : class
         {
@@ -79,18 +117,15 @@ namespace Melsavia.Tests.Settings
             return await Shown<CustomEQViewModel>(TimeSpan.FromSeconds(6));
         }
 
-        /// <summary>The user answers the dialog titled so once it is on top: types the text (if any) and taps OK.</summary>
+        /// <summary>The user answers the dialog titled so once it is on top: types the text (if any) in its entry and clicks OK.</summary>
         public async Task AnswerDialog(string title, string text = null)
         {
             AlertSwitchDialogViewModel dialog = null;
             Assert.True(await LoadHost.Until(() => (dialog = (App.TopPopup as AlertSwitchDialog)?.BindingContext as AlertSwitchDialogViewModel) != null
                                                    && !dialog.ButtonsBlocked && dialog.TitleLabel == title), $"no dialog '{title}'");
-            OnPage(() =>
-            {
-                if (text != null)
-                    dialog.EntryText = text;
-                dialog.OkButtonClickedCommand.Execute(null);
-            });
+            if (text != null)
+                UserInput.Type(UserInput.Find<Entry>(App.TopPopup), text);
+            UserInput.Click(UserInput.Find<Button>(App.TopPopup, b => b.Text == dialog.ButtonOkLabel));
         }
 
         /// <summary>What the page's binding does: a command run or a property set, on the main thread.</summary>
