@@ -13,6 +13,7 @@ namespace Melsavia.Headset.StandIn
         private readonly RaceChip _chip;
         private readonly CoapServer _coap;
         private readonly Guid _notifyCharacteristic;
+        private readonly UnitData _unit;
 
         internal HeadsetDevice(ModelData model, bool isRX, int number)
         {
@@ -37,16 +38,11 @@ namespace Melsavia.Headset.StandIn
                                  unit.SlaveChip ? new RaceChip(firmware, nvKeysInstalled: true, null, () => int.TryParse(battery["240"], out var level) ? level : 0) : null);
 
             _notifyCharacteristic = gatt.Notify;
-            var advertisement = new[]
-            {
-                new AdvertisementRecord(AdvertisementRecordType.Flags, new byte[] { 0x06 }),
-                new AdvertisementRecord(AdvertisementRecordType.CompleteLocalName, System.Text.Encoding.UTF8.GetBytes(Name)),
-                new AdvertisementRecord(AdvertisementRecordType.ManufacturerSpecificData, ManufacturerData(data, unit, firmware))
-            };
+            _unit = unit;
             var service = new PeripheralService(gatt.Service,
                 new PeripheralCharacteristic(gatt.Write, canWrite: true, canNotify: false, OnWritten),
                 new PeripheralCharacteristic(gatt.Notify, canWrite: false, canNotify: true));
-            Peripheral = new Peripheral(Address, Name, advertisement, new[] { service });
+            Peripheral = new Peripheral(Address, Name, Advertisement(firmware), new[] { service });
             Peripheral.Disconnected += (_, _) => { lock (_gate) _chip.Reset(); };
         }
 
@@ -101,7 +97,7 @@ namespace Melsavia.Headset.StandIn
             }
         }
 
-        /// <summary>The unit runs a newly written firmware (e.g. "3.80.12.0"): its chips and its settings report it.</summary>
+        /// <summary>The unit runs a newly written firmware (e.g. "3.80.12.0"): its chips, its settings and its advertisement report it.</summary>
         public void SetFirmware(string version)
         {
             var firmware = FirmwareVersion.Parse(version);
@@ -111,6 +107,7 @@ namespace Melsavia.Headset.StandIn
                 if (_chip.Slave != null)
                     _chip.Slave.Firmware = firmware;
             }
+            Peripheral.AdvertisementRecords = Advertisement(firmware);
             if (_coap != null)
             {
                 SetValue("130", firmware.ToString());
@@ -137,6 +134,14 @@ namespace Melsavia.Headset.StandIn
             if (Peripheral.IsConnected)
                 Peripheral.Notify(_notifyCharacteristic, frame);
         }
+
+        /// <summary>The unit's name and its manufacturer data, which carry the firmware it runs.</summary>
+        private AdvertisementRecord[] Advertisement(FirmwareVersion firmware) => new[]
+        {
+            new AdvertisementRecord(AdvertisementRecordType.Flags, new byte[] { 0x06 }),
+            new AdvertisementRecord(AdvertisementRecordType.CompleteLocalName, System.Text.Encoding.UTF8.GetBytes(Name)),
+            new AdvertisementRecord(AdvertisementRecordType.ManufacturerSpecificData, ManufacturerData(HeadsetData.Instance, _unit, firmware))
+        };
 
         /// <summary>Vendor id, schema version and USB PID (little-endian), then major, minor and build (high byte first).</summary>
         private static byte[] ManufacturerData(HeadsetData data, UnitData unit, FirmwareVersion firmware)

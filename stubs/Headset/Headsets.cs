@@ -1,6 +1,7 @@
 // Stand-in for the headsets near the phone: which units are in range is the setting
 // MELSAVIA_HEADSETS (set by the launcher or a test), a comma- or line-separated list of models
-// ("ThunderbirdP", "SparrowX", ...; "ThunderbirdP.RX" or ".TX" for one unit only), or the path of a
+// ("ThunderbirdP", "SparrowX", ...; "ThunderbirdP.RX" or ".TX" for one unit only, ".TX2" for a model's
+// second dongle, at an address of its own), or the path of a
 // file holding such a list. Unset or empty: no headset is in range.
 using Plugin.BLE.Radio;
 
@@ -51,6 +52,8 @@ namespace Melsavia.Headset.StandIn
                     added.Add(Add(models[index], true, index + 1));
                 if (unit is null or "TX")
                     added.Add(Add(models[index], false, index + 1));
+                if (unit is "TX2")
+                    added.Add(Add(models[index], false, 0x80 + index + 1));
             }
             return added;
         }

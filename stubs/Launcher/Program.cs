@@ -6,7 +6,7 @@ using Melsavia.Launcher;
 
 // The chip SDK behind the firmware update plays its part, and a unit it updates then reports the new firmware.
 ChipSdkStandIn.Install();
-ChipSdkStandIn.FirmwareInstalled += unit => Headsets.InRange.FirstOrDefault(d => d.Name == unit.BleName)?.SetFirmware(unit.Version);
+ChipSdkStandIn.FirmwareInstalled += unit => Headsets.InRange.FirstOrDefault(d => d.Address == unit.BleAddress)?.SetFirmware(unit.Version);
 
 var host = new AndroidHost();
 var page = host.Start();

@@ -108,7 +108,8 @@ namespace Plugin.BLE.Radio
 
         public string Name { get; }
 
-        public IReadOnlyList<AdvertisementRecord> AdvertisementRecords { get; }
+        /// <summary>What it advertises; a peripheral may renew it (a new firmware), the next scan sees it.</summary>
+        public IReadOnlyList<AdvertisementRecord> AdvertisementRecords { get; set; }
 
         public IReadOnlyList<PeripheralService> Services { get; }
 
