@@ -82,7 +82,7 @@ namespace Melsavia.Tests.FirmwareUpdate
                 if (!_hooked)
                 {
                     ChipSdkStandIn.FirmwareInstalled += unit =>
-                        Headsets.InRange.FirstOrDefault(d => d.Name == unit.BleName)?.SetFirmware(unit.Version);
+                        Headsets.InRange.FirstOrDefault(d => d.Address == unit.BleAddress)?.SetFirmware(unit.Version);
                     _hooked = true;
                 }
             }
