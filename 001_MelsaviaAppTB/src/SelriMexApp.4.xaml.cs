@@ -2,13 +2,11 @@ using Microsoft.Maui.Controls.Xaml;
 using Microsoft.Maui.Storage;
 using Plugin.StoreReview;
 using SkiaSharp.Views.Maui;
-using Melsavia.App.Services;
 using Melsavia.Platform.Android;
 using Melsavia.BLE;
 
 namespace Melsavia.App.TB
 {
-    [XamlFilePath("SelriMexApp.xaml")]
     public partial class SelriMexApp : Microsoft.Maui.Controls.Application
     {
         /// <summary>

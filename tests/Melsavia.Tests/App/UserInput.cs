@@ -22,7 +22,7 @@ internal static class UserInput
         => AndroidHost.RunOnMainThread(() => ((IButtonController)button).SendClicked());
 
     /// <summary>A tap on the view: each of its tap gesture recognizers fires (command and Tapped).</summary>
-    public static void Tap(View view)
+    public static void Tap(Microsoft.Maui.Controls.View view)
         => AndroidHost.RunOnMainThread(() =>
         {
             var sendTapped = typeof(TapGestureRecognizer).GetMethod("SendTapped", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public);

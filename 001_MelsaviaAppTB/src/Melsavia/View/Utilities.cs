@@ -7,7 +7,7 @@ namespace Melsavia.View;
 
 public static class Utilities
 {
-  public static ImageSource PlatformImageSourceForResourceKey(Platform.NATIVE_PLATFORM platform, string key)
+  public static ImageSource PlatformImageSourceForResourceKey(Core.Platform.NATIVE_PLATFORM platform, string key)
   {
     // The assembly's simple name is the text before the first comma of its full name.
     var appName = Assembly.GetExecutingAssembly().FullName.Split(',').FirstOrDefault();
@@ -39,7 +39,7 @@ public static class Utilities
     get
     {
       // Only iPadOS follows the dark theme; other platforms always get white.
-      if (GlobalState.Instance.NativePlatform != Platform.NATIVE_PLATFORM.IPADOS)
+      if (GlobalState.Instance.NativePlatform != Core.Platform.NATIVE_PLATFORM.IPADOS)
       {
         return Colors.White;
       }

@@ -46,6 +46,12 @@ public class FirmwareUpdateViewModel : BaseFirmwareUpdateViewModel
         ConfigureSubtitle(Localized.FWBeforeStaringSubtitle);
     }
     
+    /// <summary>The instance that the app's services hold, the one the navigation service binds.</summary>
+    public static FirmwareUpdateViewModel Get()
+    {
+        return Application.Current.Handler.MauiContext.Services.GetService<FirmwareUpdateViewModel>();
+    }
+
     public FirmwareUpdateViewModel()
     {
         var deviceFirmwareUpdateModelList = new List<DeviceFirmwareUpdateModel>

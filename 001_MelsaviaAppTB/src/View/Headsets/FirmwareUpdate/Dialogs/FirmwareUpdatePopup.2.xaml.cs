@@ -1,6 +1,6 @@
 using Mopups.Pages;
 using Mopups.Services;
-using Melsavia.App.TB.ViewModel.Headsets.HeadsetInformation.FirmwareUpdate;
+using Melsavia.App.TB.ViewModel.FirmwareUpdateViewModel.Headsets;
 
 namespace Melsavia.App.TB.View.Headsets.FirmwareUpdate.Dialogs;
 

@@ -7,7 +7,7 @@ using Binding = Microsoft.Maui.Controls.Binding;
 
 public partial class FirmwareUpdatePopup : PopupPage
 {
-    private sealed partial class DeviceTemplate
+    private sealed partial class mn
     {
         internal object LoadDataTemplate()
         {

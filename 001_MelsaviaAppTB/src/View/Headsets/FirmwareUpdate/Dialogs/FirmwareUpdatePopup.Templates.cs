@@ -3,19 +3,13 @@ using Mopups.Pages;
 namespace Melsavia.App.TB.View.Headsets.FirmwareUpdate.Dialogs;
 
 /// <summary>
-/// The pieces that join FirmwareUpdatePopup's parts: its constructor (the navigation service
-/// creates the popup with no arguments and binds it afterwards) and the two row templates,
-/// the release-note row (built by LoadDataTemplate in FirmwareUpdatePopup.3) and the device row
-/// (DeviceTemplate in FirmwareUpdatePopup.5), each holding the popup it belongs to.
+/// The two row templates that FirmwareUpdatePopup's InitializeComponent names, each holding the
+/// popup it belongs to: the release-note row (built by LoadDataTemplate in FirmwareUpdatePopup.3)
+/// and the device row (built by mn in FirmwareUpdatePopup.5, which looks in the popup's resources).
 /// </summary>
 public partial class FirmwareUpdatePopup : PopupPage
 {
-    public FirmwareUpdatePopup()
-    {
-        InitializeComponent();
-    }
-
-    private sealed partial class ReleaseNoteTemplate
+    private sealed class ReleaseNoteTemplate
     {
         internal FirmwareUpdatePopup root;
 
@@ -25,7 +19,17 @@ public partial class FirmwareUpdatePopup : PopupPage
         }
     }
 
-    private sealed partial class DeviceTemplate
+    private sealed class DeviceTemplate
+    {
+        internal FirmwareUpdatePopup root;
+
+        internal object LoadDataTemplate()
+        {
+            return new mn { root = root }.LoadDataTemplate();
+        }
+    }
+
+    private sealed partial class mn
     {
         internal FirmwareUpdatePopup root;
 
