@@ -45,17 +45,17 @@ namespace Com.Gardavex.Liblogdump
 
         // Metadata.xml XPath field reference: path="/api/package[@name='com.gardavex.liblogdump']/class[@name='GardavexDumpMgr']/field[@name='mLogDumpRaw']"
         [Register ("mLogDumpRaw")]
-        public global::Com.Gardavex.Liblogdump.GardavexLinkDbgLogRaw MLogDumpRaw
+        public global::Com.Gardavex.Liblogdump.AirorhaLinkDbgLogRaw MLogDumpRaw
         {
             get {
                 // This has the same read pattern as MCtx: a fresh JNI field read on every access.
-                return global::Java.Lang.Object.GetObject<global::Com.Gardavex.Liblogdump.GardavexLinkDbgLogRaw>(_members.InstanceFields.GetObjectValue ("mLogDumpRaw.Lcom/gardavex/liblogdump/GardavexLinkDbgLogRaw;", this).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Gardavex.Liblogdump.AirorhaLinkDbgLogRaw>(_members.InstanceFields.GetObjectValue ("mLogDumpRaw.Lcom/gardavex/liblogdump/AirorhaLinkDbgLogRaw;", this).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
             set {
                 // The temporary local reference is deleted after the store, as in the MCtx setter.
                 var __id = global::Android.Runtime.JNIEnv.ToLocalJniHandle (value);
                 try {
-                    _members.InstanceFields.SetValue ("mLogDumpRaw.Lcom/gardavex/liblogdump/GardavexLinkDbgLogRaw;", this, new JniObjectReference (__id));
+                    _members.InstanceFields.SetValue ("mLogDumpRaw.Lcom/gardavex/liblogdump/AirorhaLinkDbgLogRaw;", this, new JniObjectReference (__id));
                 }
                 finally {
                     global::Android.Runtime.JNIEnv.DeleteLocalRef (__id);

@@ -4,9 +4,9 @@ using Java.Interop;
 
 namespace Com.Gardavex.Liblogdump {
 
-	[global::Android.Runtime.Register ("com/gardavex/liblogdump/GardavexLinkDbgLogRaw", DoNotGenerateAcw=true)]
-	public partial class GardavexLinkDbgLogRaw : global::Java.Lang.Object {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/gardavex/liblogdump/GardavexLinkDbgLogRaw", typeof (GardavexLinkDbgLogRaw));
+	[global::Android.Runtime.Register ("com/gardavex/liblogdump/AirorhaLinkDbgLogRaw", DoNotGenerateAcw=true)]
+	public partial class AirorhaLinkDbgLogRaw : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/gardavex/liblogdump/AirorhaLinkDbgLogRaw", typeof (AirorhaLinkDbgLogRaw));
 
 		internal static new IntPtr class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
@@ -26,7 +26,7 @@ namespace Com.Gardavex.Liblogdump {
 			get { return _members.ManagedPeerType; }
 		}
 
-		protected GardavexLinkDbgLogRaw (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		protected AirorhaLinkDbgLogRaw (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 	}
