@@ -1,5 +1,6 @@
-// Stands in for the Raygun crash-reporting client (Mindscape.Raygun4Net.RaygunClient): a plain stand-in of a
-// service that can't be had. Nothing leaves the machine; every report it is asked to send is recorded in memory.
+// Stands in for the Raygun crash-reporting client (Mindscape.Raygun4Net.RaygunClient, and Raygun4Maui's shared
+// RaygunMauiClient): a plain stand-in of a service that can't be had. Nothing leaves the machine; every report it
+// is asked to send is recorded in memory.
 using System.Collections;
 using Mindscape.Raygun4Net.Messages;
 
@@ -86,5 +87,14 @@ namespace Mindscape.Raygun4Net
 
         public RaygunMessage Message { get; }
         public bool Cancel { get; set; }
+    }
+}
+
+namespace Raygun4Maui
+{
+    public static class RaygunMauiClient
+    {
+        /// <summary>The one client shared by the app (the same one as RaygunClient.Current).</summary>
+        public static Mindscape.Raygun4Net.RaygunClient Current => Mindscape.Raygun4Net.RaygunClient.Current;
     }
 }

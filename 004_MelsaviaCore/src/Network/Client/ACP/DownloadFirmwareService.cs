@@ -94,42 +94,6 @@ namespace Melsavia.Core.Network.Client.ACP
             }
         }
 
-        /// <summary>
-        /// The events go to the UI thread through the platform's MainThread. A plain .NET host has no
-        /// MainThread implementation; there the app's dispatcher runs them, or, without one, the
-        /// calling thread, so their order is kept.
-        /// </summary>
-        private static class MainThread
-        {
-            public static async Task InvokeOnMainThreadAsync(Action action)
-            {
-                try
-                {
-                    await Microsoft.Maui.ApplicationModel.MainThread.InvokeOnMainThreadAsync(action);
-                }
-                catch (NotImplementedException)
-                {
-                    Microsoft.Maui.Dispatching.IDispatcher dispatcher = null;
-                    try
-                    {
-                        dispatcher = Microsoft.Maui.Controls.Application.Current?.Dispatcher;
-                    }
-                    catch (InvalidOperationException)
-                    {
-                        // The application has no dispatcher.
-                    }
-                    if (dispatcher != null)
-                    {
-                        await dispatcher.DispatchAsync(action);
-                    }
-                    else
-                    {
-                        action();
-                    }
-                }
-            }
-        }
-
         public event EventHandler<DownloadFirmwareCompletedEventArgs> DownloadCompleted;
 
         public event EventHandler<DownloadFirmwareProgressChangedEventArgs> DownloadProgressChanged;

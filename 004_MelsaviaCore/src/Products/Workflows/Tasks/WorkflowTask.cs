@@ -27,42 +27,6 @@ namespace Melsavia.Core.Products.Workflows.Tasks
 		/// </summary>
 		protected virtual double TimeoutInterval { get; } = 10000;
 
-		/// <summary>
-		/// The task callbacks go to the UI thread through the platform's MainThread. A plain .NET host
-		/// has no MainThread implementation; there the app's dispatcher runs them, or, without one,
-		/// the calling thread, so their order is kept.
-		/// </summary>
-		protected static class MainThread
-		{
-			public static void BeginInvokeOnMainThread(Action action)
-			{
-				try
-				{
-					Microsoft.Maui.ApplicationModel.MainThread.BeginInvokeOnMainThread(action);
-				}
-				catch (NotImplementedException)
-				{
-					Microsoft.Maui.Dispatching.IDispatcher dispatcher = null;
-					try
-					{
-						dispatcher = Microsoft.Maui.Controls.Application.Current?.Dispatcher;
-					}
-					catch (InvalidOperationException)
-					{
-						// The application has no dispatcher.
-					}
-					if (dispatcher != null)
-					{
-						dispatcher.Dispatch(action);
-					}
-					else
-					{
-						action();
-					}
-				}
-			}
-		}
-
 		#region Properties
 
 		/// <summary>

@@ -1,9 +1,10 @@
+// Stands in for MAUI's MessagingCenter (Microsoft.Maui.Controls), which the served MAUI 10 no longer makes
+// public; linked into the app (001) and declared in its namespace, where the app finds it first.
 namespace Melsavia.App.TB;
 
 /// <summary>
-/// The app's message hub between view models (MAUI's own MessagingCenter is not public in
-/// MAUI 10): a subscriber registers for a message name sent by one sender type with one argument
-/// type, and gets each such message until it unsubscribes. Subscribers are held weakly.
+/// A subscriber registers for a message name sent by one sender type with one argument type, and
+/// gets each such message until it unsubscribes. Subscribers are held weakly.
 /// </summary>
 public static class MessagingCenter
 {
