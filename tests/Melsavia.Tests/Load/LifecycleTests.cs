@@ -79,13 +79,13 @@ public class LifecycleTests
         UserInput.Click(GetConnected(app));
         Assert.True(await LoadHost.Until(() => app.Picker?.ProductList?.Count > 0), "no headset listed");
         var list = UserInput.Find<CollectionView>(app.TopPopup);
-        View item = null;
+        Microsoft.Maui.Controls.View item = null;
         AndroidHost.RunOnMainThread(() =>
         {
-            item = (View)list.ItemTemplate.CreateContent();
+            item = (Microsoft.Maui.Controls.View)list.ItemTemplate.CreateContent();
             item.BindingContext = app.Picker.ProductList[0];
             item.Parent = list;
         });
-        UserInput.Tap(UserInput.Find<View>(item, v => v.GestureRecognizers.Count > 0));
+        UserInput.Tap(UserInput.Find<Microsoft.Maui.Controls.View>(item, v => v.GestureRecognizers.Count > 0));
     }
 }
