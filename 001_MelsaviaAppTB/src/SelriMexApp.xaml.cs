@@ -98,13 +98,12 @@ public partial class SelriMexApp : Application
             case RUN_MODE.RUN_MODE_DEVELOPMENT:
             case RUN_MODE.RUN_MODE_STAGING:
             case RUN_MODE.RUN_MODE_PRODUCTION:
-            case RUN_MODE.UIDemo: case RUN_MODE.RELEASE: case RUN_MODE.BETA: case RUN_MODE.SHORTBETA: case RUN_MODE.REGULAR: case RUN_MODE.NORMAL: case RUN_MODE.ADVANCED:
                 // This blocks the UI thread until the landing page is set as the navigation root.
                 // The window is created only after that, so OnWindowCreated can find a LandingPage
                 // under MainPage.
                 Application.Current.Handler.MauiContext.Services.GetService<IMobileNavigationService>().SetNewNavigationPageAsync<LandingViewModel>().Wait();
                 break;
-	        // A value outside RUN_MODE only logs an error. No navigation page is set, so the
+	        // An unrecognised run mode only logs an error. No navigation page is set, so the
 	        // window opens without the landing page.
 	        default:
                 Logger.E($"UNKNOWN RUN MODE: {GlobalState.Instance.RunMode}");

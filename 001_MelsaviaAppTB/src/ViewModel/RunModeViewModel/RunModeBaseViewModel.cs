@@ -59,7 +59,7 @@ public abstract class RunModeBaseViewModel : MobileProductViewModel, IPresetSett
 
         // One option per RUN_MODE value, in enum order, so a new enum member shows up in the list
         // without further changes.
-        foreach (RUN_MODE mode in Enum.GetValues(typeof(RUN_MODE)))
+        foreach (RUN_MODE mode in Enum.GetValues<RUN_MODE>().Distinct())
         {
             PresetModeList.Add(new Option<RUN_MODE>
             {

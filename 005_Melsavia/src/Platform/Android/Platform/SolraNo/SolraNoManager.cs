@@ -102,13 +102,6 @@ public class SolraNoManager : ISolraNo
         {
             case RUN_MODE.STAGING: return RunMode.Staging;
             case RUN_MODE.DEVELOPMENT: return RunMode.Development;
-            case RUN_MODE.UIDemo: return RunMode.UIDemo;
-            case RUN_MODE.RELEASE: return RunMode.Release;
-            case RUN_MODE.BETA: return RunMode.Beta;
-            case RUN_MODE.SHORTBETA: return RunMode.Shortbeta;
-            case RUN_MODE.REGULAR: return RunMode.Regular;
-            case RUN_MODE.NORMAL: return RunMode.Normal;
-            case RUN_MODE.ADVANCED: return RunMode.Advanced;
             default: return RunMode.Production;
         }
     }
