@@ -95,8 +95,10 @@ public sealed class AndroidHost
         });
         // The main Looper runs (and so drops) what the stopped app had queued on it.
         RunOnMainThread(() => { });
-        // The app's process-wide state (GlobalState: run mode, EULA...) goes with its process: what comes next finds it new.
+        // The app's process-wide state (GlobalState: run mode, EULA...; the Logger's level) goes with its process: what comes next finds it new.
         typeof(Melsavia.Core.GlobalState).GetField("instance", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).SetValue(null, null);
+        var level = typeof(Melsavia.Core.Logger).GetField("_level", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+        level.SetValue(Melsavia.Core.Logger.Instance, Activator.CreateInstance(level.FieldType));
         Activity = null;
     }
 

@@ -2,7 +2,9 @@ using Melsavia.App.TB.View.Dialogs;
 using Melsavia.App.TB.ViewModel.Dialogs;
 using Melsavia.Core.Network.HttpClientService;
 using Melsavia.Server;
+using Melsavia.Tests.App;
 using Melsavia.Tests.Load;
+using Microsoft.Maui.Controls;
 using Xunit;
 
 namespace Melsavia.Tests.AppJobs;
@@ -87,20 +89,23 @@ internal sealed class AppJobsHost : IDisposable
             .OfType<Melsavia.App.TB.ViewModel.SettingsViewModel.Headsets.BaseSettingsViewModel>().Single();
     }
 
-    /// <summary>Taps the command n times (as the user taps the control that binds it).</summary>
-    public static void Tap(System.Windows.Input.ICommand command, object parameter = null, int times = 1)
-    {
-        for (int i = 0; i < times; i++)
-            LoadHost.Tap(command, parameter);
-    }
+    /// <summary>Taps the command (as the user taps the control that binds it).</summary>
+    public static void Tap(System.Windows.Input.ICommand command, object parameter = null)
+        => LoadHost.Tap(command, parameter);
 
-    /// <summary>On the password dialog: types the password and taps Enter.</summary>
+    /// <summary>On the password dialog: types the password into its entry (shown) and clicks Enter.</summary>
     public async Task EnterPassword(string password)
     {
         var dialog = await Dialog();
-        LoadHost.Tap(new Microsoft.Maui.Controls.Command(() => dialog.EntryText = password));
-        LoadHost.Tap(dialog.CancelButtonClickedCommand);
+        var entry = UserInput.Find<Entry>(App.TopPopup);
+        Assert.True(entry.IsPassword && Shown(entry), "no password entry shown");
+        UserInput.Type(entry, password);
+        UserInput.Click(UserInput.Find<Button>(App.TopPopup, b => b.Command == dialog.CancelButtonClickedCommand));
     }
+
+    /// <summary>The element and every one around it are visible.</summary>
+    static bool Shown(Element element)
+        => element == null || (element is not VisualElement { IsVisible: false } && Shown(element.Parent));
 
     /// <summary>The app's process ends: the EULA text it took from the server goes with it.</summary>
     public void Dispose()

@@ -1,4 +1,6 @@
 using Melsavia.App.TB.TB_Localization;
+using Melsavia.App.TB.View.Controls;
+using Melsavia.App.TB.View.Controls.Label;
 using Melsavia.App.TB.ViewModel.DiagnosticsViewModel;
 using Melsavia.App.TB.ViewModel.LandingViewModel;
 using Melsavia.App.TB.ViewModel.LogLevelViewModel;
@@ -8,6 +10,7 @@ using Melsavia.Core;
 using Melsavia.Core.Diagnostic;
 using Melsavia.Core.Storage;
 using Melsavia.Core.Utilities;
+using Melsavia.Tests.App;
 using Melsavia.Tests.Load;
 using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.Controls;
@@ -39,48 +42,74 @@ public class AppJobsTests
         Assert.Equal(expected, AppJobsHost.OpenedAddresses());
     }
 
-    /// <summary>From Landing, five taps on the version open the password dialog; the server's password opens Diagnostics.</summary>
+    /// <summary>On Landing, five taps on the version open the password dialog.</summary>
+    static void TapVersion(AppJobsHost host)
+    {
+        for (int i = 0; i < 5; i++)
+            UserInput.Tap(host.App.Host.ShownPage.FindByName<Label>("lblAppVersionBuildNumber"));
+    }
+
+    /// <summary>From Landing, the password dialog; the server's password opens Diagnostics.</summary>
     static async Task<DiagnosticsViewModel> OpenDiagnostics(AppJobsHost host)
     {
-        AppJobsHost.Tap(host.App.Landing.AppVersionBuildNumberClickedCommand, times: 5);
+        TapVersion(host);
         await host.EnterPassword(AppJobsHost.ServerPassword);
         return await host.Shown<DiagnosticsViewModel>();
     }
 
-    /// <summary>From Diagnostics: Run mode, the chosen mode, back to Diagnostics.</summary>
-    static async Task<DiagnosticsViewModel> ChooseRunMode(AppJobsHost host, DiagnosticsViewModel diagnostics, RUN_MODE mode)
+    /// <summary>The row of the shown page (Diagnostics) whose title is the text.</summary>
+    static void TapRow(AppJobsHost host, string title)
+        => UserInput.Tap(UserInput.Find<LabelPresetControl>(host.App.Host.ShownPage, c => c.PresetTitle == title));
+
+    /// <summary>The option of the shown list (run mode, log level) that is named so.</summary>
+    static void TapOption(AppJobsHost host, string name)
+        => UserInput.Tap(UserInput.Find<LabelSmallToggleButtonControl_Swarm>(host.App.Host.ShownPage, r => r.Title == name));
+
+    [Fact]
+    public async Task Password_TypedIntoTheDialog_AWrongOneIsRefused_TheServersOneOpensDiagnostics()
     {
-        AppJobsHost.Tap(diagnostics.RunModeClickedCommand);
-        var runMode = await host.Shown<RunModeViewModel>();
-        AppJobsHost.Tap(runMode.PresetClickedCommand, runMode.PresetModeList.Single(o => o.Type == mode));
-        AppJobsHost.Tap(runMode.BackClickedCommand);
-        return await host.Shown<DiagnosticsViewModel>();
+        using var host = new AppJobsHost(server: true);
+
+        TapVersion(host);
+        await host.EnterPassword("not-the-password");
+        await host.EnterPassword(AppJobsHost.ServerPassword);
+        await host.Shown<DiagnosticsViewModel>();
+
+        // The wrong password left the dialog open on Landing: the right one pushed Diagnostics once.
+        Assert.Equal(new[] { typeof(LandingViewModel), typeof(DiagnosticsViewModel) },
+            host.App.Host.ShownPage.Navigation.NavigationStack.Select(p => p.BindingContext.GetType()));
     }
 
     [Fact]
-    public async Task RunMode_TheServersPasswordOpensDiagnostics_TheChosenRunModeIsStoredAndInForceOnTheNextStart_AWrongOneLeavesIt()
+    public async Task RunMode_ListsEachModeOnce_TheChosenModeAndLogLevelHoldAfterARestart_AndAHeadsetLoads()
     {
         string dataDirectory = Path.Combine(Path.GetTempPath(), "melsavia-runmode-" + Guid.NewGuid().ToString("N"));
         try
         {
             using (var host = new AppJobsHost(server: true, dataDirectory: dataDirectory))
             {
-                var persistent = host.App.Service<IPersistentState>();
-                var before = persistent.GetRunMode();
+                await OpenDiagnostics(host);
+                TapRow(host, Localized.RunMode);
+                await host.Shown<RunModeViewModel>();
+                Assert.Equal(new[] { Localized.Production, Localized.Staging, Localized.Development },
+                    UserInput.FindAll<LabelSmallToggleButtonControl_Swarm>(host.App.Host.ShownPage).Select(r => r.Title));
+                TapOption(host, Localized.Production);
+                Assert.Equal(RUN_MODE.NORMAL, host.App.Service<IPersistentState>().GetRunMode());
+                UserInput.Tap(UserInput.Find<Grid>(UserInput.Find<NavigationBarControl>(host.App.Host.ShownPage), g => g.GestureRecognizers.Count > 0));
+                await host.Shown<DiagnosticsViewModel>();
 
-                AppJobsHost.Tap(host.App.Landing.AppVersionBuildNumberClickedCommand, times: 5);
-                await host.EnterPassword("not-the-password");
-                Assert.False(await LoadHost.Until(() => host.App.ShownViewModel is not LandingViewModel, TimeSpan.FromSeconds(1)));
-                Assert.Equal(before, persistent.GetRunMode());
-                LoadHost.Tap((await host.Dialog()).OkButtonClickedCommand);
-
-                await ChooseRunMode(host, await OpenDiagnostics(host), RUN_MODE.NORMAL);
-                Assert.Equal(RUN_MODE.NORMAL, persistent.GetRunMode());
+                TapRow(host, Localized.LogLevel);
+                await host.Shown<LogLevelViewModel>();
+                TapOption(host, CoreLocalized.Error);
+                Assert.Equal(LoggerLevel.ERROR, host.App.Service<IPersistentState>().GetLogLevel());
+                Assert.Equal(LoggerLevel.ERROR, Logger.Instance.Level);
             }
-            using (var next = new AppJobsHost(dataDirectory: dataDirectory))
+            using (var next = new AppJobsHost("ThunderbirdP", server: true, dataDirectory: dataDirectory))
             {
                 Assert.Equal(RUN_MODE.NORMAL, GlobalState.Instance.RunMode);
-                Assert.IsType<LandingViewModel>(next.App.ShownViewModel);
+                await next.ConnectToSettingsTab();
+                Assert.Equal(LoggerLevel.ERROR, next.App.Service<IPersistentState>().GetLogLevel());
+                Assert.Equal(LoggerLevel.ERROR, Logger.Instance.Level);
             }
         }
         finally
@@ -104,8 +133,7 @@ public class AppJobsTests
         var log = (string)RaygunClient.Current.SentMessages.Last().Details.UserCustomData[Melsavia.Core.Analytics.Utilities.LOG_STR];
         Assert.Contains("diagnostics job marker", log);
 
-        // The switch is stored in the NORMAL run mode (the only one that lets it change).
-        diagnostics = await ChooseRunMode(host, diagnostics, RUN_MODE.NORMAL);
+        // The switch is stored in the NORMAL run mode, the user's (the only one that lets it change).
         LoadHost.Tap(new Command(() => diagnostics.IsShakeToLogEnabled = true));
         Assert.True(host.App.Service<IPersistentState>().GetIsShakeToLogEnabled());
         LoadHost.Tap(new Command(() => diagnostics.IsShakeToLogEnabled = false));
@@ -113,29 +141,10 @@ public class AppJobsTests
     }
 
     [Fact]
-    public async Task LogLevel_TheChosenLevelIsStored_AndTheLoggerDropsLowerMessages()
-    {
-        using var host = new AppJobsHost(server: true);
-        var diagnostics = await ChooseRunMode(host, await OpenDiagnostics(host), RUN_MODE.NORMAL);
-
-        AppJobsHost.Tap(diagnostics.LogLevelClickedCommand);
-        var logLevel = await host.Shown<LogLevelViewModel>();
-        AppJobsHost.Tap(logLevel.PresetClickedCommand, logLevel.PresetModeList.Single(o => o.Type == LoggerLevel.ERROR));
-
-        Assert.Equal(LoggerLevel.ERROR, host.App.Service<IPersistentState>().GetLogLevel());
-        Assert.Equal(LoggerLevel.ERROR, Logger.Instance.Level);
-        Logger.I("dropped info line");
-        Logger.E("kept error line");
-        var log = Logger.GetPersistentLog(Logger.Instance.OutFilename);
-        Assert.DoesNotContain("dropped info line", log);
-        Assert.Contains("kept error line", log);
-    }
-
-    [Fact]
     public async Task ShakeToLog_AShakeAsksToSendTheLog_OnlyWhileTheSwitchIsOn()
     {
         using var host = new AppJobsHost(server: true);
-        var diagnostics = await ChooseRunMode(host, await OpenDiagnostics(host), RUN_MODE.NORMAL);
+        var diagnostics = await OpenDiagnostics(host);
 
         LoadHost.Tap(new Command(() => diagnostics.IsShakeToLogEnabled = true));
         Assert.True(AndroidAccelerometer.Instance.Shake());

@@ -11,19 +11,19 @@ namespace Melsavia.Tests.AppJobs;
 public class RateAppTests
 {
     /// <summary>
-    /// The app counts its launches; on the tenth it asks whether the user enjoys it. "Yes" asks the
-    /// store for a review and is stored, so it is never asked again; "Not really" (on a phone in the
-    /// same state) is stored as a postponement, opens the improvement feedback, and the next launch
-    /// does not ask.
+    /// The app counts its launches; on the fifteenth (in production, a release) it asks whether the
+    /// user enjoys it. "Yes" asks the store for a review and is stored, so it is never asked again;
+    /// "Not really" (on a phone in the same state) is stored as a postponement, opens the
+    /// improvement feedback, and the next launch does not ask.
     /// </summary>
     [Fact]
-    public async Task RateApp_TheTenthLaunchAsks_YesRequestsAStoreReview_NotReallyPostpones_AndNeitherIsAskedAgain()
+    public async Task RateApp_TheFifteenthLaunchAsks_YesRequestsAStoreReview_NotReallyPostpones_AndNeitherIsAskedAgain()
     {
         string rates = Path.Combine(Path.GetTempPath(), "melsavia-rate-" + Guid.NewGuid().ToString("N"));
         string postpones = rates + "-later";
         try
         {
-            for (int launch = 1; launch < 10; launch++)
+            for (int launch = 1; launch < 15; launch++)
             {
                 using var host = new AppJobsHost(dataDirectory: rates);
                 Assert.Equal(launch, host.App.Service<IPersistentState>().GetTimesAppOpened());
@@ -31,25 +31,25 @@ public class RateAppTests
             CopyFolder(rates, postpones);
             int requests = ((StoreReviewImplementation)CrossStoreReview.Current).Requests.Count;
 
-            using (var tenth = new AppJobsHost(dataDirectory: rates))
+            using (var fifteenth = new AppJobsHost(dataDirectory: rates))
             {
-                var enjoy = await tenth.Dialog();
+                var enjoy = await fifteenth.Dialog();
                 Assert.Equal(string.Format(Localized.EnjoyingAudioHub, Localized.AppName), enjoy.TitleLabel);
                 LoadHost.Tap(enjoy.OkButtonClickedCommand);
                 Assert.True(await LoadHost.Until(() => ((StoreReviewImplementation)CrossStoreReview.Current).Requests.Count > requests), "no review was requested");
-                Assert.NotNull(tenth.App.Service<IPersistentState>().GetDateTimeUserRatedApp());
+                Assert.NotNull(fifteenth.App.Service<IPersistentState>().GetDateTimeUserRatedApp());
             }
-            using (var eleventh = new AppJobsHost(dataDirectory: rates))
-                Assert.False(await LoadHost.Until(() => eleventh.App.TopPopup != null, TimeSpan.FromSeconds(1)), "asked again after rating");
+            using (var sixteenth = new AppJobsHost(dataDirectory: rates))
+                Assert.False(await LoadHost.Until(() => sixteenth.App.TopPopup != null, TimeSpan.FromSeconds(1)), "asked again after rating");
 
-            using (var tenth = new AppJobsHost(dataDirectory: postpones))
+            using (var fifteenth = new AppJobsHost(dataDirectory: postpones))
             {
-                LoadHost.Tap((await tenth.Dialog()).CancelButtonClickedCommand);
-                await tenth.Shown<FeedbackViewModel>();
-                Assert.Equal(1, tenth.App.Service<IPersistentState>().GetNumberPostponeRate());
+                LoadHost.Tap((await fifteenth.Dialog()).CancelButtonClickedCommand);
+                await fifteenth.Shown<FeedbackViewModel>();
+                Assert.Equal(1, fifteenth.App.Service<IPersistentState>().GetNumberPostponeRate());
             }
-            using (var eleventh = new AppJobsHost(dataDirectory: postpones))
-                Assert.False(await LoadHost.Until(() => eleventh.App.TopPopup != null, TimeSpan.FromSeconds(1)), "asked again right after 'Not really'");
+            using (var sixteenth = new AppJobsHost(dataDirectory: postpones))
+                Assert.False(await LoadHost.Until(() => sixteenth.App.TopPopup != null, TimeSpan.FromSeconds(1)), "asked again right after 'Not really'");
         }
         finally
         {
