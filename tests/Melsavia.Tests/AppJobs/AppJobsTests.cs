@@ -65,6 +65,18 @@ public class AppJobsTests
     static void TapOption(AppJobsHost host, string name)
         => UserInput.Tap(UserInput.Find<LabelSmallToggleButtonControl_Swarm>(host.App.Host.ShownPage, r => r.Title == name));
 
+    /// <summary>From Diagnostics: Run mode (each mode listed once), the mode named so, back to Diagnostics.</summary>
+    static async Task ChooseRunMode(AppJobsHost host, string name)
+    {
+        TapRow(host, Localized.RunMode);
+        await host.Shown<RunModeViewModel>();
+        Assert.Equal(new[] { Localized.Production, Localized.Staging, Localized.Development },
+            UserInput.FindAll<LabelSmallToggleButtonControl_Swarm>(host.App.Host.ShownPage).Select(r => r.Title));
+        TapOption(host, name);
+        UserInput.Tap(UserInput.Find<Grid>(UserInput.Find<NavigationBarControl>(host.App.Host.ShownPage), g => g.GestureRecognizers.Count > 0));
+        await host.Shown<DiagnosticsViewModel>();
+    }
+
     [Fact]
     public async Task Password_TypedIntoTheDialog_AWrongOneIsRefused_TheServersOneOpensDiagnostics()
     {
@@ -89,14 +101,8 @@ public class AppJobsTests
             using (var host = new AppJobsHost(server: true, dataDirectory: dataDirectory))
             {
                 await OpenDiagnostics(host);
-                TapRow(host, Localized.RunMode);
-                await host.Shown<RunModeViewModel>();
-                Assert.Equal(new[] { Localized.Production, Localized.Staging, Localized.Development },
-                    UserInput.FindAll<LabelSmallToggleButtonControl_Swarm>(host.App.Host.ShownPage).Select(r => r.Title));
-                TapOption(host, Localized.Production);
+                await ChooseRunMode(host, Localized.Production);
                 Assert.Equal(RUN_MODE.NORMAL, host.App.Service<IPersistentState>().GetRunMode());
-                UserInput.Tap(UserInput.Find<Grid>(UserInput.Find<NavigationBarControl>(host.App.Host.ShownPage), g => g.GestureRecognizers.Count > 0));
-                await host.Shown<DiagnosticsViewModel>();
 
                 TapRow(host, Localized.LogLevel);
                 await host.Shown<LogLevelViewModel>();
@@ -134,6 +140,7 @@ public class AppJobsTests
         Assert.Contains("diagnostics job marker", log);
 
         // The switch is stored in the NORMAL run mode, the user's (the only one that lets it change).
+        await ChooseRunMode(host, Localized.Production);
         LoadHost.Tap(new Command(() => diagnostics.IsShakeToLogEnabled = true));
         Assert.True(host.App.Service<IPersistentState>().GetIsShakeToLogEnabled());
         LoadHost.Tap(new Command(() => diagnostics.IsShakeToLogEnabled = false));
