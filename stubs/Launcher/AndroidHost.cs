@@ -3,7 +3,7 @@
 // OnCreate, then creates MainActivity and runs it through OnCreate (where the activity asks the app for
 // its window), OnStart and OnResume, all on the main Looper (the app's main thread); Stop runs OnPause,
 // OnStop and OnDestroy, then ends the app's run as Android kills its process (its main-thread work is
-// dropped, its broadcast receivers and BLE listeners and its process-wide state go). The app's data
+// dropped, its broadcast receivers and BLE listeners and its process-wide state go: EndProcessState). The app's data
 // folder is Context.AppDataRoot (setting MELSAVIA_DATA_DIR).
 using Android.App;
 using Android.OS;
@@ -95,9 +95,35 @@ public sealed class AndroidHost
         });
         // The main Looper runs (and so drops) what the stopped app had queued on it.
         RunOnMainThread(() => { });
-        // The app's process-wide state (GlobalState: run mode, EULA...) goes with its process: what comes next finds it new.
-        typeof(Melsavia.Core.GlobalState).GetField("instance", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).SetValue(null, null);
+        EndProcessState();
         Activity = null;
+    }
+
+    /// <summary>The app's process-wide state goes with its process, so the next start finds it new: in the
+    /// app's own assemblies every singleton (GlobalState, Logger, CoapSWMClientManager, Lazy or not), and
+    /// what classes keep in static fields of a run (timers, views and the flags beside them, pending waits).</summary>
+    static void EndProcessState()
+    {
+        const System.Reflection.BindingFlags all = System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly;
+        var app = typeof(MainApplication).Assembly;
+        var parts = app.GetReferencedAssemblies().Where(a => a.Name.StartsWith("Melsavia.")).Select(System.Reflection.Assembly.Load).Append(app);
+        foreach (var type in parts.SelectMany(a => a.GetTypes()).Where(t => !t.ContainsGenericParameters))
+        {
+            var fields = type.GetFields(all & ~System.Reflection.BindingFlags.Instance).Where(f => !f.IsLiteral).ToList();
+            var singleton = type.GetProperty("Instance", all & ~System.Reflection.BindingFlags.Instance) != null;
+            var run = fields.Where(f => !f.IsInitOnly && (singleton && f.FieldType == type || typeof(Element).IsAssignableFrom(f.FieldType)
+                                                          || f.FieldType == typeof(System.Timers.Timer) || f.FieldType.Name.StartsWith("TaskCompletionSource"))).ToList();
+            if (run.Any(f => typeof(Element).IsAssignableFrom(f.FieldType)))
+                run = fields.Where(f => !f.IsInitOnly).ToList();
+            foreach (var field in run)
+            {
+                (field.GetValue(null) as IDisposable)?.Dispose();
+                field.SetValue(null, field.FieldType.IsValueType ? Activator.CreateInstance(field.FieldType) : null);
+            }
+            // A Lazy singleton made in this process: its next Value is a new instance.
+            if (fields.SingleOrDefault(f => f.FieldType == typeof(Lazy<>).MakeGenericType(type))?.GetValue(null) is { } lazy && (bool)lazy.GetType().GetProperty("IsValueCreated").GetValue(lazy))
+                lazy.GetType().GetField("_value", all).SetValue(lazy, Activator.CreateInstance(type, true));
+        }
     }
 
     /// <summary>The phone's BLE stack lets go of the killed process: its scan stops and the app's

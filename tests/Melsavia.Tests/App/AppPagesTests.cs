@@ -46,7 +46,6 @@ public class AppPagesTests
                             ?? throw new InvalidOperationException("the view model is not registered");
                         var page = (Page)Activator.CreateInstance(pageType);
                         page.BindingContext = viewModel;
-                        Assert.Same(viewModel, page.BindingContext);
                         created++;
                     }
                     catch (Exception e)

@@ -1,6 +1,5 @@
 using Melsavia.App.TB.View.Dialogs;
 using Melsavia.App.TB.ViewModel.Dialogs;
-using Melsavia.Core.Network.HttpClientService;
 using Melsavia.Server;
 using Melsavia.Tests.Load;
 using Xunit;
@@ -24,7 +23,7 @@ public sealed class AppJobsServer : IDisposable
 
 /// <summary>
 /// The app started by the launcher (LoadHost: its own data folder, the stand-in headsets named in
-/// range) with the replacement server on 127.0.0.1 when a job needs it; the user's taps are the
+/// range, the replacement server on 127.0.0.1); the user's taps are the
 /// commands that the pages bind, run on the app's main thread.
 /// </summary>
 internal sealed class AppJobsHost : IDisposable
@@ -32,10 +31,6 @@ internal sealed class AppJobsHost : IDisposable
     public AppJobsHost(string headsets = "", bool server = false, string dataDirectory = null)
     {
         App = new LoadHost(headsets, dataDirectory);
-        if (server)
-        {
-            HttpClientService.ServerOverride = new Uri(ServerHost.Start("http://127.0.0.1:0", null, Path.Combine(AppContext.BaseDirectory, "Data")));
-        }
         lock (Android.Content.Context.StartedActivities)
             Android.Content.Context.StartedActivities.Clear();
     }

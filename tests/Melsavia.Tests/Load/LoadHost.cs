@@ -1,8 +1,12 @@
+using Melsavia.App.TB.View.EULA;
+using Melsavia.App.TB.ViewModel.EULAViewModel;
 using Melsavia.App.TB.ViewModel.LandingViewModel;
 using Melsavia.App.TB.ViewModel.PickDeviceViewModel;
 using Melsavia.Core.Network.HttpClientService;
 using Melsavia.Headset.StandIn;
 using Melsavia.Launcher;
+using Melsavia.Server;
+using Melsavia.Tests.App;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;
 using Mopups.Pages;
@@ -21,9 +25,9 @@ public class LoadJobsCollection
 
 /// <summary>
 /// The app started as the launcher starts it, with the stand-in headsets that the setting names in
-/// range, its data in a folder of the test's own, and the update server pointed at a closed port of
-/// this machine (no server: the load goes on without an offer). The user's taps are the commands that
-/// the pages bind, run on the app's main thread.
+/// range, its data in a folder of the test's own, and the app pointed at the replacement server (the
+/// load asks it for the latest firmware). The user's taps are the commands that the pages bind, run on
+/// the app's main thread.
 /// </summary>
 internal sealed class LoadHost : IDisposable
 {
@@ -39,7 +43,7 @@ internal sealed class LoadHost : IDisposable
         _ownsDirectory = dataDirectory == null;
         DataDirectory = dataDirectory ?? Path.Combine(Path.GetTempPath(), "melsavia-load-" + Guid.NewGuid().ToString("N"));
         Environment.SetEnvironmentVariable(Headsets.Setting, headsets);
-        HttpClientService.ServerOverride = new Uri("http://127.0.0.1:9");
+        HttpClientService.ServerOverride = new Uri(ServerHost.Start(dataDirectory: Path.Combine(AppContext.BaseDirectory, "Data")));
         RemovePopups();
         Host = new AndroidHost(DataDirectory);
         Landing = (LandingViewModel)Host.Start().BindingContext;
@@ -83,6 +87,7 @@ internal sealed class LoadHost : IDisposable
     /// <summary>Waits until Home of the view model T is shown with its four tabs and has appeared.</summary>
     public async Task<bool> HomeShown<T>()
     {
+        await PastEula();
         if (!await Until(() => ShownViewModel is T && Host.ShownPage is TabbedPage { Children.Count: 4 }))
             return false;
         // The page appears on the main thread (tabs first, then its view model): let it finish.
@@ -90,14 +95,41 @@ internal sealed class LoadHost : IDisposable
         return true;
     }
 
+    /// <summary>After the load, a user who has not accepted the server's EULA is shown it before Home:
+    /// the user ticks its box and clicks Continue.</summary>
+    public async Task PastEula()
+    {
+        await Until(() => Host.ShownPage is TabbedPage || ShownViewModel is EULAViewModel);
+        if (Host.ShownPage is not EULAPage eula)
+            return;
+        AndroidHost.RunOnMainThread(() => ((IButtonController)UserInput.Find<ImageButton>(eula)).SendClicked());
+        UserInput.Click(UserInput.Find<Button>(eula));
+    }
+
     /// <summary>From Landing: "Get connected", then the first headset listed in the picker.</summary>
     public async Task<Tuple<string, Melsavia.Core.Products.Product>> PickFirstListed()
     {
-        Tap(Landing.ConnectClickedCommand);
+        ClickGetConnected();
         Assert.True(await Until(() => Picker?.ProductList?.Count > 0), "no headset listed");
         var listed = Picker.ProductList[0];
-        Tap(Picker.TryToConnectClickedCommand, listed);
+        TapPickerRow(listed);
         return listed;
+    }
+
+    /// <summary>The user clicks Landing's "Get connected" button.</summary>
+    public void ClickGetConnected()
+        => UserInput.Click(((Page)Host.ShownPage).FindByName<Button>("btnGetConnected"));
+
+    /// <summary>The user taps the picker's row of the listed headset (the row its list's template makes for it).</summary>
+    public void TapPickerRow(Tuple<string, Melsavia.Core.Products.Product> listed)
+    {
+        View row = null;
+        AndroidHost.RunOnMainThread(() =>
+        {
+            row = (View)UserInput.Find<CollectionView>(TopPopup).ItemTemplate.CreateContent();
+            row.BindingContext = listed;
+        });
+        UserInput.Tap(UserInput.Find<View>(row, v => v.GestureRecognizers.Count > 0));
     }
 
     public void Dispose()

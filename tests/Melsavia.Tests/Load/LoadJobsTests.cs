@@ -40,7 +40,7 @@ public class LoadJobsTests
         using var app = new LoadHost("");
         ((ProductManager)app.Service<IProductManager>()).ScanningTimeout = 500;
 
-        LoadHost.Tap(app.Landing.ConnectClickedCommand);
+        app.ClickGetConnected();
 
         Assert.True(await LoadHost.Until(() => app.Picker?.IsProductListEmpty == true), "the scan did not time out");
         Assert.False(app.Picker.IsScanning);
@@ -51,10 +51,10 @@ public class LoadJobsTests
     public async Task Connect_ToAHeadsetThatRefusesTheConnection_LandingSaysTheConnectionFailed()
     {
         using var app = new LoadHost("MerlinP.RX");
-        LoadHost.Tap(app.Landing.ConnectClickedCommand);
+        app.ClickGetConnected();
         Assert.True(await LoadHost.Until(() => app.Picker?.ProductList?.Count > 0), "no headset listed");
         app.Headset("MerlinP").AcceptsConnections = false;
-        LoadHost.Tap(app.Picker.TryToConnectClickedCommand, app.Picker.ProductList[0]);
+        app.TapPickerRow(app.Picker.ProductList[0]);
 
         Assert.True(await LoadHost.Until(() => app.Landing.StatusTitle == Localized.ConnectionFailed && app.Landing.IsConnectOtherButtonVisible), $"Landing shows '{app.Landing.StatusTitle}'");
         Assert.True(app.Landing.IsTryAgainButtonVisible);
@@ -106,7 +106,7 @@ public class LoadJobsTests
 
             using var next = new LoadHost("ThunderbirdX", dataDirectory);
             MopupService.Instance.Pushed += CountPopup;
-            LoadHost.Tap(next.Landing.ConnectClickedCommand);
+            next.ClickGetConnected();
 
             Assert.True(await next.HomeShown<HomeThunderbirdXViewModel>(), $"shown: {next.ShownViewModel}");
             Assert.Equal(0, popups);

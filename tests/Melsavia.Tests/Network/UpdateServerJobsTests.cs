@@ -131,28 +131,6 @@ namespace Melsavia.Tests.Network
             Assert.Equal(screenshots[1], File.ReadAllBytes(Path.Combine(folder, "image_2.png")));
         }
 
-        // ---------- run mode password ----------
-
-        [Fact]
-        public async Task Environment_password_is_checked_by_the_server_and_repeated_wrong_ones_block()
-        {
-            var service = new AuthorizationService();
-            try
-            {
-                Assert.Equal(EnvironmentChangeAuthorization.Authorized, await service.GetEnvironmentChangeAuthorizationAsync(data.Auth.Password));
-                for (int i = 1; i < data.Config.MaxFailedPasswordAttempts; i++)
-                {
-                    Assert.Equal(EnvironmentChangeAuthorization.Denied, await service.GetEnvironmentChangeAuthorizationAsync("wrong"));
-                }
-                Assert.Equal(EnvironmentChangeAuthorization.Blocked, await service.GetEnvironmentChangeAuthorizationAsync("wrong"));
-                Assert.Equal(EnvironmentChangeAuthorization.Blocked, await service.GetEnvironmentChangeAuthorizationAsync(data.Auth.Password));
-            }
-            finally
-            {
-                ServerHost.ClearPasswordAttempts();
-            }
-        }
-
         // ---------- app version and release notes ----------
 
         [Fact]

@@ -41,6 +41,7 @@ namespace Melsavia.Tests.Settings
             try
             {
                 var (_, product) = await app.PickFirstListed();
+                await app.PastEula();
                 Assert.True(await LoadHost.Until(() => app.Host.ShownPage is TabbedPage { Children.Count: 4 } && product.IsLoaded),
                             $"shown: {AndroidHost.Describe(app.Host.ShownPage)}");
                 AndroidHost.RunOnMainThread(() => { });

@@ -2,7 +2,9 @@ using Melsavia.BLE.Platform.Bluetooth;
 using Melsavia.Core.Platform;
 using Melsavia.Core.Products.Audio.Headsets;
 using Melsavia.Core.Products.DeviceConfig;
+using Melsavia.Core.Network.HttpClientService;
 using Melsavia.Headset.StandIn;
+using Melsavia.Server;
 using Melsavia.Tests.FirmwareUpdate;
 using CoreVersion = Melsavia.Core.Version;
 
@@ -10,8 +12,8 @@ namespace Melsavia.Tests.Settings
 {
     /// <summary>
     /// A stand-in headset put in range, connected over the Plugin.BLE replacement and loaded through
-    /// the product's own LoadProductWorkflow, in the app services that the firmware update tests give
-    /// (workflow manager, analytics logger, BLE manager).
+    /// the product's own LoadProductWorkflow (with the replacement server up), in the app services that
+    /// the firmware update tests give (workflow manager, analytics logger, BLE manager).
     /// </summary>
     internal static class SettingsHost
     {
@@ -23,6 +25,8 @@ namespace Melsavia.Tests.Settings
         public static async Task<(BaseHeadsetsProduct Product, HeadsetDevice Headset)> Loaded(HeadsetDevice headset)
         {
             var model = headset.Model;
+            // The load asks the update server for the latest firmware: the replacement server answers.
+            HttpClientService.ServerOverride = new Uri(ServerHost.Start(dataDirectory: Path.Combine(AppContext.BaseDirectory, "Data")));
             var configs = new DeviceRegistry().SupportedConfigs;
             var device = await new BLEScanner().ConnectToDevice(configs, headset.Id);
             var product = (BaseHeadsetsProduct)Activator.CreateInstance(

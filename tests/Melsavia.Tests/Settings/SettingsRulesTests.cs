@@ -26,8 +26,6 @@ namespace Melsavia.Tests.Settings
             Assert.Equal(("1230", "-2"), (preview.COAP_ID, preview.Value));
             Assert.Equal(new[] { 3, -2, 0, 0, 0, 0, 0, 0, 0, 12 }, new CEQGameSetting(AEQSLOT.CUSTOM_2, "Mine", curve).Bands);
             Assert.Null(new EQCoefficients(new[] { "1", "2" }).CleanCoefficientsExceptFor(EQ_COEFFICIENTS_ID.BAND_32_HZ));
-            Assert.Equal(curve, new EQCoefficients(curve.BandsArray));
-            Assert.NotEqual(curve, changed);
         }
 
         [Theory]

@@ -473,12 +473,7 @@ namespace Melsavia.Core.Products.Endpoints
                 // The sender must be the outgoing CoAP message that started the request; any other
                 // sender throws an invalid cast.
                 OutgoingCoapMessage outgoingCoapMessage = (OutgoingCoapMessage)sender;
-                if ((int)e.Data.StatusCode >= 400)
-                {
-                    // The device refused the request (4.xx/5.xx): the message fails rather than being answered.
-                    outgoingCoapMessage.OnFailed(this, new Error(GetType().Name, Error.CODE.INVALID_VALUE, $"Device refused the request: {e.Data.StatusCode}"));
-                }
-                else if (outgoingCoapMessage.ResponseMessageType != null)
+                if (outgoingCoapMessage.ResponseMessageType != null)
                 {
                     IncomingIOMessage response = (IncomingIOMessage)Activator.CreateInstance(outgoingCoapMessage.ResponseMessageType);
 

@@ -46,7 +46,7 @@ namespace Melsavia.Core.Network.Client.ACP
 		private HardwareInput.AutoUpdateInputInternal GetAPIInputData(Models.ACP.AutoUpdateInputModel requestData)
         {
 			var osData = new HardwareInput.OsInputInternal(requestData.OSStore, requestData.OSName);	
-			var softwareData = new HardwareInput.SoftwareInternal(requestData.SoftwareVersion.EulaDate, requestData.SoftwareVersion.ToString());
+			var softwareData = new HardwareInput.SoftwareInternal(null, requestData.SoftwareVersion.ToString());
 			var productData = new HardwareInput.ProductInputInternal(requestData.AutoUpdateVersion, requestData.FirmwareVersion.ToString());
 
 			var hardwareData = new HardwareInput.HardwareInputInternal(new HardwareInput.VendorInputInternal(new Dictionary<string, object>() { { $"{requestData.ProductId}", productData } }));

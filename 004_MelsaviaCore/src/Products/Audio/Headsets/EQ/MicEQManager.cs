@@ -208,8 +208,9 @@ namespace Melsavia.Core.Products.Audio.Headsets.EQ
                         }
                     }
                     // Active-slot values 16 to 20 mark the five custom presets and are mapped to
-                    // CUSTOM_1 to CUSTOM_5; for example 18 - 16 + 1 = 3 gives CUSTOM_3.
-                    if (aeqms.ActiveSlot != null && aeqms.ActiveSlot >= 16 && aeqms.ActiveSlot <= 20)
+                    // CUSTOM_1 to CUSTOM_5; for example 18 - 16 + 1 = 3 gives CUSTOM_3. A notification
+                    // that carries the slot without its curve leaves the custom entry as it is.
+                    if (aeqms.ActiveSlot != null && aeqms.ActiveSlot >= 16 && aeqms.ActiveSlot <= 20 && aeqms.Band32Hz != null)
                     {
                         switch ((AEQSLOT)(aeqms.ActiveSlot - 16 + 1))
                         {

@@ -88,10 +88,6 @@ namespace Melsavia.Core.Products.Audio.Headsets.Workflows
             GetLatestTXFWVersionTask.StaticInput["runningPlatform"] = input.OperatingSystem;
             GetLatestTXFWVersionTask.StaticInput["runningSWVersion"] = input.OperatingSystemVersion;
             GetLatestTXFWVersionTask.StaticInput["runningAppVersion"] = input.AppVersion;
-            // The update-server lookups are not required: when the server or the network fails them,
-            // the load goes on with no offer (FinalOutput reads their missing outputs as none).
-            GetLatestFWVersionTask.Required = false;
-            GetLatestTXFWVersionTask.Required = false;
             if (HasEndpointHasSlave(product))
             {
                 GetRunningSlaveFWVersionTask.StaticInput["product"] = product;
