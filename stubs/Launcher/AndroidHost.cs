@@ -126,8 +126,8 @@ public sealed class AndroidHost
         }
     }
 
-    /// <summary>The phone's BLE stack lets go of the killed process: its scan stops and the app's
-    /// listeners on the adapter go.</summary>
+    /// <summary>The phone's BLE stack lets go of the killed process: its scan stops, the app's
+    /// listeners on the adapter go, its links drop and what is left of it reaches the radio no more.</summary>
     static void ReleaseBluetooth()
     {
         var adapter = Plugin.BLE.CrossBluetoothLE.Current.Adapter;
@@ -136,6 +136,7 @@ public sealed class AndroidHost
         foreach (var handlers in adapter.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
                      .Where(f => typeof(Delegate).IsAssignableFrom(f.FieldType)))
             handlers.SetValue(adapter, null);
+        Plugin.BLE.CrossBluetoothLE.EndProcess();
     }
 
     /// <summary>Runs the action on the main Looper and waits for it; its exception is rethrown here.</summary>

@@ -16,6 +16,8 @@ namespace Plugin.BLE.Radio
         public BluetoothState State => Air.State;
 
         public IAdapter Adapter => _adapter;
+
+        internal void End() => _adapter.End();
     }
 
     internal sealed class RadioAdapter : IAdapter
@@ -24,10 +26,27 @@ namespace Plugin.BLE.Radio
         private readonly Dictionary<Guid, RadioDevice> _devices = new();
         private readonly List<RadioDevice> _connected = new();
         private CancellationTokenSource _scanCancellation;
+        private bool _ended;
 
         public RadioAdapter()
         {
             Air.WentOutOfRange += OnWentOutOfRange;
+        }
+
+        /// <summary>The app's process ended: its scan stops, its links drop, and it connects no more.</summary>
+        internal void End()
+        {
+            StopScanningForDevicesAsync();
+            Air.WentOutOfRange -= OnWentOutOfRange;
+            List<RadioDevice> connected;
+            lock (_gate)
+            {
+                _ended = true;
+                connected = _connected.ToList();
+                _connected.Clear();
+            }
+            foreach (var device in connected)
+                device.LinkDown();
         }
 
         public event EventHandler<DeviceEventArgs> DeviceDiscovered;
@@ -50,7 +69,7 @@ namespace Plugin.BLE.Radio
 
         public async Task StartScanningForDevicesAsync(CancellationToken cancellationToken = default)
         {
-            if (IsScanning || Air.State != BluetoothState.On)
+            if (IsScanning || Air.State != BluetoothState.On || _ended)
                 return;
 
             var scan = CancellationTokenSource.CreateLinkedTokenSource(cancellationToken);
@@ -137,7 +156,7 @@ namespace Plugin.BLE.Radio
                 error = "Connection cancelled";
             else if (Air.State != BluetoothState.On)
                 error = "Bluetooth is off";
-            else if (peripheral == null)
+            else if (peripheral == null || _ended)
                 error = "Device is not in range";
             else if (!peripheral.AcceptsConnections || peripheral.IsConnected)
                 error = "Device refused the connection";

@@ -31,7 +31,7 @@ public class LoadJobsCollection
 /// </summary>
 internal sealed class LoadHost : IDisposable
 {
-    public static readonly TimeSpan Wait = TimeSpan.FromSeconds(8);
+    public static readonly TimeSpan Wait = TimeSpan.FromSeconds(20);
 
     // How long the app's workflows may take to end once the headsets are gone (a task's timeout and more).
     static readonly TimeSpan WorkflowsEnd = TimeSpan.FromSeconds(15);

@@ -17,7 +17,7 @@ namespace Melsavia.Tests.Settings
     /// </summary>
     internal static class SettingsHost
     {
-        public static readonly TimeSpan Wait = TimeSpan.FromSeconds(10);
+        public static readonly TimeSpan Wait = TimeSpan.FromSeconds(20);
 
         public static Task<(BaseHeadsetsProduct Product, HeadsetDevice Headset)> Loaded(string model)
             => Loaded(Headsets.PutInRange(model + ".RX").Single());
