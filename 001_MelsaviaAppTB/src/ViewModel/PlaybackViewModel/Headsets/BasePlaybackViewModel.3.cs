@@ -112,7 +112,9 @@ namespace Melsavia.App.TB.ViewModel.PlaybackViewModel.Headsets
 
         private void OnActiveGameEQSlotChanged(object obj, DataEventArgs<GAME_EQ_SLOT> e)
         {
-
+            // On the main thread, after a custom EQ change's rebuild of the bound lists posted before it.
+            MainThread.BeginInvokeOnMainThread(() =>
+            {
             // Rows are matched by Id, which holds the slot's byte value. A slot missing from both
             // lists clears all selection.
             var gamePreset = PresetModeList.Where(p => (p.Id == (byte)e.Data)).FirstOrDefault();
@@ -133,7 +135,7 @@ namespace Melsavia.App.TB.ViewModel.PlaybackViewModel.Headsets
                     UnselectAdvancedPresetModeList();
                 }                
             }
-
+            });
         }
 
         //To Handle Receiving a Custom Preset for EQ
