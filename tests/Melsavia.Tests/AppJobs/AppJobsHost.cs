@@ -72,13 +72,7 @@ internal sealed class AppJobsHost : IDisposable
     public async Task<Melsavia.App.TB.ViewModel.SettingsViewModel.Headsets.BaseSettingsViewModel> ConnectToSettingsTab()
     {
         await App.PickFirstListed();
-        Assert.True(await LoadHost.Until(() => App.Host.ShownPage is Microsoft.Maui.Controls.TabbedPage || App.ShownViewModel is Melsavia.App.TB.ViewModel.EULAViewModel.EULAViewModel),
-            $"shown: {Melsavia.Launcher.AndroidHost.Describe(App.Host.ShownPage)}");
-        if (App.ShownViewModel is Melsavia.App.TB.ViewModel.EULAViewModel.EULAViewModel eula)
-        {
-            LoadHost.Tap(new Microsoft.Maui.Controls.Command(() => eula.IsEULAAccepted = true));
-            LoadHost.Tap(eula.ContinueClickedCommand);
-        }
+        await App.PastEula();
         Assert.True(await LoadHost.Until(() => App.Host.ShownPage is Microsoft.Maui.Controls.TabbedPage { Children.Count: 4 }), $"shown: {Melsavia.Launcher.AndroidHost.Describe(App.Host.ShownPage)}");
         return ((Microsoft.Maui.Controls.TabbedPage)App.Host.ShownPage).Children.Select(c => c.BindingContext)
             .OfType<Melsavia.App.TB.ViewModel.SettingsViewModel.Headsets.BaseSettingsViewModel>().Single();

@@ -123,13 +123,13 @@ internal sealed class LoadHost : IDisposable
     /// <summary>The user taps the picker's row of the listed headset (the row its list's template makes for it).</summary>
     public void TapPickerRow(Tuple<string, Melsavia.Core.Products.Product> listed)
     {
-        View row = null;
+        Microsoft.Maui.Controls.View row = null;
         AndroidHost.RunOnMainThread(() =>
         {
-            row = (View)UserInput.Find<CollectionView>(TopPopup).ItemTemplate.CreateContent();
+            row = (Microsoft.Maui.Controls.View)UserInput.Find<CollectionView>(TopPopup).ItemTemplate.CreateContent();
             row.BindingContext = listed;
         });
-        UserInput.Tap(UserInput.Find<View>(row, v => v.GestureRecognizers.Count > 0));
+        UserInput.Tap(UserInput.Find<Microsoft.Maui.Controls.View>(row, v => v.GestureRecognizers.Count > 0));
     }
 
     public void Dispose()
