@@ -1,6 +1,7 @@
 using Melsavia.App.TB.TB_Localization;
 using Melsavia.App.TB.View.Controls;
 using Melsavia.App.TB.View.Controls.Label;
+using Melsavia.App.TB.View.PairingGuide.Controls;
 using Melsavia.App.TB.ViewModel.DiagnosticsViewModel;
 using Melsavia.App.TB.ViewModel.LandingViewModel;
 using Melsavia.App.TB.ViewModel.LogLevelViewModel;
@@ -22,7 +23,7 @@ namespace Melsavia.Tests.AppJobs;
 
 /// <summary>
 /// The app jobs that start at Landing or at the Settings tab, each from the app's start as a new
-/// user would, through the commands and properties that the pages bind.
+/// user would, through the pages' own controls.
 /// </summary>
 [Collection(AppJobsCollection.Name)]
 public class AppJobsTests
@@ -32,15 +33,20 @@ public class AppJobsTests
     {
         using var host = new AppJobsHost("ThunderbirdP");
         var settings = await host.ConnectToSettingsTab();
+        var tab = ((TabbedPage)host.App.Host.ShownPage).Children.Single(c => c.BindingContext == settings);
 
-        AppJobsHost.Tap(settings.TwitterClickedCommand);
-        AppJobsHost.Tap(settings.TechSupportClickedCommand);
-        AppJobsHost.Tap(settings.PrivacyPolicyClickedCommand);
+        Click(UserInput.Find<ImageButton>(tab, b => (b.Source as FileImageSource)?.File == "ic_twitter_swarm"));
+        UserInput.Tap(UserInput.Find<LabelPresetControl>(tab, c => c.PresetTitle == Localized.TechSupport));
+        UserInput.Tap(UserInput.Find<LabelPresetControl>(tab, c => c.PresetTitle == Localized.PrivacyPolicy));
 
         var expected = new[] { Localized.TwitterLink, CoreLocalized.SupportLinkP, Localized.PrivacyPolicyLink };
         Assert.True(await LoadHost.Until(() => AppJobsHost.OpenedAddresses().Count == 3), string.Join(", ", AppJobsHost.OpenedAddresses()));
         Assert.Equal(expected, AppJobsHost.OpenedAddresses());
     }
+
+    /// <summary>A tap on an image button (Settings' follow-us links).</summary>
+    static void Click(ImageButton button)
+        => Melsavia.Launcher.AndroidHost.RunOnMainThread(() => ((IButtonController)button).SendClicked());
 
     /// <summary>On Landing, five taps on the version open the password dialog.</summary>
     static void TapVersion(AppJobsHost host)
@@ -75,6 +81,22 @@ public class AppJobsTests
         TapOption(host, name);
         UserInput.Tap(UserInput.Find<Grid>(UserInput.Find<NavigationBarControl>(host.App.Host.ShownPage), g => g.GestureRecognizers.Count > 0));
         await host.Shown<DiagnosticsViewModel>();
+    }
+
+    /// <summary>On Diagnostics, a tap on the shake-to-log switch unless it already shows the state.</summary>
+    static void SwitchShakeToLog(AppJobsHost host, bool on)
+    {
+        var toggle = UserInput.Find<LabelToggleControl>(host.App.Host.ShownPage, t => t.TitleToogle == Localized.EnableShake);
+        if (toggle.Checked != on)
+            UserInput.Tap(UserInput.Find<Image>(toggle, i => i.GestureRecognizers.Count > 0));
+    }
+
+    /// <summary>On the open dialog, a click on the button bound to the command once the dialog takes taps.</summary>
+    static async Task ClickDialog(AppJobsHost host, System.Windows.Input.ICommand command)
+    {
+        var button = UserInput.Find<Button>(host.App.TopPopup, b => b.Command == command);
+        Assert.True(await LoadHost.Until(() => button.IsEnabled), "the dialog takes no taps");
+        UserInput.Click(button);
     }
 
     [Fact]
@@ -128,12 +150,12 @@ public class AppJobsTests
     public async Task Diagnostics_SendLog_SendsTheLoggersLogToTheCrashReporter_AndTheShakeSwitchIsStored()
     {
         using var host = new AppJobsHost(server: true);
-        var diagnostics = await OpenDiagnostics(host);
+        await OpenDiagnostics(host);
         Logger.I("diagnostics job marker");
         int sent = RaygunClient.Current.SentMessages.Count;
 
-        AppJobsHost.Tap(diagnostics.SendClickedCommand);
-        LoadHost.Tap((await host.Dialog()).OkButtonClickedCommand);
+        UserInput.Click(UserInput.Find<Button>(host.App.Host.ShownPage, b => b.Text == Localized.SendLogNow));
+        await ClickDialog(host, (await host.Dialog()).OkButtonClickedCommand);
 
         Assert.True(await LoadHost.Until(() => RaygunClient.Current.SentMessages.Count > sent), "no log was sent");
         var log = (string)RaygunClient.Current.SentMessages.Last().Details.UserCustomData[Melsavia.Core.Analytics.Utilities.LOG_STR];
@@ -141,9 +163,9 @@ public class AppJobsTests
 
         // The switch is stored in the NORMAL run mode, the user's (the only one that lets it change).
         await ChooseRunMode(host, Localized.Production);
-        LoadHost.Tap(new Command(() => diagnostics.IsShakeToLogEnabled = true));
+        SwitchShakeToLog(host, true);
         Assert.True(host.App.Service<IPersistentState>().GetIsShakeToLogEnabled());
-        LoadHost.Tap(new Command(() => diagnostics.IsShakeToLogEnabled = false));
+        SwitchShakeToLog(host, false);
         Assert.False(host.App.Service<IPersistentState>().GetIsShakeToLogEnabled());
     }
 
@@ -151,15 +173,17 @@ public class AppJobsTests
     public async Task ShakeToLog_AShakeAsksToSendTheLog_OnlyWhileTheSwitchIsOn()
     {
         using var host = new AppJobsHost(server: true);
-        var diagnostics = await OpenDiagnostics(host);
+        await OpenDiagnostics(host);
+        await ChooseRunMode(host, Localized.Production);
 
-        LoadHost.Tap(new Command(() => diagnostics.IsShakeToLogEnabled = true));
+        SwitchShakeToLog(host, true);
         Assert.True(AndroidAccelerometer.Instance.Shake());
         var dialog = await host.Dialog();
         Assert.Equal("Send Diagnostics", dialog.TitleLabel);
-        LoadHost.Tap(dialog.CancelButtonClickedCommand);
+        await ClickDialog(host, dialog.CancelButtonClickedCommand);
+        Assert.True(await LoadHost.Until(() => host.App.TopPopup == null), "the dialog stays open");
 
-        LoadHost.Tap(new Command(() => diagnostics.IsShakeToLogEnabled = false));
+        SwitchShakeToLog(host, false);
         Assert.False(AndroidAccelerometer.Instance.Shake());
     }
 
@@ -168,15 +192,17 @@ public class AppJobsTests
     {
         using var host = new AppJobsHost();
 
-        AppJobsHost.Tap(host.App.Landing.PairingGuideClickedCommand);
-        var menu = await host.Shown<PairingGuideMenuViewModel>();
-        AppJobsHost.Tap(menu.MenuClickedCommand, menu.ProductStealth600);
-        var guide = await host.Shown<PairingGuideViewModel>();
+        UserInput.Click(UserInput.Find<Button>(host.App.Host.ShownPage, b => b.Text == Localized.SeePairingGuide));
+        await host.Shown<PairingGuideMenuViewModel>();
+        var item = UserInput.Find<PairingGuideMenuItem>(host.App.Host.ShownPage, i => i.ProductNameSecondary == Localized.PairingGuideStealth600Title);
+        UserInput.Tap(UserInput.Find<Grid>(item, g => g.GestureRecognizers.Count > 0));
+        await host.Shown<PairingGuideViewModel>();
+        var page = host.App.Host.ShownPage;
 
-        Assert.Equal(Localized.PairingGuideStealth600Title, guide.Title2);
-        Assert.Equal(Localized.PairingGuideTextStealth, guide.GuideText);
-        Assert.Equal("im_pairing_guide_stealth", guide.GuideImage);
-        AppJobsHost.Tap(guide.ContactUsClickedCommand);
+        Assert.Contains(UserInput.FindAll<Label>(page), l => l.Text == Localized.PairingGuideStealth600Title);
+        Assert.Contains(UserInput.FindAll<Label>(page), l => l.Text == Localized.PairingGuideTextStealth);
+        Assert.Contains(UserInput.FindAll<Image>(page), i => (i.Source as FileImageSource)?.File == "im_pairing_guide_stealth");
+        UserInput.Tap(UserInput.Find<Label>(UserInput.Find<ContactUsFooterControl>(page), l => l.GestureRecognizers.Count > 0));
         Assert.True(await LoadHost.Until(() => AppJobsHost.OpenedAddresses().Count == 1));
         Assert.Equal(Localized.ContactUsLink, AppJobsHost.OpenedAddresses().Single());
     }
