@@ -18,8 +18,8 @@ internal static class UserInput
     public static List<T> FindAll<T>(IVisualTreeElement root, Func<T, bool> match = null) where T : class
         => root.GetVisualTreeDescendants().OfType<T>().Where(c => match == null || match(c)).ToList();
 
-    public static void Click(Button button)
-        => AndroidHost.RunOnMainThread(() => ((IButtonController)button).SendClicked());
+    public static void Click(IButtonController button)
+        => AndroidHost.RunOnMainThread(button.SendClicked);
 
     /// <summary>A tap on the view: each of its tap gesture recognizers fires (command and Tapped).</summary>
     public static void Tap(Microsoft.Maui.Controls.View view)

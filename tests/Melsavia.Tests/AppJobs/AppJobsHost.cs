@@ -78,10 +78,6 @@ internal sealed class AppJobsHost : IDisposable
             .OfType<Melsavia.App.TB.ViewModel.SettingsViewModel.Headsets.BaseSettingsViewModel>().Single();
     }
 
-    /// <summary>Taps the command (as the user taps the control that binds it).</summary>
-    public static void Tap(System.Windows.Input.ICommand command, object parameter = null)
-        => LoadHost.Tap(command, parameter);
-
     /// <summary>On the password dialog: types the password into its entry (shown) and clicks Enter.</summary>
     public async Task EnterPassword(string password)
     {

@@ -35,7 +35,7 @@ public class AppJobsTests
         var settings = await host.ConnectToSettingsTab();
         var tab = ((TabbedPage)host.App.Host.ShownPage).Children.Single(c => c.BindingContext == settings);
 
-        Click(UserInput.Find<ImageButton>(tab, b => (b.Source as FileImageSource)?.File == "ic_twitter_swarm"));
+        UserInput.Click(UserInput.Find<ImageButton>(tab, b => (b.Source as FileImageSource)?.File == "ic_twitter_swarm"));
         UserInput.Tap(UserInput.Find<LabelPresetControl>(tab, c => c.PresetTitle == Localized.TechSupport));
         UserInput.Tap(UserInput.Find<LabelPresetControl>(tab, c => c.PresetTitle == Localized.PrivacyPolicy));
 
@@ -43,10 +43,6 @@ public class AppJobsTests
         Assert.True(await LoadHost.Until(() => AppJobsHost.OpenedAddresses().Count == 3), string.Join(", ", AppJobsHost.OpenedAddresses()));
         Assert.Equal(expected, AppJobsHost.OpenedAddresses());
     }
-
-    /// <summary>A tap on an image button (Settings' follow-us links).</summary>
-    static void Click(ImageButton button)
-        => Melsavia.Launcher.AndroidHost.RunOnMainThread(() => ((IButtonController)button).SendClicked());
 
     /// <summary>On Landing, five taps on the version open the password dialog.</summary>
     static void TapVersion(AppJobsHost host)

@@ -37,7 +37,7 @@ public class ServerJobsTests
                 var proceed = UserInput.Find<Button>(page, b => b.Text == Localized.Continue);
                 Assert.False(proceed.IsEnabled);
 
-                Click(UserInput.Find<ImageButton>(UserInput.Find<LabelCheckboxControl>(page)));
+                UserInput.Click(UserInput.Find<ImageButton>(UserInput.Find<LabelCheckboxControl>(page)));
                 Assert.True(await LoadHost.Until(() => proceed.IsEnabled), "accepting did not enable Continue");
                 UserInput.Click(proceed);
 
@@ -97,8 +97,4 @@ public class ServerJobsTests
         Assert.Equal((int)((Melsavia.Core.Products.Option<Melsavia.App.TB.ViewModel.FEEDBACK_TYPE_MODE>)type.BindingContext).Type, stored.RootElement.GetProperty("Type").GetInt32());
         Assert.Equal(photoBytes, File.ReadAllBytes(Path.Combine(folder, "image_1.png")));
     }
-
-    /// <summary>A tap on an image button (the EULA's acceptance box).</summary>
-    static void Click(ImageButton button)
-        => AndroidHost.RunOnMainThread(() => ((IButtonController)button).SendClicked());
 }

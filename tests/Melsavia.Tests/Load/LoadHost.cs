@@ -102,7 +102,7 @@ internal sealed class LoadHost : IDisposable
         await Until(() => Host.ShownPage is TabbedPage || ShownViewModel is EULAViewModel);
         if (Host.ShownPage is not EULAPage eula)
             return;
-        AndroidHost.RunOnMainThread(() => ((IButtonController)UserInput.Find<ImageButton>(eula)).SendClicked());
+        UserInput.Click(UserInput.Find<ImageButton>(eula));
         UserInput.Click(UserInput.Find<Button>(eula));
     }
 
