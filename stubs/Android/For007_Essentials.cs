@@ -7,6 +7,7 @@
 // Connectivity, an Accelerometer that reports a shake when the user shakes the phone (Shake), and a
 // Browser that starts the VIEW activity (recorded in Context.StartedActivities). The main thread's and
 // dispatchers' work of an ended run of the app is dropped (For007_AppProcess.cs).
+// .NET special folders are the app's own, as on the phone: LocalApplicationData is inside its files folder.
 // Essentials lets a platform set its implementations through internal SetDefault/SetCurrent methods;
 // the stand-in, not being built into Essentials, reaches them by reflection.
 using System.Reflection;
@@ -30,6 +31,8 @@ namespace Microsoft.Maui.ApplicationModel
 			var preferences = new FilePreferences (Android.Content.Context.AppDataRoot, appInfo.PackageName);
 			SetImplementation (typeof (Preferences), "SetDefault", preferences);
 			SetImplementation (typeof (FileSystem), "SetCurrent", new AndroidFileSystem (app));
+			// .NET for Android makes the app's files folder its HOME, so LocalApplicationData ($HOME/.local/share) is the app's own.
+			Environment.SetEnvironmentVariable ("XDG_DATA_HOME", Directory.CreateDirectory (Path.Combine (app.FilesDir.AbsolutePath, ".local", "share")).FullName);
 			SetImplementation (typeof (DeviceInfo), "SetCurrent", new AndroidDeviceInfo ());
 			SetImplementation (typeof (DeviceDisplay), "SetCurrent", new AndroidDeviceDisplay ());
 			SetImplementation (typeof (Connectivity), "SetCurrent", new AndroidConnectivity ());

@@ -50,6 +50,8 @@ namespace Melsavia.Tests.FirmwareUpdate
                 var root = Path.Combine(Path.GetTempPath(), "melsavia-tests-update-" + Guid.NewGuid().ToString("N"));
                 typeof(FileSystem).GetMethod("SetCurrent", BindingFlags.Static | BindingFlags.NonPublic)
                     .Invoke(null, new object[] { new FolderFileSystem(root) });
+                // The update's downloads go under LocalApplicationData, which on the phone is inside the app's files.
+                Environment.SetEnvironmentVariable("XDG_DATA_HOME", Directory.CreateDirectory(Path.Combine(root, "files", ".local", "share")).FullName);
                 var shared = TestHost.Services;
                 var services = new ServiceCollection()
                     .AddSingleton<IWorkflowManager, WorkflowManager>()
