@@ -25,8 +25,7 @@ public sealed class AppJobsServer : IDisposable
 
 /// <summary>
 /// The app started by the launcher (LoadHost: its own data folder, the stand-in headsets named in
-/// range, the replacement server on 127.0.0.1); the user's taps are the
-/// commands that the pages bind, run on the app's main thread.
+/// range, the replacement server on 127.0.0.1); the user's input goes to the pages' own controls.
 /// </summary>
 internal sealed class AppJobsHost : IDisposable
 {

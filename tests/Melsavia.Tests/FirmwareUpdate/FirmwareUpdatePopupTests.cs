@@ -1,14 +1,11 @@
 using Melsavia.App.TB.View.Controls.BusyIndicator;
 using Melsavia.App.TB.View.Controls.Label;
-using Melsavia.App.TB.ViewModel.EULAViewModel;
 using Melsavia.App.TB.ViewModel.FirmwareUpdateViewModel.Headsets;
 using Melsavia.App.TB.ViewModel.LandingViewModel;
 using Melsavia.App.TB.ViewModel.SettingsViewModel.Headsets;
 using Melsavia.ChipSdk.StandIn;
-using Melsavia.Core.Network.HttpClientService;
 using Melsavia.Core.Products.Audio.Headsets;
 using Melsavia.Launcher;
-using Melsavia.Server;
 using Melsavia.Tests.App;
 using Melsavia.Tests.Load;
 using Microsoft.Maui.Controls;
@@ -34,15 +31,11 @@ namespace Melsavia.Tests.FirmwareUpdate
             FirmwareUpdateHost.InstallChipSdk();
             ChipSdkStandIn.Reset();
             using var app = new LoadHost(headsets);
-            HttpClientService.ServerOverride = new Uri(ServerHost.Start(dataDirectory: Path.Combine(AppContext.BaseDirectory, "Data")));
             try
             {
                 await app.PickFirstListed();
                 // A first start shows the server's EULA; the user accepts it.
-                Assert.True(await LoadHost.Until(() => app.ShownViewModel is EULAViewModel), $"shown: {app.ShownViewModel}");
-                var eula = (EULAViewModel)app.ShownViewModel;
-                eula.IsEULAAccepted = true;
-                LoadHost.Tap(eula.ContinueClickedCommand);
+                await app.PastEula();
                 var settings = await SettingsTab(app);
                 var version = UserInput.Find<LabelFirmwareVersionControl>(settings);
                 Assert.True(await LoadHost.Until(() => version.FirmwareUpdateState == FIRMWARE_UPDATE_STATE.UPDATE_AVAILABLE), "no update offered");
@@ -84,7 +77,6 @@ namespace Melsavia.Tests.FirmwareUpdate
             }
             finally
             {
-                ServerHost.Stop();
                 ChipSdkStandIn.Reset();
             }
         }

@@ -26,8 +26,7 @@ public class LoadJobsCollection
 /// <summary>
 /// The app started as the launcher starts it, with the stand-in headsets that the setting names in
 /// range, its data in a folder of the test's own, and the app pointed at the replacement server (the
-/// load asks it for the latest firmware). The user's taps are the commands that the pages bind, run on
-/// the app's main thread.
+/// load asks it for the latest firmware). The user's input goes to the pages' own controls (UserInput).
 /// </summary>
 internal sealed class LoadHost : IDisposable
 {
@@ -66,10 +65,6 @@ internal sealed class LoadHost : IDisposable
     public PickDeviceViewModel Picker => TopPopup?.BindingContext as PickDeviceViewModel;
 
     public object ShownViewModel => Host.ShownPage?.BindingContext;
-
-    /// <summary>The user taps the command (on the main thread, as a page's binding runs it).</summary>
-    public static void Tap(System.Windows.Input.ICommand command, object parameter = null)
-        => AndroidHost.RunOnMainThread(() => command.Execute(parameter));
 
     /// <summary>Waits until the condition holds; false when it still does not after the wait.</summary>
     public static async Task<bool> Until(Func<bool> condition, TimeSpan? wait = null)
