@@ -19,7 +19,6 @@ namespace Android.OS
 		public static Message Obtain (Handler h, int what) => new Message { Target = h, What = what };
 		public static Message Obtain (Handler h, int what, Java.Lang.Object obj) => new Message { Target = h, What = what, Obj = obj };
 		public static Message Obtain (Handler h, int what, int arg1, int arg2) => new Message { Target = h, What = what, Arg1 = arg1, Arg2 = arg2 };
-		public void SendToTarget () => Target?.SendMessage (this);
 	}
 
 	/// <summary>A message loop on its own thread (the main looper is the first one made).</summary>
@@ -45,7 +44,6 @@ namespace Android.OS
 		}
 
 		public static Looper MyLooper () => current;
-		public static void Prepare () { current ??= new Looper (); }
 		public static void Loop () { var l = current; if (l != null) foreach (var a in l.queue.GetConsumingEnumerable ()) a (); }
 		public void Quit () => queue.CompleteAdding ();
 		public Java.Lang.Thread Thread => null;
@@ -71,15 +69,12 @@ namespace Android.OS
 
 		public bool SendMessage (Message msg) => SendMessageDelayed (msg, 0);
 		public bool SendMessageDelayed (Message msg, long delayMillis) { msg.Target = this; Enqueue (() => DispatchMessage (msg), delayMillis); return true; }
-		public bool SendEmptyMessage (int what) => SendMessage (new Message { What = what });
-		public bool SendEmptyMessageDelayed (int what, long delayMillis) => SendMessageDelayed (new Message { What = what }, delayMillis);
 		public Message ObtainMessage (int what) => Message.Obtain (this, what);
 		public Message ObtainMessage (int what, Java.Lang.Object obj) => Message.Obtain (this, what, obj);
 		public bool Post (Action action) { Enqueue (action, 0); return true; }
 		public bool PostDelayed (Action action, long delayMillis) { Enqueue (action, delayMillis); return true; }
 		public bool Post (Java.Lang.IRunnable r) => Post (r.Run);
 		public bool PostDelayed (Java.Lang.IRunnable r, long delayMillis) => PostDelayed (r.Run, delayMillis);
-		public void RemoveCallbacksAndMessages (Java.Lang.Object token) { }
 		public void RemoveMessages (int what) { }
 	}
 }
@@ -120,7 +115,6 @@ namespace Android.Bluetooth
 	{
 		public BluetoothGattCharacteristic () { }
 		public BluetoothGattCharacteristic (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public Java.Util.UUID Uuid { get; set; }
 		public byte [] Value { get; set; }
 	}
 }

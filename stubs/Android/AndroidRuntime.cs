@@ -23,7 +23,6 @@ namespace Android.Runtime
 		public string Signature { get; set; }
 		public string Connector { get; set; }
 		public bool DoNotGenerateAcw { get; set; }
-		public int ApiSince { get; set; }
 	}
 
 	[AttributeUsage (AttributeTargets.Field, AllowMultiple = false)]
@@ -54,7 +53,6 @@ namespace Android.Runtime
 	{
 		public IntDefinitionAttribute (string constantMember) { ConstantMember = constantMember; }
 		public string ConstantMember { get; }
-		public string JniField { get; set; }
 	}
 
 	/// <summary>A Java object seen from managed code; its Handle is declared once, on IJavaPeerable.</summary>
@@ -125,16 +123,13 @@ namespace Android.Runtime
 		// References
 		public static void DeleteLocalRef (IntPtr jobject) => JavaStandIn.DeleteLocal (jobject);
 		public static void DeleteGlobalRef (IntPtr jobject) => JavaStandIn.DeleteLocal (jobject);
-		public static void DeleteWeakGlobalRef (IntPtr jobject) => JavaStandIn.DeleteLocal (jobject);
 		public static IntPtr NewGlobalRef (IntPtr jobject)
 		{
 			var o = JavaStandIn.Resolve (jobject);
 			return o == null || o is IJavaPeerable || JavaStandIn.GetClassName (jobject) != null ? jobject : JavaStandIn.NewLocal (o);
 		}
-		public static IntPtr NewLocalRef (IntPtr jobject) => NewGlobalRef (jobject);
 
 		public static IntPtr ToLocalJniHandle (IJavaObject value) => value == null ? IntPtr.Zero : JavaStandIn.NewLocal (value);
-		public static IntPtr ToJniHandle (IJavaObject value) => ToLocalJniHandle (value);
 
 		// Strings
 		public static IntPtr NewString (string text) => text == null ? IntPtr.Zero : JavaStandIn.NewLocal (text);
@@ -211,8 +206,6 @@ namespace Android.Runtime
 				dest.SetValue (Element (a.GetValue (k), elementType), k);
 		}
 
-		public static int GetArrayLength (IntPtr array_ptr) => JavaStandIn.Resolve (array_ptr) is Array a ? a.Length : 0;
-
 		// Classes, members and type checks
 		public static IntPtr FindClass (string classname) => JavaStandIn.GetClassHandle (classname.Replace ('.', '/'));
 		public static IntPtr FindClass (Type type) => JavaStandIn.GetClassHandle (GetJniName (type));
@@ -243,7 +236,6 @@ namespace Android.Runtime
 		}
 
 		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => JavaStandIn.GetMemberId (kls, name, signature);
-		public static IntPtr GetStaticMethodID (IntPtr kls, string name, string signature) => JavaStandIn.GetMemberId (kls, name, signature);
 		public static IntPtr GetFieldID (IntPtr kls, string name, string signature) => JavaStandIn.GetMemberId (kls, name, signature);
 		public static IntPtr GetStaticFieldID (IntPtr kls, string name, string signature) => JavaStandIn.GetMemberId (kls, name, signature);
 
@@ -273,7 +265,6 @@ namespace Android.Runtime
 		public static unsafe sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod) => JavaStandIn.Return<sbyte> (Call (jobject, jmethod, (JValue*) null));
 		public static unsafe sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => JavaStandIn.Return<sbyte> (Call (jobject, jmethod, parms));
 		public static sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => JavaStandIn.Return<sbyte> (Call (jobject, jmethod, parms));
-		public static unsafe char CallCharMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => JavaStandIn.Return<char> (Call (jobject, jmethod, parms));
 		public static unsafe short CallShortMethod (IntPtr jobject, IntPtr jmethod) => JavaStandIn.Return<short> (Call (jobject, jmethod, (JValue*) null));
 		public static unsafe short CallShortMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => JavaStandIn.Return<short> (Call (jobject, jmethod, parms));
 		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod) => JavaStandIn.Return<int> (Call (jobject, jmethod, (JValue*) null));
@@ -319,12 +310,7 @@ namespace Android.Runtime
 
 		public static IntPtr GetObjectField (IntPtr jobject, IntPtr jfieldID) => JavaStandIn.NewLocal (InstanceField (jobject, jfieldID));
 		public static bool GetBooleanField (IntPtr jobject, IntPtr jfieldID) => JavaStandIn.Return<bool> (InstanceField (jobject, jfieldID));
-		public static sbyte GetByteField (IntPtr jobject, IntPtr jfieldID) => JavaStandIn.Return<sbyte> (InstanceField (jobject, jfieldID));
-		public static short GetShortField (IntPtr jobject, IntPtr jfieldID) => JavaStandIn.Return<short> (InstanceField (jobject, jfieldID));
 		public static int GetIntField (IntPtr jobject, IntPtr jfieldID) => JavaStandIn.Return<int> (InstanceField (jobject, jfieldID));
-		public static long GetLongField (IntPtr jobject, IntPtr jfieldID) => JavaStandIn.Return<long> (InstanceField (jobject, jfieldID));
-		public static float GetFloatField (IntPtr jobject, IntPtr jfieldID) => JavaStandIn.Return<float> (InstanceField (jobject, jfieldID));
-		public static double GetDoubleField (IntPtr jobject, IntPtr jfieldID) => JavaStandIn.Return<double> (InstanceField (jobject, jfieldID));
 
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, IntPtr val) => SetInstanceField (jobject, jfieldID, JavaStandIn.Resolve (val));
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, bool val) => SetInstanceField (jobject, jfieldID, val);
@@ -336,10 +322,7 @@ namespace Android.Runtime
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, double val) => SetInstanceField (jobject, jfieldID, val);
 
 		public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID) => JavaStandIn.NewLocal (StaticField (jclass, jfieldID));
-		public static bool GetStaticBooleanField (IntPtr jclass, IntPtr jfieldID) => JavaStandIn.Return<bool> (StaticField (jclass, jfieldID));
-		public static sbyte GetStaticByteField (IntPtr jclass, IntPtr jfieldID) => JavaStandIn.Return<sbyte> (StaticField (jclass, jfieldID));
 		public static int GetStaticIntField (IntPtr jclass, IntPtr jfieldID) => JavaStandIn.Return<int> (StaticField (jclass, jfieldID));
-		public static long GetStaticLongField (IntPtr jclass, IntPtr jfieldID) => JavaStandIn.Return<long> (StaticField (jclass, jfieldID));
 
 		static void SetStatic (IntPtr jclass, IntPtr jfieldID, object value) => JavaStandIn.SetField (null, JavaStandIn.GetClassName (jclass), FieldKey (jfieldID), value);
 		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, IntPtr val) => SetStatic (jclass, jfieldID, JavaStandIn.Resolve (val));

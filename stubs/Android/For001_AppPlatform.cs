@@ -38,8 +38,6 @@ namespace Android.Content
 			return chooser;
 		}
 
-		/// <summary>The intent a chooser offers (null for other intents).</summary>
-		public virtual Intent ChooserTarget => objectExtras.TryGetValue (ExtraIntent, out var target) ? target as Intent : null;
 	}
 }
 
@@ -76,7 +74,6 @@ namespace Android.Graphics
 
 		public byte A => (byte)((ToArgb >> 24) & 0xFF);
 		public byte R => (byte)((ToArgb >> 16) & 0xFF);
-		public byte G => (byte)((ToArgb >> 8) & 0xFF);
 		public byte B => (byte)(ToArgb & 0xFF);
 
 		public static Color Transparent => new Color (0);

@@ -61,23 +61,13 @@ namespace Android.Net
 	/// <summary>The connectivity service: the active network and its capabilities.</summary>
 	public partial class ConnectivityManager : Java.Lang.Object
 	{
-		readonly Dictionary<Network, NetworkCapabilities> capabilities = new Dictionary<Network, NetworkCapabilities> ();
-
 		public ConnectivityManager () { }
 		public ConnectivityManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public virtual Network ActiveNetwork { get; private set; }
 
-		/// <summary>Connects the phone to a network with the given capabilities (null: no network).</summary>
-		public void SetActiveNetwork (Network network, NetworkCapabilities networkCapabilities)
-		{
-			ActiveNetwork = network;
-			if (network != null)
-				capabilities [network] = networkCapabilities;
-		}
-
 		public virtual NetworkCapabilities GetNetworkCapabilities (Network network)
-			=> network != null && capabilities.TryGetValue (network, out var caps) ? caps : null;
+			=> null;
 	}
 }
 

@@ -25,7 +25,6 @@ namespace Android.Views
 		float Y { get; }
 
 		public float GetX () => X;
-		public float GetY () => Y;
 	}
 
 	[Flags]
@@ -117,14 +116,6 @@ namespace Android.Views
 		}
 
 		protected virtual void OnLayout (bool changed, int left, int top, int right, int bottom) { }
-
-		/// <summary>A touch on the view: its touch listener first, then OnTouchEvent unless the listener took it.</summary>
-		public bool DispatchTouchEvent (MotionEvent e)
-		{
-			if (touchListener != null && touchListener.OnTouch (this, e))
-				return true;
-			return OnTouchEvent (e);
-		}
 
 		/// <summary>A tap ends in a click when the view is clickable.</summary>
 		public virtual bool OnTouchEvent (MotionEvent e)
@@ -273,11 +264,7 @@ namespace Android.Graphics.Drawables
 			insets = new int [this.layers.Length, 4];
 		}
 
-		public int NumberOfLayers => layers.Length;
-
 		public Drawable GetDrawable (int index) => layers [index];
-
-		public int GetLayerHeight (int index) => heights [index];
 
 		public void SetLayerHeight (int index, int h) => heights [index] = h;
 
@@ -288,8 +275,6 @@ namespace Android.Graphics.Drawables
 			insets [index, 2] = r;
 			insets [index, 3] = b;
 		}
-
-		public int [] GetLayerInsets (int index) => new [] { insets [index, 0], insets [index, 1], insets [index, 2], insets [index, 3] };
 	}
 }
 

@@ -44,10 +44,8 @@ namespace Android.Gms.Location
 	[Register ("com/google/android/gms/location/LocationRequest", DoNotGenerateAcw = true)]
 	public sealed partial class LocationRequest : Java.Lang.Object
 	{
-		public const int PriorityHighAccuracy = 100;
 		public const int PriorityBalancedPowerAccuracy = 102;
 		public const int PriorityLowPower = 104;
-		public const int PriorityNoPower = 105;
 
 		public LocationRequest () { }
 		public LocationRequest (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
@@ -138,8 +136,6 @@ namespace Android.Gms.Common.Apis
 	{
 		public const int Success = 0;
 		public const int ResolutionRequired = 6;
-		public const int NetworkError = 7;
-		public const int InternalError = 8;
 
 		public CommonStatusCodes () { }
 		public CommonStatusCodes (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }

@@ -95,7 +95,6 @@ namespace Android.Text
 			public static TruncateAt Start { get; } = new TruncateAt ("START");
 			public static TruncateAt Middle { get; } = new TruncateAt ("MIDDLE");
 			public static TruncateAt End { get; } = new TruncateAt ("END");
-			public static TruncateAt Marquee { get; } = new TruncateAt ("MARQUEE");
 
 			public override string ToString () => name;
 		}

@@ -27,7 +27,6 @@ namespace Android.App
 		public string Label { get; set; }
 		public string Theme { get; set; }
 		public bool MainLauncher { get; set; }
-		public bool Exported { get; set; }
 		public Android.Content.PM.LaunchMode LaunchMode { get; set; }
 		public Android.Content.PM.ConfigChanges ConfigurationChanges { get; set; }
 		public Android.Content.PM.ScreenOrientation ScreenOrientation { get; set; }
@@ -381,7 +380,6 @@ namespace _Microsoft.Android.Resource.Designer
 		public partial class Style
 		{
 			public const int MainTheme_Base = 0x7f130001;
-			public const int MainTheme_Splash = 0x7f130002;
 		}
 	}
 }

@@ -81,9 +81,6 @@ namespace Java.Interop
 	public partial struct JniValueMarshalerState
 	{
 		public JniArgumentValue JniArgumentValue { get; set; }
-		public JniObjectReference ReferenceValue { get; set; }
-		public IJavaPeerable PeerableValue { get; set; }
-		public object Extra { get; set; }
 	}
 
 	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method, AllowMultiple = false)]
@@ -103,13 +100,7 @@ namespace Java.Interop
 
 	public static partial class TypeManager
 	{
-		static readonly List<(string [] Packages, Converter<string, Type> [] Lookups)> registrations = new ();
-
-		public static void RegisterPackages (string [] packages, Converter<string, Type> [] lookups)
-		{
-			lock (registrations)
-				registrations.Add ((packages, lookups));
-		}
+		public static void RegisterPackages (string [] packages, Converter<string, Type> [] lookups) { }
 
 		/// <summary>Each mapping is "javaType:ManagedType"; returns the managed name for the Java type, or null.</summary>
 		public static string LookupTypeMapping (string [] mappings, string javaType)
@@ -120,21 +111,6 @@ namespace Java.Interop
 				int colon = m.IndexOf (':');
 				if (colon > 0 && string.CompareOrdinal (m, 0, javaType, 0, colon) == 0 && colon == javaType.Length)
 					return m.Substring (colon + 1);
-			}
-			return null;
-		}
-
-		/// <summary>Finds the managed type for a JNI name through the registered packages.</summary>
-		public static Type GetJavaToManagedType (string javaType)
-		{
-			lock (registrations) {
-				foreach (var (packages, lookups) in registrations)
-					for (int i = 0; i < packages.Length && i < lookups.Length; i++)
-						if (javaType.StartsWith (packages [i] + "/", StringComparison.Ordinal)) {
-							var t = lookups [i] (javaType);
-							if (t != null)
-								return t;
-						}
 			}
 			return null;
 		}
@@ -182,7 +158,6 @@ namespace Java.Interop
 		static readonly ConcurrentDictionary<IntPtr, (string Name, string Signature)> memberIds = new ();
 		static readonly ConcurrentDictionary<string, IntPtr> memberIdsByKey = new ();
 		static readonly ConcurrentDictionary<string, IJavaCallHandler> handlers = new ();
-		static readonly List<IJavaCallHandler> globalHandlers = new ();
 		static readonly System.Runtime.CompilerServices.ConditionalWeakTable<object, ConcurrentDictionary<string, object>> instanceFields = new ();
 		static readonly ConcurrentDictionary<string, ConcurrentDictionary<string, object>> staticFields = new ();
 
@@ -190,13 +165,6 @@ namespace Java.Interop
 
 		/// <summary>Registers the handler that plays the Java class with this JNI name.</summary>
 		public static void Register (string jniTypeName, IJavaCallHandler handler) => handlers [jniTypeName] = handler;
-
-		public static void Unregister (string jniTypeName) => handlers.TryRemove (jniTypeName, out _);
-
-		/// <summary>Registers a handler asked for every call that no class handler took.</summary>
-		public static void RegisterGlobal (IJavaCallHandler handler) { lock (globalHandlers) globalHandlers.Add (handler); }
-
-		public static void UnregisterGlobal (IJavaCallHandler handler) { lock (globalHandlers) globalHandlers.Remove (handler); }
 
 		/// <summary>A new local reference to a managed value (null gives IntPtr.Zero); a peer gives its own handle.</summary>
 		public static IntPtr NewLocal (object value)
@@ -361,17 +329,11 @@ namespace Java.Interop
 			return result;
 		}
 
-		/// <summary>Runs a call: the class handler, then the global handlers, then the managed peer, else default.</summary>
+		/// <summary>Runs a call: the class handler, then the managed peer, else default.</summary>
 		public static object Invoke (JavaCall call)
 		{
 			if (call.JniTypeName != null && handlers.TryGetValue (call.JniTypeName, out var h) && h.TryInvoke (call, out var r))
 				return r;
-			IJavaCallHandler [] globals;
-			lock (globalHandlers)
-				globals = globalHandlers.ToArray ();
-			foreach (var g in globals)
-				if (g.TryInvoke (call, out var gr))
-					return gr;
 			if (call.Target != null && TryInvokeManaged (call, out var mr))
 				return mr;
 			if (Java.Lang.Enum.TryInvokeStatic (call, out var er))
@@ -513,33 +475,20 @@ namespace Java.Interop
 		public unsafe bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaStandIn.Return<bool> (members.Call (encodedMember, self, parameters));
 		public unsafe bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaStandIn.Return<bool> (members.Call (encodedMember, self, parameters));
 
-		public unsafe sbyte InvokeVirtualSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaStandIn.Return<sbyte> (members.Call (encodedMember, self, parameters));
 		public unsafe sbyte InvokeNonvirtualSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaStandIn.Return<sbyte> (members.Call (encodedMember, self, parameters));
 		public unsafe sbyte InvokeAbstractSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaStandIn.Return<sbyte> (members.Call (encodedMember, self, parameters));
 
-		public unsafe char InvokeVirtualCharMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaStandIn.Return<char> (members.Call (encodedMember, self, parameters));
-		public unsafe char InvokeNonvirtualCharMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaStandIn.Return<char> (members.Call (encodedMember, self, parameters));
-		public unsafe char InvokeAbstractCharMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaStandIn.Return<char> (members.Call (encodedMember, self, parameters));
-
-		public unsafe short InvokeVirtualInt16Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaStandIn.Return<short> (members.Call (encodedMember, self, parameters));
 		public unsafe short InvokeNonvirtualInt16Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaStandIn.Return<short> (members.Call (encodedMember, self, parameters));
 		public unsafe short InvokeAbstractInt16Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaStandIn.Return<short> (members.Call (encodedMember, self, parameters));
 
-		public unsafe int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaStandIn.Return<int> (members.Call (encodedMember, self, parameters));
 		public unsafe int InvokeNonvirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaStandIn.Return<int> (members.Call (encodedMember, self, parameters));
 		public unsafe int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaStandIn.Return<int> (members.Call (encodedMember, self, parameters));
 
-		public unsafe long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaStandIn.Return<long> (members.Call (encodedMember, self, parameters));
 		public unsafe long InvokeNonvirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaStandIn.Return<long> (members.Call (encodedMember, self, parameters));
-		public unsafe long InvokeAbstractInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaStandIn.Return<long> (members.Call (encodedMember, self, parameters));
 
-		public unsafe float InvokeVirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaStandIn.Return<float> (members.Call (encodedMember, self, parameters));
 		public unsafe float InvokeNonvirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaStandIn.Return<float> (members.Call (encodedMember, self, parameters));
-		public unsafe float InvokeAbstractSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaStandIn.Return<float> (members.Call (encodedMember, self, parameters));
 
-		public unsafe double InvokeVirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaStandIn.Return<double> (members.Call (encodedMember, self, parameters));
 		public unsafe double InvokeNonvirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaStandIn.Return<double> (members.Call (encodedMember, self, parameters));
-		public unsafe double InvokeAbstractDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaStandIn.Return<double> (members.Call (encodedMember, self, parameters));
 
 		public unsafe JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JniPeerMembers.Ref (members.Call (encodedMember, self, parameters));
 		public unsafe JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JniPeerMembers.Ref (members.Call (encodedMember, self, parameters));
@@ -554,12 +503,8 @@ namespace Java.Interop
 		public unsafe void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) => members.Call (encodedMember, null, parameters);
 		public unsafe bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) => JavaStandIn.Return<bool> (members.Call (encodedMember, null, parameters));
 		public unsafe sbyte InvokeSByteMethod (string encodedMember, JniArgumentValue* parameters) => JavaStandIn.Return<sbyte> (members.Call (encodedMember, null, parameters));
-		public unsafe char InvokeCharMethod (string encodedMember, JniArgumentValue* parameters) => JavaStandIn.Return<char> (members.Call (encodedMember, null, parameters));
 		public unsafe short InvokeInt16Method (string encodedMember, JniArgumentValue* parameters) => JavaStandIn.Return<short> (members.Call (encodedMember, null, parameters));
 		public unsafe int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters) => JavaStandIn.Return<int> (members.Call (encodedMember, null, parameters));
-		public unsafe long InvokeInt64Method (string encodedMember, JniArgumentValue* parameters) => JavaStandIn.Return<long> (members.Call (encodedMember, null, parameters));
-		public unsafe float InvokeSingleMethod (string encodedMember, JniArgumentValue* parameters) => JavaStandIn.Return<float> (members.Call (encodedMember, null, parameters));
-		public unsafe double InvokeDoubleMethod (string encodedMember, JniArgumentValue* parameters) => JavaStandIn.Return<double> (members.Call (encodedMember, null, parameters));
 		public unsafe JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) => JniPeerMembers.Ref (members.Call (encodedMember, null, parameters));
 	}
 

@@ -19,10 +19,6 @@ namespace Java.Lang
 		void Run ();
 	}
 
-	public partial interface ICloneable : IJavaObject, IJavaPeerable
-	{
-	}
-
 	public partial interface IIterable : IJavaObject, IJavaPeerable
 	{
 	}
@@ -78,8 +74,6 @@ namespace Java.Lang
 			var o = JavaStandIn.Resolve (handle);
 			return o != null && !ReferenceEquals (o, this) && !(o is Object) ? o.ToString () : GetType ().FullName + "@" + handle.ToString ("x");
 		}
-
-		public virtual System.Type GetJavaClassType () => ThresholdType;
 
 		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class
 			=> GetObject<T> (handle, transfer);
@@ -208,9 +202,6 @@ namespace Java.Lang
 		public IntPtr Handle => handle;
 		public virtual JniPeerMembers JniPeerMembers => _members;
 		public JniObjectReference PeerReference => new JniObjectReference (handle, JniObjectReferenceType.Global);
-		public virtual string LocalizedMessage => Message;
-		public Throwable Cause => InnerException as Throwable;
-		public void PrintStackTrace () => Console.Error.WriteLine (ToString ());
 		public void Dispose () { }
 	}
 
@@ -245,12 +236,6 @@ namespace Java.Lang
 		protected Number () { }
 		protected Number (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		protected abstract object Boxed { get; }
-		public int IntValue () => System.Convert.ToInt32 (Boxed);
-		public long LongValue () => System.Convert.ToInt64 (Boxed);
-		public short ShortValue () => System.Convert.ToInt16 (Boxed);
-		public double DoubleValue () => System.Convert.ToDouble (Boxed);
-		public float FloatValue () => System.Convert.ToSingle (Boxed);
-		public sbyte ByteValue () => unchecked ((sbyte) System.Convert.ToInt64 (Boxed));
 		public override bool Equals (object obj) => obj is Number n && n.GetType () == GetType () && Equals (n.Boxed, Boxed);
 		public override int GetHashCode () => Boxed.GetHashCode ();
 		public override string ToString () => System.Convert.ToString (Boxed, System.Globalization.CultureInfo.InvariantCulture);
@@ -303,7 +288,6 @@ namespace Java.Lang
 		readonly bool value;
 		public Boolean (bool value) { this.value = value; }
 		public Boolean (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { value = JavaStandIn.Resolve (handle) is bool b && b; }
-		public bool BooleanValue () => value;
 		public override bool Equals (object obj) => obj is Boolean b && b.value == value;
 		public override int GetHashCode () => value.GetHashCode ();
 		public override string ToString () => value ? "true" : "false";

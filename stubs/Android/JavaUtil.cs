@@ -17,7 +17,6 @@ namespace Java.Util
 			value = o is Guid g ? g : o is string s && Guid.TryParse (s, out var p) ? p : Guid.Empty;
 		}
 		public static UUID FromString (string name) => new UUID (Guid.Parse (name));
-		public static UUID RandomUUID () => new UUID (Guid.NewGuid ());
 		public override string ToString () => value.ToString ("D");
 		public override bool Equals (object obj) => obj is UUID u && u.value == value;
 		public override int GetHashCode () => value.GetHashCode ();
@@ -103,8 +102,6 @@ namespace Java.Util
 		public virtual bool Offer (Java.Lang.Object e) => Add (e);
 		public virtual Java.Lang.Object Poll () { if (items.Count == 0) return null; var e = items [0]; items.RemoveAt (0); return e; }
 		public virtual Java.Lang.Object Peek () => items.Count == 0 ? null : items [0];
-		public virtual void AddFirst (Java.Lang.Object e) => items.Insert (0, e);
-		public virtual void AddLast (Java.Lang.Object e) => items.Add (e);
 	}
 
 	[Register ("java/util/HashMap", DoNotGenerateAcw = true)]
@@ -179,7 +176,6 @@ namespace Java.Util.Concurrent.Locks
 		public virtual void Lock () => Monitor.Enter (gate);
 		public virtual void Unlock () => Monitor.Exit (gate);
 		public virtual bool TryLock () => Monitor.TryEnter (gate);
-		public virtual bool IsHeldByCurrentThread => Monitor.IsEntered (gate);
 	}
 }
 
@@ -195,11 +191,6 @@ namespace Java.Util.Concurrent.Atomic
 		protected override object Boxed => value;
 		public int Get () => Volatile.Read (ref value);
 		public void Set (int newValue) => Volatile.Write (ref value, newValue);
-		public int IncrementAndGet () => Interlocked.Increment (ref value);
-		public int DecrementAndGet () => Interlocked.Decrement (ref value);
-		public int GetAndIncrement () => Interlocked.Increment (ref value) - 1;
-		public int GetAndSet (int newValue) => Interlocked.Exchange (ref value, newValue);
-		public bool CompareAndSet (int expect, int update) => Interlocked.CompareExchange (ref value, update, expect) == expect;
 	}
 }
 
@@ -226,7 +217,6 @@ namespace Java.IO
 		public string AbsolutePath => System.IO.Path.GetFullPath (path);
 		public string Name => System.IO.Path.GetFileName (path);
 		public bool Exists () => System.IO.File.Exists (path) || Directory.Exists (path);
-		public bool IsDirectory => Directory.Exists (path);
 		public long Length () => System.IO.File.Exists (path) ? new FileInfo (path).Length : 0;
 		public bool Mkdirs () { Directory.CreateDirectory (path); return true; }
 		public bool Delete () { if (System.IO.File.Exists (path)) { System.IO.File.Delete (path); return true; } return false; }
@@ -261,7 +251,6 @@ namespace Java.IO
 		public PrintWriter (File file) : this (file.Path) { }
 		public PrintWriter (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { writer = JavaStandIn.Resolve (handle) as TextWriter ?? TextWriter.Null; }
 		public override void Write (string str) => writer.Write (str);
-		public virtual void Println (string x) => writer.WriteLine (x);
 		public virtual void Print (string x) => writer.Write (x);
 		public override void Flush () => writer.Flush ();
 		public override void Close () => writer.Dispose ();

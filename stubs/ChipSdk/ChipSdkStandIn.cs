@@ -47,8 +47,6 @@ namespace Melsavia.ChipSdk.StandIn
         /// <summary>Plays com/tb/gardavex/SolraNo from now on.</summary>
         public static void Install() => JavaStandIn.Register(SolraNoClass, _sdk);
 
-        public static void Uninstall() => JavaStandIn.Unregister(SolraNoClass);
-
         /// <summary>The failure to report on the next matching step; it fires once, then is None again.</summary>
         public static ChipFault Fault { get; set; }
 

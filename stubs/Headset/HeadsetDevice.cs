@@ -69,11 +69,6 @@ namespace Melsavia.Headset.StandIn
             set => Peripheral.AcceptsConnections = value;
         }
 
-        public bool CoapServerEnabled
-        {
-            get { lock (_gate) return _coap?.Enabled ?? false; }
-        }
-
         /// <summary>The value the unit holds for an element code (e.g. "240" battery level), or null.</summary>
         public string GetValue(string key)
         {

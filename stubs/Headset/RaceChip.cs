@@ -10,7 +10,6 @@ namespace Melsavia.Headset.StandIn
         public const byte RaceId = 0x05;
         public const byte CommandNeedsResponse = 0x5A;
         public const byte Response = 0x5B;
-        public const byte CommandNoResponse = 0x5C;
         public const byte Notification = 0x5D;
 
         public const ushort ReadNVKey = 0x0A00;

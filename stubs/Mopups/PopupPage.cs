@@ -35,17 +35,4 @@ public partial class PopupPage : ContentPage
         get => (IPopupAnimation)GetValue(AnimationProperty);
         set => SetValue(AnimationProperty, value);
     }
-
-    /// <summary>
-    /// A tap on the background: raises BackgroundClicked and closes the popup when
-    /// CloseWhenBackgroundIsClicked is set.
-    /// </summary>
-    public async Task SendBackgroundClick()
-    {
-        BackgroundClicked?.Invoke(this, EventArgs.Empty);
-        if (CloseWhenBackgroundIsClicked && Services.MopupService.Instance.PopupStack.Contains(this))
-        {
-            await Services.MopupService.Instance.RemovePageAsync(this);
-        }
-    }
 }

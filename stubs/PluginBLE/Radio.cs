@@ -195,12 +195,6 @@ namespace Plugin.BLE.Radio
         /// <summary>The last value written or notified.</summary>
         public byte[] Value { get; private set; } = Array.Empty<byte>();
 
-        /// <summary>True while a central has notifications on (its CCCD is set).</summary>
-        public bool NotificationsEnabled
-        {
-            get { lock (_gate) return _listeners != null; }
-        }
-
         public void Notify(byte[] value)
         {
             if (!CanNotify)

@@ -54,7 +54,6 @@ namespace Mindscape.Raygun4Net
 
         public string Identifier { get; set; }
         public bool IsAnonymous { get; set; }
-        public string Email { get; set; }
         public string FullName { get; set; }
     }
 }

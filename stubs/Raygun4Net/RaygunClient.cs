@@ -44,9 +44,6 @@ namespace Mindscape.Raygun4Net
             get { lock (_sentMessages) return _sentMessages.ToList(); }
         }
 
-        public void EnableRequestExceptionHandling() => IsRequestExceptionHandlingEnabled = true;
-        public void EnableSessionTracking() => IsSessionTrackingEnabled = true;
-
         public void Send(Exception exception, IList<string> tags = null, IDictionary userCustomData = null, RaygunIdentifierMessage userInfo = null)
         {
             RaygunMessage message = BuildMessage(exception, tags, userCustomData, userInfo);

@@ -11,9 +11,4 @@ public static partial class Extensions
         color.ToRgba(out byte r, out byte g, out byte b, out byte a);
         return new SKColor(r, g, b, a);
     }
-
-    public static Color ToMauiColor(this SKColor color)
-    {
-        return Color.FromRgba(color.Red, color.Green, color.Blue, color.Alpha);
-    }
 }

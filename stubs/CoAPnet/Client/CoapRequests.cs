@@ -67,12 +67,6 @@ namespace CoAPnet.Client
             return this;
         }
 
-        public CoapRequestBuilder WithQuery(string query)
-        {
-            _request.Query = query;
-            return this;
-        }
-
         public CoapRequestBuilder WithPayload(string payload) => WithPayload(Encoding.UTF8.GetBytes(payload ?? string.Empty));
 
         public CoapRequestBuilder WithPayload(byte[] payload)
@@ -166,12 +160,6 @@ namespace CoAPnet.Client
         public CoapClientConnectOptionsBuilder WithHost(string host)
         {
             _options.Host = host;
-            return this;
-        }
-
-        public CoapClientConnectOptionsBuilder WithPort(int port)
-        {
-            _options.Port = port;
             return this;
         }
 
