@@ -207,32 +207,19 @@ namespace Android.Graphics.Drawables
 		public int [] Colors { get; private set; }
 		public int? Color { get; private set; }
 		public float CornerRadius { get; private set; }
-		public ShapeType Shape { get; private set; }
 		public GradientType GradientType { get; private set; }
-		public float GradientCenterX { get; private set; } = 0.5f;
-		public float GradientCenterY { get; private set; } = 0.5f;
-		public float GradientRadius { get; private set; }
 		public int StrokeWidth { get; private set; }
-		public int StrokeColor { get; private set; }
-		public float StrokeDashWidth { get; private set; }
-		public float StrokeDashGap { get; private set; }
 
 		public void SetColors (int [] colors) { Colors = (int [])colors?.Clone (); Color = null; }
 		public void SetColor (int argb) { Color = argb; Colors = null; }
 		public void SetCornerRadius (float radius) => CornerRadius = radius;
 		public void SetOrientation (Orientation orientation) => GradientOrientation = orientation;
-		public void SetShape (ShapeType shape) => Shape = shape;
+		public void SetShape (ShapeType shape) { }
 		public void SetGradientType (GradientType gradient) => GradientType = gradient;
-		public void SetGradientCenter (float x, float y) { GradientCenterX = x; GradientCenterY = y; }
-		public void SetGradientRadius (float gradientRadius) => GradientRadius = gradientRadius;
+		public void SetGradientCenter (float x, float y) { }
+		public void SetGradientRadius (float gradientRadius) { }
 
-		public void SetStroke (int width, int color, float dashWidth, float dashGap)
-		{
-			StrokeWidth = width;
-			StrokeColor = color;
-			StrokeDashWidth = dashWidth;
-			StrokeDashGap = dashGap;
-		}
+		public void SetStroke (int width, int color, float dashWidth, float dashGap) => StrokeWidth = width;
 	}
 
 	/// <summary>Shows a part of another drawable, from the side its gravity names.</summary>

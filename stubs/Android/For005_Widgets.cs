@@ -27,35 +27,14 @@ namespace Android.Widget
 		public virtual string Text { get; set; } = "";
 		public int MaxLines { get; private set; } = int.MaxValue;
 		public Android.Text.TextUtils.TruncateAt Ellipsize { get; set; }
-		public bool IsAllCaps { get; private set; }
-		public float LineSpacingExtra { get; private set; }
-		public float LineSpacingMultiplier { get; private set; } = 1f;
-
-		/// <summary>Uniform auto-size: 0 for none, 1 for uniform, as Android's constants.</summary>
-		public int AutoSizeTextType { get; private set; }
-		public int AutoSizeMinTextSize { get; private set; } = -1;
-		public int AutoSizeMaxTextSize { get; private set; } = -1;
-		public int AutoSizeStepGranularity { get; private set; } = -1;
-		public Android.Util.ComplexUnitType AutoSizeUnit { get; private set; }
 
 		public virtual void SetMaxLines (int maxLines) => MaxLines = maxLines;
 
-		public virtual void SetAllCaps (bool allCaps) => IsAllCaps = allCaps;
+		public virtual void SetAllCaps (bool allCaps) { }
 
-		public virtual void SetLineSpacing (float add, float mult)
-		{
-			LineSpacingExtra = add;
-			LineSpacingMultiplier = mult;
-		}
+		public virtual void SetLineSpacing (float add, float mult) { }
 
-		public virtual void SetAutoSizeTextTypeUniformWithConfiguration (int autoSizeMinTextSize, int autoSizeMaxTextSize, int autoSizeStepGranularity, int unit)
-		{
-			AutoSizeTextType = 1;
-			AutoSizeMinTextSize = autoSizeMinTextSize;
-			AutoSizeMaxTextSize = autoSizeMaxTextSize;
-			AutoSizeStepGranularity = autoSizeStepGranularity;
-			AutoSizeUnit = (Android.Util.ComplexUnitType) unit;
-		}
+		public virtual void SetAutoSizeTextTypeUniformWithConfiguration (int autoSizeMinTextSize, int autoSizeMaxTextSize, int autoSizeStepGranularity, int unit) { }
 	}
 
 	[Register ("android/widget/Button", DoNotGenerateAcw = true)]

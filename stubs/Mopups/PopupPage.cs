@@ -15,9 +15,6 @@ public partial class PopupPage : ContentPage
     public static readonly BindableProperty AnimationProperty =
         BindableProperty.Create(nameof(Animation), typeof(IPopupAnimation), typeof(PopupPage), null);
 
-    /// <summary>Raised when the user taps outside the popup's content.</summary>
-    public event EventHandler BackgroundClicked;
-
     public bool CloseWhenBackgroundIsClicked
     {
         get => (bool)GetValue(CloseWhenBackgroundIsClickedProperty);

@@ -32,8 +32,6 @@ namespace Mindscape.Raygun4Net
         public string ApplicationVersion { get; set; }
         public object[] UserCustomData { get; set; }
         public RaygunIdentifierMessage UserInfo { get; set; }
-        public bool IsRequestExceptionHandlingEnabled { get; private set; }
-        public bool IsSessionTrackingEnabled { get; private set; }
 
         /// <summary>Raised before each message is kept; a handler may cancel it or change it.</summary>
         public event EventHandler<RaygunSendingMessageEventArgs> SendingMessage;
