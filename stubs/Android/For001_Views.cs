@@ -62,9 +62,7 @@ namespace Android.Views
 		public ViewGroup (Android.Content.Context context) : base (context) { }
 		public ViewGroup (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
-		public bool DisallowsInterceptTouchEvent { get; private set; }
-
-		public virtual void RequestDisallowInterceptTouchEvent (bool disallowIntercept) => DisallowsInterceptTouchEvent = disallowIntercept;
+		public virtual void RequestDisallowInterceptTouchEvent (bool disallowIntercept) { }
 	}
 
 	public partial class View
@@ -74,14 +72,7 @@ namespace Android.Views
 			bool OnTouch (View v, MotionEvent e);
 		}
 
-		IOnTouchListener touchListener;
-
 		public IViewParent Parent { get; set; }
-
-		public int PaddingLeft { get; private set; }
-		public int PaddingTop { get; private set; }
-		public int PaddingRight { get; private set; }
-		public int PaddingBottom { get; private set; }
 
 		public int Width { get; private set; }
 		public int Height { get; private set; }
@@ -94,15 +85,9 @@ namespace Android.Views
 		public event EventHandler Click;
 		public event EventHandler<LongClickEventArgs> LongClick;
 
-		public void SetOnTouchListener (IOnTouchListener listener) => touchListener = listener;
+		public void SetOnTouchListener (IOnTouchListener listener) { }
 
-		public void SetPadding (int left, int top, int right, int bottom)
-		{
-			PaddingLeft = left;
-			PaddingTop = top;
-			PaddingRight = right;
-			PaddingBottom = bottom;
-		}
+		public void SetPadding (int left, int top, int right, int bottom) { }
 
 		public void SetBackground (Android.Graphics.Drawables.Drawable background) => Background = background;
 
@@ -282,9 +267,7 @@ namespace Android.Widget
 		protected AbsSeekBar (Android.Content.Context context) : base (context) { }
 		protected AbsSeekBar (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
-		public Android.Graphics.Drawables.Drawable Thumb { get; private set; }
-
-		public virtual void SetThumb (Android.Graphics.Drawables.Drawable thumb) => Thumb = thumb;
+		public virtual void SetThumb (Android.Graphics.Drawables.Drawable thumb) { }
 	}
 
 	public partial class SeekBar : AbsSeekBar

@@ -158,10 +158,7 @@ namespace Android.Views
 {
 	public partial class ContextThemeWrapper
 	{
-		/// <summary>The theme resource the context shows its views with.</summary>
-		public int ThemeResId { get; private set; }
-
-		public virtual void SetTheme (int resid) => ThemeResId = resid;
+		public virtual void SetTheme (int resid) { }
 	}
 }
 
