@@ -25,7 +25,6 @@ namespace Android.Views
 		float Y { get; }
 
 		public float GetX () => X;
-		public float GetY () => Y;
 	}
 
 	[Flags]
@@ -63,9 +62,7 @@ namespace Android.Views
 		public ViewGroup (Android.Content.Context context) : base (context) { }
 		public ViewGroup (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
-		public bool DisallowsInterceptTouchEvent { get; private set; }
-
-		public virtual void RequestDisallowInterceptTouchEvent (bool disallowIntercept) => DisallowsInterceptTouchEvent = disallowIntercept;
+		public virtual void RequestDisallowInterceptTouchEvent (bool disallowIntercept) { }
 	}
 
 	public partial class View
@@ -75,14 +72,7 @@ namespace Android.Views
 			bool OnTouch (View v, MotionEvent e);
 		}
 
-		IOnTouchListener touchListener;
-
 		public IViewParent Parent { get; set; }
-
-		public int PaddingLeft { get; private set; }
-		public int PaddingTop { get; private set; }
-		public int PaddingRight { get; private set; }
-		public int PaddingBottom { get; private set; }
 
 		public int Width { get; private set; }
 		public int Height { get; private set; }
@@ -95,15 +85,9 @@ namespace Android.Views
 		public event EventHandler Click;
 		public event EventHandler<LongClickEventArgs> LongClick;
 
-		public void SetOnTouchListener (IOnTouchListener listener) => touchListener = listener;
+		public void SetOnTouchListener (IOnTouchListener listener) { }
 
-		public void SetPadding (int left, int top, int right, int bottom)
-		{
-			PaddingLeft = left;
-			PaddingTop = top;
-			PaddingRight = right;
-			PaddingBottom = bottom;
-		}
+		public void SetPadding (int left, int top, int right, int bottom) { }
 
 		public void SetBackground (Android.Graphics.Drawables.Drawable background) => Background = background;
 
@@ -117,14 +101,6 @@ namespace Android.Views
 		}
 
 		protected virtual void OnLayout (bool changed, int left, int top, int right, int bottom) { }
-
-		/// <summary>A touch on the view: its touch listener first, then OnTouchEvent unless the listener took it.</summary>
-		public bool DispatchTouchEvent (MotionEvent e)
-		{
-			if (touchListener != null && touchListener.OnTouch (this, e))
-				return true;
-			return OnTouchEvent (e);
-		}
 
 		/// <summary>A tap ends in a click when the view is clickable.</summary>
 		public virtual bool OnTouchEvent (MotionEvent e)
@@ -216,32 +192,19 @@ namespace Android.Graphics.Drawables
 		public int [] Colors { get; private set; }
 		public int? Color { get; private set; }
 		public float CornerRadius { get; private set; }
-		public ShapeType Shape { get; private set; }
 		public GradientType GradientType { get; private set; }
-		public float GradientCenterX { get; private set; } = 0.5f;
-		public float GradientCenterY { get; private set; } = 0.5f;
-		public float GradientRadius { get; private set; }
 		public int StrokeWidth { get; private set; }
-		public int StrokeColor { get; private set; }
-		public float StrokeDashWidth { get; private set; }
-		public float StrokeDashGap { get; private set; }
 
 		public void SetColors (int [] colors) { Colors = (int [])colors?.Clone (); Color = null; }
 		public void SetColor (int argb) { Color = argb; Colors = null; }
 		public void SetCornerRadius (float radius) => CornerRadius = radius;
 		public void SetOrientation (Orientation orientation) => GradientOrientation = orientation;
-		public void SetShape (ShapeType shape) => Shape = shape;
+		public void SetShape (ShapeType shape) { }
 		public void SetGradientType (GradientType gradient) => GradientType = gradient;
-		public void SetGradientCenter (float x, float y) { GradientCenterX = x; GradientCenterY = y; }
-		public void SetGradientRadius (float gradientRadius) => GradientRadius = gradientRadius;
+		public void SetGradientCenter (float x, float y) { }
+		public void SetGradientRadius (float gradientRadius) { }
 
-		public void SetStroke (int width, int color, float dashWidth, float dashGap)
-		{
-			StrokeWidth = width;
-			StrokeColor = color;
-			StrokeDashWidth = dashWidth;
-			StrokeDashGap = dashGap;
-		}
+		public void SetStroke (int width, int color, float dashWidth, float dashGap) => StrokeWidth = width;
 	}
 
 	/// <summary>Shows a part of another drawable, from the side its gravity names.</summary>
@@ -273,11 +236,7 @@ namespace Android.Graphics.Drawables
 			insets = new int [this.layers.Length, 4];
 		}
 
-		public int NumberOfLayers => layers.Length;
-
 		public Drawable GetDrawable (int index) => layers [index];
-
-		public int GetLayerHeight (int index) => heights [index];
 
 		public void SetLayerHeight (int index, int h) => heights [index] = h;
 
@@ -288,8 +247,6 @@ namespace Android.Graphics.Drawables
 			insets [index, 2] = r;
 			insets [index, 3] = b;
 		}
-
-		public int [] GetLayerInsets (int index) => new [] { insets [index, 0], insets [index, 1], insets [index, 2], insets [index, 3] };
 	}
 }
 
@@ -310,9 +267,7 @@ namespace Android.Widget
 		protected AbsSeekBar (Android.Content.Context context) : base (context) { }
 		protected AbsSeekBar (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
-		public Android.Graphics.Drawables.Drawable Thumb { get; private set; }
-
-		public virtual void SetThumb (Android.Graphics.Drawables.Drawable thumb) => Thumb = thumb;
+		public virtual void SetThumb (Android.Graphics.Drawables.Drawable thumb) { }
 	}
 
 	public partial class SeekBar : AbsSeekBar

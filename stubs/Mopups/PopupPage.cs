@@ -15,9 +15,6 @@ public partial class PopupPage : ContentPage
     public static readonly BindableProperty AnimationProperty =
         BindableProperty.Create(nameof(Animation), typeof(IPopupAnimation), typeof(PopupPage), null);
 
-    /// <summary>Raised when the user taps outside the popup's content.</summary>
-    public event EventHandler BackgroundClicked;
-
     public bool CloseWhenBackgroundIsClicked
     {
         get => (bool)GetValue(CloseWhenBackgroundIsClickedProperty);
@@ -34,18 +31,5 @@ public partial class PopupPage : ContentPage
     {
         get => (IPopupAnimation)GetValue(AnimationProperty);
         set => SetValue(AnimationProperty, value);
-    }
-
-    /// <summary>
-    /// A tap on the background: raises BackgroundClicked and closes the popup when
-    /// CloseWhenBackgroundIsClicked is set.
-    /// </summary>
-    public async Task SendBackgroundClick()
-    {
-        BackgroundClicked?.Invoke(this, EventArgs.Empty);
-        if (CloseWhenBackgroundIsClicked && Services.MopupService.Instance.PopupStack.Contains(this))
-        {
-            await Services.MopupService.Instance.RemovePageAsync(this);
-        }
     }
 }
