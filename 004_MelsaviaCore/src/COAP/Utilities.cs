@@ -26,8 +26,9 @@ public static class Utilities
     public static string[] GetCoapMessages(this string payload)
     {
         // Matches each flat "{...}" block up to the first closing brace, so nested objects are
-        // split at their inner brace.
-        Regex rx = new Regex("\\{([^}]+)\\}*");
+        // split at their inner brace. A block starts at {" so that a '{' byte in the CoAP header of
+        // a message the transport read together with this one starts none.
+        Regex rx = new Regex("\\{\"([^}]+)\\}*");
 
         var matches = rx.Matches(payload);
         int count = 0;
