@@ -149,8 +149,6 @@ public sealed class AndroidHost
     static void ReleaseBluetooth()
     {
         var adapter = Plugin.BLE.CrossBluetoothLE.Current.Adapter;
-        if (adapter.IsScanning)
-            adapter.StopScanningForDevicesAsync().GetAwaiter().GetResult();
         foreach (var handlers in adapter.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
                      .Where(f => typeof(Delegate).IsAssignableFrom(f.FieldType)))
             handlers.SetValue(adapter, null);
