@@ -84,7 +84,15 @@ internal sealed class AppJobsHost : IDisposable
         var entry = UserInput.Find<Entry>(App.TopPopup);
         Assert.True(entry.IsPassword && Shown(entry), "no password entry shown");
         UserInput.Type(entry, password);
-        UserInput.Click(UserInput.Find<Button>(App.TopPopup, b => b.Command == dialog.CancelButtonClickedCommand));
+        await ClickDialog(dialog.CancelButtonClickedCommand);
+    }
+
+    /// <summary>On the open dialog, a click on the button bound to the command once the dialog takes taps.</summary>
+    public async Task ClickDialog(System.Windows.Input.ICommand command)
+    {
+        var button = UserInput.Find<Button>(App.TopPopup, b => b.Command == command);
+        Assert.True(await LoadHost.Until(() => button.IsEnabled), "the dialog takes no taps");
+        UserInput.Click(button);
     }
 
     /// <summary>The element and every one around it are visible.</summary>

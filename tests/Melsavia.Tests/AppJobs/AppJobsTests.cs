@@ -87,14 +87,6 @@ public class AppJobsTests
             UserInput.Tap(UserInput.Find<Image>(toggle, i => i.GestureRecognizers.Count > 0));
     }
 
-    /// <summary>On the open dialog, a click on the button bound to the command once the dialog takes taps.</summary>
-    static async Task ClickDialog(AppJobsHost host, System.Windows.Input.ICommand command)
-    {
-        var button = UserInput.Find<Button>(host.App.TopPopup, b => b.Command == command);
-        Assert.True(await LoadHost.Until(() => button.IsEnabled), "the dialog takes no taps");
-        UserInput.Click(button);
-    }
-
     [Fact]
     public async Task Password_TypedIntoTheDialog_AWrongOneIsRefused_TheServersOneOpensDiagnostics()
     {
@@ -151,7 +143,7 @@ public class AppJobsTests
         int sent = RaygunClient.Current.SentMessages.Count;
 
         UserInput.Click(UserInput.Find<Button>(host.App.Host.ShownPage, b => b.Text == Localized.SendLogNow));
-        await ClickDialog(host, (await host.Dialog()).OkButtonClickedCommand);
+        await host.ClickDialog((await host.Dialog()).OkButtonClickedCommand);
 
         Assert.True(await LoadHost.Until(() => RaygunClient.Current.SentMessages.Count > sent), "no log was sent");
         var log = (string)RaygunClient.Current.SentMessages.Last().Details.UserCustomData[Melsavia.Core.Analytics.Utilities.LOG_STR];
@@ -176,7 +168,7 @@ public class AppJobsTests
         Assert.True(AndroidAccelerometer.Instance.Shake());
         var dialog = await host.Dialog();
         Assert.Equal("Send Diagnostics", dialog.TitleLabel);
-        await ClickDialog(host, dialog.CancelButtonClickedCommand);
+        await host.ClickDialog(dialog.CancelButtonClickedCommand);
         Assert.True(await LoadHost.Until(() => host.App.TopPopup == null), "the dialog stays open");
 
         SwitchShakeToLog(host, false);
