@@ -39,7 +39,7 @@ public partial class IGatewayWifiService
 
             // Splits the transport info text on commas, then colons; only pieces holding an
             // underscore count as device names.
-            foreach (var fullName in ethernetNetwork.TransportInfo.ToString().Split(","))
+            foreach (var fullName in (ethernetNetwork?.TransportInfo?.ToString() ?? string.Empty).Split(","))
                 foreach (var name in fullName.Split(":"))
                     if (name.Contains("_"))
                     {
