@@ -27,9 +27,9 @@ public class PhotoPickerManager : IPhotoPicker
             PICKERIMAGE_ID
         );
 
-        // The returned task comes from a new source, not the one passed in, so completing the
-        // caller's source does not complete the returned task.
-        taskCompletionSource = new TaskCompletionSource<Stream>();
+        // The returned task comes from the source passed in, so completing the
+        // caller's source completes the returned task.
+        taskCompletionSource ??= new TaskCompletionSource<Stream>();
 
         return taskCompletionSource.Task;
     }
