@@ -23,6 +23,9 @@ public class Swarm2FrameDashesRenderer : Microsoft.Maui.Controls.Handlers.Compat
     {
         base.OnElementChanged(e);
 
+        if (e.NewElement == null)
+            return;
+
         var frame = (FrameDashesRenderer)e.NewElement;
 
         GradientDrawable gd = new GradientDrawable();
