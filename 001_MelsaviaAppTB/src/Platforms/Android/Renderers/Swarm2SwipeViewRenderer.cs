@@ -29,9 +29,8 @@ public class Swarm2SwipeViewRenderer : Microsoft.Maui.Controls.Compatibility.Pla
         if (this.Control == null)
             return;
 
-        // The element is captured once, so a later element swap keeps sending commands to the
-        // first element.
-        if (_element == null)
+        // The element is taken on each change, so commands go to the current element.
+        if (this.Element != null)
             _element = (SwipeViewRenderer)this.Element;
 
         AttachEvents();
