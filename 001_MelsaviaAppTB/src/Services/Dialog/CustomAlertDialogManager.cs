@@ -104,6 +104,7 @@ namespace Melsavia.App.TB.Services.Dialog
             _alertDialog.IsCheckboxVisible          = false;
             _alertDialog.IsHorizontalAlert          = isHorizontal;
             _alertDialog.OkActionTuple              = okAction;
+            _alertDialog.CancelActionTuple          = (param) => cancelAction(param.Item1);
             _alertDialog.OkButtonImage              = okButtonDefaultImage;
             _alertDialog.CancelButtonImage          = cancelButtonDefaultImage;
 
@@ -435,8 +436,9 @@ namespace Melsavia.App.TB.Services.Dialog
 
         /// <summary>
         /// Puts the shared dialog back to its defaults: no images, vertical layout, icon size 48
-        /// and every callback null. Labels and visibility flags are left for each Build method to
-        /// set. Returns true even when no dialog has been created yet.
+        /// and every callback null, with the OK button visible. Labels and the other visibility
+        /// flags are left for each Build method to set. Returns true even when no dialog has been
+        /// created yet.
         /// </summary>
         public bool ClearAlertDialogActions()
         {
@@ -453,6 +455,9 @@ namespace Melsavia.App.TB.Services.Dialog
             _alertDialog.IsCancelButtonPrimaryAction = false;
             _alertDialog.IsEntryPassword            = false;
             _alertDialog.IconImageSize              = 48;
+            _alertDialog.IsOkButtonVisible          = true;
+            _alertDialog.BodyAction                 = null;
+            _alertDialog.BackButtonBehavior         = null;
             _alertDialog.CloseAction                = null;
             _alertDialog.OkAction                   = null;
             _alertDialog.CancelAction               = null;
