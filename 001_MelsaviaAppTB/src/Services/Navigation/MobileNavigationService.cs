@@ -194,20 +194,20 @@ namespace Melsavia.App.TB.Services.Navigation
                 AppLogging.LogEvent(AnalyticsLogLevel.Info, "Navigation to " + topPage.GetType().Name, "navigation");
                 return topPage.BindingContext as TVM;
             }
-            catch (InvalidNavigationException ex)
+            catch (InvalidNavigationException ex) when (typeof(TVM) != typeof(LandingViewModel))
             {
                 Logger.Error("SetNewNavigationPageAsync() caught exception: " + ex.StackTrace);
-                // If building the landing screen also throws, this recurses again with no limit.
+                // If building the landing screen also throws, that exception reaches the caller.
                 var viewModel = await SetNewNavigationPageAsync<LandingViewModel>();
                 return (object)viewModel as TVM;
             }
-            catch (NullReferenceException ex)
+            catch (NullReferenceException ex) when (typeof(TVM) != typeof(LandingViewModel))
             {
                 Logger.Error("SetNewNavigationPageAsync() caught exception " + ex.StackTrace);
                 var viewModel = await SetNewNavigationPageAsync<LandingViewModel>();
                 return (object)viewModel as TVM;
             }
-            catch (Exception e)
+            catch (Exception e) when (typeof(TVM) != typeof(LandingViewModel))
             {
                 Logger.Error("SetNewNavigationPageAsync() caught exception " + e.StackTrace);
                 var viewModel = await SetNewNavigationPageAsync<LandingViewModel>();
@@ -475,11 +475,11 @@ namespace Melsavia.App.TB.Services.Navigation
         private object CreateInstance(Type viewType, bool forceNewPage = false)
         {
             object instance;
-            // With forceNewPage the cached page is dropped and a new one replaces it; otherwise an
-            // existing page is returned as is.
+            // With forceNewPage, or while the cached page is still on the navigation stack, the
+            // cached page is dropped and a new one replaces it; otherwise it is returned as is.
             if (this.Pages.ContainsKey(viewType))
             {
-                if (forceNewPage)
+                if (forceNewPage || (this.Pages[viewType] is Page cached && Swarm2Nav.NavigationStack != null && Swarm2Nav.NavigationStack.Contains(cached)))
                 {
                     this.Pages.Remove(viewType);
                 }
