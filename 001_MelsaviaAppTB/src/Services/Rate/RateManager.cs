@@ -192,10 +192,11 @@ namespace Melsavia.App.TB.Services.Rate
             int timesAppOpened = (_persistentState.GetTimesAppOpened() + 1).Value;
 
             // Equality rather than >=, so the launch count prompts only on the exact launch that
-            // reaches the threshold. Returning here skips storing the count, so the count stays
-            // below the threshold and the next launch matches again.
+            // reaches the threshold. The count is stored before returning, so later launches move
+            // past the threshold and do not match again.
             if (timesAppOpened == RATE_TIMES.MAX_TIMES_APP_OPENED)
             {
+                _persistentState.StoreTimesAppOpened(timesAppOpened);
                 return true;
             }
 
