@@ -97,15 +97,24 @@ public class BusyIndicatorControl : SKCanvasView
         if (control != null)
         {
             control.IsRunning = (bool)newValue;
-            // Each change starts a new timer. Setting IsRunning to false starts one that resets
-            // the angle to 0, redraws once and stops. Toggling true, false and true quickly can
-            // leave two timers running, so the ring turns twice as fast.
+            // Each change starts a timer unless one is already ticking. Setting IsRunning to false
+            // lets the timer reset the angle to 0, redraw once and stop.
             control.RunningAnimation();
         }
     }
 
     private float rotationAngle = 0;
     private float rotationSpeed = 2;
+    private bool timerActive;
+
+    protected override void OnHandlerChanged()
+    {
+        base.OnHandlerChanged();
+        if (this.Handler != null)
+        {
+            this.RunningAnimation();
+        }
+    }
 
     /// <summary>
     /// Ticks about every 16 ms, roughly 60 frames a second. With a speed of 2 degrees per tick, one
@@ -113,8 +122,19 @@ public class BusyIndicatorControl : SKCanvasView
     /// </summary>
     private void RunningAnimation()
     {
+        if (timerActive)
+        {
+            return;
+        }
+
+        timerActive = true;
         this.Dispatcher.StartTimer(TimeSpan.FromMilliseconds(16), () =>
         {
+            if (this.Handler == null)
+            {
+                timerActive = false;
+                return false;
+            }
             // While the app is in the background the angle is frozen and no redraw is requested,
             // but the timer keeps ticking.
             if (GlobalState.Instance.IsAppInForeground)
@@ -135,6 +155,7 @@ public class BusyIndicatorControl : SKCanvasView
 
             // Returning false stops the timer. The tick after IsRunning turns false therefore
             // still resets the angle and repaints.
+            timerActive = IsRunning;
             return IsRunning;
         });
     }
@@ -169,7 +190,7 @@ public class BusyIndicatorControl : SKCanvasView
             new SKPoint(info.Width / 2, info.Height / 2),
             colors,
             colorPositions,
-            SKShaderTileMode.Clamp,
+            SKShaderTileMode.Repeat,
             rotationAngle,
             rotationAngle + 360);
 
