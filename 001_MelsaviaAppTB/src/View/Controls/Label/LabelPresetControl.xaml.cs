@@ -157,9 +157,9 @@ public partial class LabelPresetControl : StackLayout
 
         if (propertyName == IsCustomIconVisibleProperty.PropertyName)
         {
-            // Hiding clears the source. Setting this back to true keeps the current, now empty,
-            // source, so the icon only returns when CustomIcon is set again.
-            iconArrow.Source = IsCustomIconVisible ? iconArrow.Source : string.Empty;
+            // Hiding clears the source. Setting this back to true restores the source from
+            // CustomIcon.
+            iconArrow.Source = IsCustomIconVisible ? CustomIcon : string.Empty;
         }
     }
 }
