@@ -11,6 +11,7 @@ public partial class FlatSliderOptionalSwitchControl : ContentView
     /// This is static, so one timer is shared by every instance of this control.
     /// </summary>
     public static System.Timers.Timer DispatcherTimer;
+    private static FlatSliderOptionalSwitchControl _pendingControl;
     private const int ON_SLIDER_CHANGED_INTERVAL = 300;
 
     public Color DotSelectedColor = Colors.White;
@@ -363,7 +364,15 @@ public partial class FlatSliderOptionalSwitchControl : ContentView
 
         // This debounces the report. Every Value or Checked change stops the pending timer and
         // starts a new 300 ms one, so the command runs once, 300 ms after the last change, with
-        // Value cast to float.
+        // Value cast to float. A report still pending for another control is sent at once first.
+        if (_pendingControl != null && _pendingControl != control && DispatcherTimer?.Enabled == true)
+        {
+            DispatcherTimer.Stop();
+            var previous = _pendingControl;
+            previous.OnSliderValueChanged?.Execute((float)previous.Value);
+        }
+
+        _pendingControl = control;
         DispatcherTimer?.Stop();
         InitDispatcherTimer(() =>
         {
@@ -374,9 +383,9 @@ public partial class FlatSliderOptionalSwitchControl : ContentView
     }
 
     /// <summary>
-    /// Disabling only blocks slider input. Enabling does not clear InputTransparent directly; it
-    /// recomputes the state from Checked and the information text, so the slider stays blocked
-    /// while either still disables it.
+    /// Disabling only blocks slider input. Enabling recomputes the state from Checked and the
+    /// information text and sets InputTransparent from it, so the slider stays blocked while either
+    /// still disables it.
     /// </summary>
     private static void OnIsControlEnablesChanged(BindableObject bindable, object oldValue, object newValue)
     {
@@ -388,6 +397,7 @@ public partial class FlatSliderOptionalSwitchControl : ContentView
         else
         {
             SetIsPresetSectionEnabled(control);
+            control.flatSlider.InputTransparent = !control.IsPresetSectionEnabled;
         }
     }
 
