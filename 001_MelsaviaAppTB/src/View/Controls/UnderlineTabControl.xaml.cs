@@ -63,6 +63,10 @@ public partial class UnderlineTabControl
         {
             rightButton.Text = RightDescription;
         }
+        if (propertyName == IsLeftSelectedProperty.PropertyName)
+        {
+            GoToState(IsLeftSelected);
+        }
     }
 
     private void LeftButton_Clicked(object sender, EventArgs e)
