@@ -98,7 +98,10 @@ namespace Melsavia.App.TB.ViewModel.BaseViewModel
 
         protected virtual void OnTXModelChanged(object sender, TupleDataEventArgs<TX_MODEL?, TX_ENUM?> e)
         {
-            TXModel = e.Data.Value;
+            if (e.Data2.Value == TX_ENUM.TX)
+                TXModel = e.Data.Value;
+            else
+                TXTwoModel = e.Data.Value;
             OnTXModelChangedAction(e.Data2.Value);
         }
 
