@@ -69,8 +69,11 @@ namespace Melsavia.App.TB.ViewModel.BaseViewModel
                 }
             }
             
-            // A null results passes the check above but fails here with a NullReferenceException.
-            OnViewModelResigned(results.Product);
+            // A null results passes the check above and skips the resign notification.
+            if(results != null)
+            {
+                OnViewModelResigned(results.Product);
+            }
         }
 
         protected virtual void OnViewModelResigned(Product product)
