@@ -115,7 +115,7 @@ namespace Melsavia.App.TB.ViewModel.CustomEQViewModel.Headsets
                 AudioPath = activeParam.Item2;
                 // Creating a new preset starts from whichever slot is active on the device for
                 // this path.
-                CustomActiveSlot = HeadsetsProduct.GetActiveEQSlotInt(AudioPath);
+                CustomActiveSlot = HeadsetsProduct?.GetActiveEQSlotInt(AudioPath) ?? CustomActiveSlot;
                 // Slot 1 hides the show-values toggle until the user moves a band; editing an
                 // existing preset always enables it.
                 EqValuesVisibleEnable = CustomActiveSlot != 1;
