@@ -120,6 +120,9 @@ public abstract partial class BaseCustomizeViewModel : BaseHeadsetsViewModel
     {
         Logger.T();
         base.OnDisappearing();
+
+        if (BaseHeadsetsProduct == null)
+            return;
         
         // Only product events are dropped here; the displayed values stay stale until the next
         // OnAppearing reloads them.
