@@ -26,11 +26,11 @@ namespace Melsavia.App.TB.ViewModel.CustomizeViewModel.Headsets.Common.SPTH
         public override void OnAppearing()
         {
             // The base sets TransmitterMode from the position first, and the FLEX check then
-            // overrides it.
+            // overrides it while connected.
             base.OnAppearing();
 
             // SPTHPCProduct is not null-checked here, unlike in GetButtonRemapping.
-            if (SPTHPCProduct.TXModel == Core.Products.Audio.Headsets.TX_MODEL.FLEX)
+            if (SPTHPCProduct.TXModel == Core.Products.Audio.Headsets.TX_MODEL.FLEX && IsTransmitterConnected)
             {
                 TransmitterMode = TX_POSITION.FLEX;
             }
