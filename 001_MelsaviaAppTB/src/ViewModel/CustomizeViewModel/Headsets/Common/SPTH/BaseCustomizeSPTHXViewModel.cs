@@ -130,6 +130,9 @@ public class BaseCustomizeSPTHXViewModel : BaseCustomizeSPTHViewModel
     /// </summary>
     protected override void OnTXPositionChanged(object? obj, Core.Products.EventArgs.TupleDataEventArgs<TX_POSITION?, TX_ENUM?> e)
     {
+        // A single-transmitter model stays pinned to Xbox, as in OnAppearing.
+        if (TXModel != TX_MODEL.SINGLE_TX)
+            base.OnTXPositionChanged(obj, e);
         ButtonFunctionName = GetButtonRemapping();
         HeadphoneWheelName = GetEncoderRemapping();
     }
