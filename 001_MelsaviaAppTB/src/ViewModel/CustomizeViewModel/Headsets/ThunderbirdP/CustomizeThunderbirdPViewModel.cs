@@ -160,13 +160,13 @@ namespace Melsavia.App.TB.ViewModel.CustomizeViewModel.Headsets.ThunderbirdP
 
             if (ThunderbirdPProduct.TX2Model != null)
             {
-                // .Value on _standByTX throws if it is null while TX2Model has a value.
-                if (ThunderbirdPProduct.TX2Model.Value != _standByTX.Value)
+                // _standByTX may still be null while TX2Model has a value, so it is compared as nullable.
+                if (ThunderbirdPProduct.TX2Model.Value != _standByTX)
                 {
                     IsTXTwoActive = true;
                 }
 
-                if (ThunderbirdPProduct.TX2Model.Value == _standByTX.Value)
+                if (ThunderbirdPProduct.TX2Model.Value == _standByTX)
                 {
                     IsTXTwoActive = false;
                 }
