@@ -205,14 +205,13 @@ namespace Melsavia.App.TB.ViewModel.CustomizeViewModel.Headsets.ThunderbirdPC
 
             if (ThunderbirdPCProduct.TX2Model != null)
             {
-                // Throws if _standByTX is null while TX2Model has a value, because .Value is read
-                // without a check.
-                if (ThunderbirdPCProduct.TX2Model.Value != _standByTX.Value)
+                // A null _standByTX counts as different from any known TX2Model value.
+                if (ThunderbirdPCProduct.TX2Model.Value != _standByTX)
                 {
                     IsTXTwoActive = true;
                 }
 
-                if (ThunderbirdPCProduct.TX2Model.Value == _standByTX.Value)
+                if (ThunderbirdPCProduct.TX2Model.Value == _standByTX)
                 {
                     IsTXTwoActive = false;
                 }
