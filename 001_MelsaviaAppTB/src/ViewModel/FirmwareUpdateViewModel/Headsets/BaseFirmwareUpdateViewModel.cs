@@ -1184,7 +1184,11 @@ public abstract class BaseFirmwareUpdateViewModel : BaseHeadsetsViewModel
             {
                 RemoveLoadEventsToProduct(BaseHeadsetsProduct);
                 UnloadProductCallbacks();
-                await BaseHeadsetsProduct.ConnectedEndpoint?.Disconnect();
+                var connectedEndpoint = BaseHeadsetsProduct.ConnectedEndpoint;
+                if (connectedEndpoint != null)
+                {
+                    await connectedEndpoint.Disconnect();
+                }
                 BaseHeadsetsProduct.Unload(unexpectedlyDisconnected: false, duringUpdate: false);
                 ServiceProviderServiceExtensions.GetService<IConnectStatusService>(Microsoft.Maui.Controls.Application.Current.Handler.MauiContext.Services).ConnectedStatus = ApplicationConnectStatus.UserManualDisconnect;
                 MainThread.BeginInvokeOnMainThread(NavigateToPickDeviceScreen);
@@ -1309,7 +1313,7 @@ public abstract class BaseFirmwareUpdateViewModel : BaseHeadsetsViewModel
             if (IsBaseProductConnected())
             {
                 TxStatusIconSource = "ic_tx_off_swarm";
-                RxStatusIconSource = "ic_rx_on_swarm";
+                RxStatusIconSource = IsBatteryLevelGood ? "ic_rx_on_swarm" : "ic_rx_off_swarm";
             }
         }
 
