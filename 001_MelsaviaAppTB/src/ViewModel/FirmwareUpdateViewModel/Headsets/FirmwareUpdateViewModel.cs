@@ -195,10 +195,12 @@ public class FirmwareUpdateViewModel : BaseFirmwareUpdateViewModel
         return Task.Factory.StartNew(async () =>
         {
             // The icons are reset only after this delay, and the scan starts after that.
+            // The RX error is cleared only when the battery check has passed.
             await Task.Delay(500);
             TxStatusIconSource = "ic_tx_off_swarm";
             // Clear Error
-            RxStatusIconSource = "ic_rx_on_swarm";  
+            if (IsBatteryLevelGood)
+                RxStatusIconSource = "ic_rx_on_swarm";  
 
             // The manager is resolved only on the first scan and reused afterwards.
             BLEManager ??= Application.Current!.Handler.MauiContext!.Services.GetService<IBLEManager>();
