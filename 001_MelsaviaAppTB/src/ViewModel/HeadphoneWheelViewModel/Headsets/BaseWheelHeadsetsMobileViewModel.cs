@@ -38,6 +38,9 @@ namespace Melsavia.App.TB.ViewModel.HeadphoneWheelViewModel.Headsets
         protected override void RemoveEventHandlers()
         {
             base.RemoveEventHandlers();
+            if (BaseHeadsetsProduct == null)
+                return;
+
             BaseHeadsetsProduct.PCModeEncoderRemappingChanged -= OnPCModeEncoderRemappingChanged;
         }
 
@@ -226,9 +229,9 @@ namespace Melsavia.App.TB.ViewModel.HeadphoneWheelViewModel.Headsets
             // runs later, not right away.
             MainThread.BeginInvokeOnMainThread(() =>
             {
-                // The list is filled only once; later appearances only update the selection. This
-                // line reads SPTHRXProduct without a null check.
-                if (PresetModeList.Count == 0)
+                // The list is filled only once; later appearances only update the selection. It
+                // stays empty when there is no dial-capable product.
+                if (PresetModeList.Count == 0 && SPTHRXProduct != null)
                 {
                     AddRemappableEncoderFunction(SPTHRXProduct.AllRemappableEncoderPresets);
                 }
