@@ -565,6 +565,11 @@ public abstract class BaseMicViewModel : BaseHeadsetsViewModel, IDeletablePreset
     {
         Logger.T();
         base.RemoveEventHandlers();
+        if (BaseHeadsetsProduct == null)
+        {
+            return;
+        }
+
         BaseHeadsetsProduct.NoisegateEnabledChanged -= OnNoisegateEnabledChanged;
         BaseHeadsetsProduct.NoiseGateThresholdChanged -= OnNoiseGateThresholdChanged;
         BaseHeadsetsProduct.MicMonitorEnabledChanged -= OnMicMonitorEnabledChanged;
