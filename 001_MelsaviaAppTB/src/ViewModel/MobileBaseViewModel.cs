@@ -317,7 +317,7 @@ namespace Melsavia.App.TB.ViewModel
 
         public virtual void Dispose ()
         {
-            Dispose ();
+            GC.SuppressFinalize (this);
         }
 
         /// <summary>
