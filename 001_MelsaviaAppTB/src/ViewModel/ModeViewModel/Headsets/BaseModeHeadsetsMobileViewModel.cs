@@ -36,6 +36,9 @@ public class BaseModeHeadsetsMobileViewModel : BaseHeadsetsViewModel, IPresetSet
     protected override void RemoveEventHandlers()
     {
         base.RemoveEventHandlers();
+        if (BaseHeadsetsProduct == null)
+            return;
+
         BaseHeadsetsProduct.PCModeButtonRemappingChanged -= OnPCModeButtonRemappingChanged;
     }
 
@@ -232,10 +235,9 @@ public class BaseModeHeadsetsMobileViewModel : BaseHeadsetsViewModel, IPresetSet
         {
             // The list is filled only once; later calls only refresh the selection and do not pick
             // up changes to the product's function list.
-            if (PresetModeList.Count == 0)
+            if (PresetModeList.Count == 0 && BaseSPTHRXProduct != null)
             {
-                // Assumes BaseSPTHRXProduct is non-null whenever BaseHeadsetsProduct is, otherwise
-                // this throws on the main thread.
+                // Skipped when the product is not a BaseSPTHRXProduct, leaving the list empty.
                 AddRemappableButtonFunction(BaseSPTHRXProduct.AllRemappableButtonFunctions);
             }
 
