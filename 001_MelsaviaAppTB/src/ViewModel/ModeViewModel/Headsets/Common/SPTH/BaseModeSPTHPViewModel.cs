@@ -88,9 +88,12 @@ public class BaseModeSPTHPViewModel : BaseModeSPTHViewModel
 
 	private void OnPSModeButtonRemappingChanged(object obj, DataEventArgs<REMAPPABLE_BUTTON_FUNCTION> e)
 	{
-		// A PS-mode change is written back through the same setter, which stores it under the
-		// current transmitter model.
-		SetRemappableButtonFunction(e.Data);
+		// A PS-mode change only updates the shown selection while an RPS transmitter is in use.
+		if (this.TXModel == TX_MODEL.RPS)
+		{
+			PresetMode = e.Data;
+			SetPresetModeList();
+		}
 	}
 
 
