@@ -158,13 +158,17 @@ namespace Melsavia.App.TB.ViewModel.PickDeviceViewModel
                 }
             }
 
-            // When MakeCandidateToConnect fails, CanExecuteCommands stays false and the buttons
-            // stay disabled.
+            // When MakeCandidateToConnect fails, CanExecuteCommands is set back to true so the
+            // buttons are enabled again.
             if (ProductManager.MakeCandidateToConnect(macProduct.Item1, macProduct.Item2))
             {
                 _connectStatusService ??= Application.Current.Handler.MauiContext.Services.GetService<IConnectStatusService>();
                 _connectStatusService.ConnectedStatus = IConnectStatusService.AppConnectStatus.Connecting;
                 CloseModal();
+            }
+            else
+            {
+                CanExecuteCommands = true;
             }
         }
 
