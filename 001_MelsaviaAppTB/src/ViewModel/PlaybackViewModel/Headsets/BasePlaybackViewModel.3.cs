@@ -22,6 +22,8 @@ namespace Melsavia.App.TB.ViewModel.PlaybackViewModel.Headsets
             Logger.T(string.Empty);
 
             base.RemoveEventHandlers();
+            if (BaseHeadsetsProduct == null)
+                return;
 
             BaseHeadsetsProduct.MasterVolumeChanged -= new EventHandler<DataEventArgs<float?>>(OnMasterVolumeChanged);
             BaseHeadsetsProduct.AudioModeChanged -= new EventHandler<DataEventArgs<GSI_AUDIO_MODE>>(OnAudioModeChanged);
@@ -78,7 +80,7 @@ namespace Melsavia.App.TB.ViewModel.PlaybackViewModel.Headsets
             {
                 GSI_AUDIO_MODE.SHH_BT => BaseHeadsetsProduct.SHHBTEnabled,
                 GSI_AUDIO_MODE.SHH_ULL => BaseHeadsetsProduct.SHHULLEnabled,
-                _ => throw new ArgumentOutOfRangeException(nameof(mode)),
+                _ => false,
             };
         }
 
