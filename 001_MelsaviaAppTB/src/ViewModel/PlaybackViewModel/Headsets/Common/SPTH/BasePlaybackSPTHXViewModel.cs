@@ -140,11 +140,11 @@ namespace Melsavia.App.TB.ViewModel.PlaybackViewModel.Headsets.Common.SPTH
         {
             if (SPTHXProduct == null) return;
 
-            // The compared device value is on the device scale while value is on the slider scale.
-            if (SPTHXProduct.GameChatMixLevel == value) return;
-
             // Converts the -100..100 slider value for the device.
             var serializeValue = Utilities.Utilities.Serialize(value, -100f, 100f);
+
+            // The device value is compared with the converted value, so both are on the device scale.
+            if (SPTHXProduct.GameChatMixLevel == serializeValue) return;
 
             Logger.D($"value: {value} serialize value: {serializeValue}");
 
