@@ -82,8 +82,7 @@ public class SHHHeadsetsMobileViewModel : MobileProductViewModel, IPresetSetting
     }
 
     /// <summary>
-    /// Only BT and ULL are handled; any other audio mode throws, which reaches OnAppearing and the
-    /// mode-changed handler.
+    /// Only BT and ULL carry a flag; any other audio mode shows the switch as off.
     /// </summary>
     private bool GetSHHEnabled(GSI_AUDIO_MODE mode)
     {
@@ -91,7 +90,7 @@ public class SHHHeadsetsMobileViewModel : MobileProductViewModel, IPresetSetting
 	{
 	    GSI_AUDIO_MODE.BT => BaseHeadsetsProduct.SHHBTEnabled,
 	    GSI_AUDIO_MODE.ULL => BaseHeadsetsProduct.SHHULLEnabled,
-	    _ => throw new NotImplementedException(),
+	    _ => false,
 	};
     }
 
