@@ -78,7 +78,7 @@ public partial class MmiStageSetKeyMap : global::Com.Gardavex.Libmmi.Stage.MmiSt
 	{
 		// A handle already set means the Java side is creating this object, so a second Java
 		// object must not be made.
-		if (((global::Java.Interop.IJavaPeerable) this).Handle != global::System.IntPtr.Zero)
+		if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
 			return;
 
 		try {
