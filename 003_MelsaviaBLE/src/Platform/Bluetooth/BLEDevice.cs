@@ -141,6 +141,7 @@ public class BLEDevice : IODevice, IDisposable
             catch (Exception e)
             {
                 Logger.E(e.StackTrace);
+                await Disconnect();
             }
 
             return _device.State == DeviceState.Connected;
@@ -253,6 +254,8 @@ public class BLEDevice : IODevice, IDisposable
 
             _adapter ??= CrossBluetoothLE.Current.Adapter;
 
+            try
+            {
             foreach (var disconnectedDevices in _adapter.ConnectedDevices)
             {
                 await _adapter.DisconnectDeviceAsync(disconnectedDevices);
@@ -289,6 +292,12 @@ public class BLEDevice : IODevice, IDisposable
                 }
             }
             
+            }
+            catch (Exception e)
+            {
+                Logger.E(e.StackTrace);
+            }
+
             if (_txCharacteristic == null)
             {
                 return;
