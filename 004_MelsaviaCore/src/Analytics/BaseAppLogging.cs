@@ -99,7 +99,7 @@ namespace Melsavia.Core.Analytics
         /// </summary>
         protected virtual int GetTotalCharactersAvailable(int contentLength, int headerLength, int descriptionLength)
         {
-            int totalCharactersAvailable = TotalCharactersPerLog - (headerLength + descriptionLength);
+            int totalCharactersAvailable = Math.Max(0, TotalCharactersPerLog - (headerLength + descriptionLength));
 
             if (contentLength <= totalCharactersAvailable)
             {
