@@ -36,9 +36,12 @@ namespace Melsavia.Core.Network.Client.ACP
 			Logger.D($"\nresponseJson: {responseJson}");
 
 			var outputData = GetAutoUpdateOutputModel(requestData, Domain.SelriMex, responseJson);
-			var eula = outputData.Software.Eula;
-			var data = await GetEulaAsync(outputData.Software.Eula.ClientLanguage);
-			eula.EulaNotes = data;
+			var eula = outputData?.Software?.Eula;
+			if (eula != null)
+			{
+				var data = await GetEulaAsync(eula.ClientLanguage);
+				eula.EulaNotes = data;
+			}
 			
 			return outputData;
 		}
