@@ -702,12 +702,12 @@ namespace Melsavia.Core.Products.Audio.Headsets
                 {
                     Logger.D(batteryResponseMsg.ToString());
                     // Percentage is in the range [0 - 100].
-                    _tcsBatteryLevel.SetResult(batteryResponseMsg.Percent / 100f);
+                    _tcsBatteryLevel.TrySetResult(batteryResponseMsg.Percent / 100f);
                 }
                 else                
                 {
                     // Some error occured.
-                    _tcsBatteryLevel.SetResult(0f);                    
+                    _tcsBatteryLevel.TrySetResult(0f);                    
                 }
             }
         }
@@ -974,8 +974,9 @@ namespace Melsavia.Core.Products.Audio.Headsets
                 {
                     _batteryInfoSetting = batteryInfoSetting;
                 }
-                // Partial updates assume a full report arrived earlier; before that, the cached
-                // setting is null unless BatteryInfo was read, which creates a default.
+                // Partial updates patch the cached setting; if no full report arrived and
+                // BatteryInfo was never read, a default is created first.
+                _batteryInfoSetting ??= new BatteryInfoSetting(0f, false);
                 if (batteryInfoSetting.Info.UpdatedProperty == GSI_BATTERY_UPDATED_PROPERTY.PERCENT_FULL)
                 {
                     _batteryInfoSetting.Info.PercentFull = batteryInfoSetting.Info.PercentFull;
