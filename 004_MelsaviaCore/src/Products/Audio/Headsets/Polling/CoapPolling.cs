@@ -179,9 +179,9 @@ namespace Melsavia.Core.Products.Audio.Headsets.Polling
                         else
                         {
                             BatteryInfoSetting setting = new BatteryInfoSetting(percent);
-                            // Without the charging flag, the setting is tagged LOAD whatever
+                            // Without the charging flag, the setting is tagged with the
                             // origin the caller passed.
-                            setting.Origin = ORIGIN.LOAD;
+                            setting.Origin = origin;
                             response.Add(setting);
                         }
 
