@@ -39,12 +39,12 @@ namespace Melsavia.Core.Products.Audio.Headsets.Settings.COAP.Button {
         }
 
         /// <summary>
-        /// Compares Function only, so the same function in different modes counts as equal.
+        /// Compares Function and Mode, so the same function in different modes is not equal.
         /// </summary>
         public override bool Equals(object another) {
             RemappableButtonSetting setting = another as RemappableButtonSetting;
             if (setting != null) {
-                return Function == setting.Function;
+                return Function == setting.Function && Mode == setting.Mode;
             }
             else {
                 return base.Equals(another);
@@ -52,7 +52,7 @@ namespace Melsavia.Core.Products.Audio.Headsets.Settings.COAP.Button {
         }
 
         /// <summary>
-        /// The hash includes the mode through COAP_ID, although Equals ignores the mode.
+        /// The hash includes the mode through COAP_ID, as Equals also compares the mode.
         /// </summary>
         public override int GetHashCode() {
             return $"{COAP_ID}{ClassName}{Function}".GetHashCode();
