@@ -27,7 +27,7 @@ namespace Melsavia.Core.Products.Audio.Headsets.Settings.COAP
 
                 // Value is the string sent to the device. Writing through Level keeps Value and
                 // _level in step.
-                Value = _level.ToString();
+                Value = _level.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
         }
 
