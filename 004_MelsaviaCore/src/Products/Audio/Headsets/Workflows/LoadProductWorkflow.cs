@@ -215,13 +215,13 @@ namespace Melsavia.Core.Products.Audio.Headsets.Workflows
         }
 
         /// <summary>
-        /// Either key lets the branch run, but only "updatePriority" is read; output holding
-        /// "releasePriority" alone throws KeyNotFoundException.
+        /// Only "updatePriority" is read; output without it, such as output holding
+        /// "releasePriority" alone, yields NONE.
         /// </summary>
         private FW_RELEASE_PRIORITY GetLatestFWPriority(Dictionary<string, object> output)
         {
             FW_RELEASE_PRIORITY result = FW_RELEASE_PRIORITY.NONE;
-            if (output != null && (output.ContainsKey("releasePriority") || output.ContainsKey("updatePriority")))
+            if (output != null && output.ContainsKey("updatePriority"))
             {
                 result = (FW_RELEASE_PRIORITY)output["updatePriority"];
             }
