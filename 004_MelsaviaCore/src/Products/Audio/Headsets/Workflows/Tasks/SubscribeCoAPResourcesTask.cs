@@ -122,8 +122,14 @@ namespace Melsavia.Core.Products.Audio.Headsets.Workflows.Tasks
                 case Error.CODE.RX_NOT_CONNECTED:
                 case Error.CODE.COAP_CONNECTIVITY:
                 case Error.CODE.CONNECTION_FAILED:
-                    // Connectivity errors clear the queue and resubscribe once in place; a second
-                    // failure goes to the base as non-terminal.
+                    // Connectivity errors with an endpoint clear the queue and resubscribe once in
+                    // place; a second failure goes to the base as non-terminal.
+                    if (CoapEndpoint == null)
+                    {
+                        base.OnFailed(error, terminal);
+                        break;
+                    }
+
                     GetActiveProductEndpoint().ClearMessageQueue();
                     var success = await SubscribeToCoapResources(CoapEndpoint.CoapIndex, subResource);
 
