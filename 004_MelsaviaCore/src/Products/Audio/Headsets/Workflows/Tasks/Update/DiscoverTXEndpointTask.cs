@@ -88,7 +88,7 @@ namespace Melsavia.Core.Products.Audio.Headsets.Workflows.Tasks.Update
 			catch (Exception exception)
 			{
 				Logger.E(exception.StackTrace);
-				await _bleManager?.StopDiscoveringWithMonitorAsync();
+				if (_bleManager != null) await _bleManager.StopDiscoveringWithMonitorAsync();
 				RemoveEventHandlers();
 				Error error2 = GetError(Error.CODE.TX_NOT_CONNECTED, "Exception starting DiscoverTXEndpointTask", exception);
 				OnFailed(error2, terminal: false);
