@@ -98,11 +98,14 @@ namespace Melsavia.Core.Products.Audio.Headsets.Workflows.Tasks.Update
 			catch (ArgumentException ex2)
 			{
 				Logger.E(ex2.Message);
-				// If product was never read, product is still null and building the archive path
-				// throws from inside this handler.
-				string path = (string)FirstInputMatchingKey("pathDirectory");
-				Utilities.Utilities.RemoveDirectory(path);
-				Utilities.Utilities.RemoveFile(System.IO.Path.Combine(path, product.CodeName + ".zip"));
+				// If product was never read, product is still null and there is no archive path
+				// to clean up.
+				if (product != null && InputContainsKey("pathDirectory"))
+				{
+					string path = (string)FirstInputMatchingKey("pathDirectory");
+					Utilities.Utilities.RemoveDirectory(path);
+					Utilities.Utilities.RemoveFile(System.IO.Path.Combine(path, product.CodeName + ".zip"));
+				}
 				Error error = GetError(Error.CODE.NETWORK_FAILURE, "ArgumentException starting DownloadBinaryFilesTask", ex2);
 				OnFailed(error, terminal: true);
 			}
