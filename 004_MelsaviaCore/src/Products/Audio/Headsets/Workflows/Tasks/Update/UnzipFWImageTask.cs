@@ -125,9 +125,9 @@ namespace Melsavia.Core.Products.Audio.Headsets.Workflows.Tasks.Update;
 					isSlavePreviousFWInstallValid = CheckForFWUpdateRetry(previousFWUpdateStatus, slaveExtractFolder, slaveFileNamePartial, Constants.INPUT_RX_SLAVE_FW_DIRECTORY, slaveNVKeyFileName, Constants.INPUT_RX_SLAVE_NVKEY_DIRECTORY, BIN_EXTENSION, NVKEY_EXTENSION, false);
 				}
 
-				// A reusable folder on either side ends the task. Only the outputs for the side
-				// found reusable are set.
-				if (isPreviousFWInstallValid || isSlavePreviousFWInstallValid)
+				// Reusable folders for every side present end the task. Otherwise every side is
+				// extracted again.
+				if (isPreviousFWInstallValid && (!isSlaveOnProduct || isSlavePreviousFWInstallValid))
 				{
 
 					this.OnProgress(1);
