@@ -111,7 +111,7 @@ namespace Melsavia.Core.Products.Endpoints
          }
          else if(AttachedDevice != null)
          {
-            await this.AttachedDevice.Connect(true);
+            await this.AttachedDevice.Connect(true, cancellationToken);
          }
 
          // The result comes from the device state after the attempt. Device handlers are attached
@@ -254,17 +254,18 @@ namespace Melsavia.Core.Products.Endpoints
          }
          if(canSend)
          {
+            lock(LOCK_PendingDispatchedMessage)
             lock(LOCK_MessageDispatchQueue)
             {
                if(MessageDispatchQueue.Count > 0)
                {
-                  // The difference is clamped at 0, and a result of exactly 0 sends at once.
+                  // The difference is clamped at 0, and a clock reading earlier than the last response sends at once.
                   // Otherwise the next message must wait until IOMessageFollowonDelay ms have
                   // passed since the last response. For example, with a 100 ms delay and the last
                   // response 40 ms ago, elapsedMS is 40, so a timer is started for the remaining
                   // 60 ms.
                   int elapsedMS = Math.Max(0, (int)Math.Round((Utilities.Utilities.CurrentTime(DateTime.Now) - LastReceivedMessageTime) * 1000));
-                  if(elapsedMS == 0 || elapsedMS >= IOMessageFollowonDelay)
+                  if(Utilities.Utilities.CurrentTime(DateTime.Now) < LastReceivedMessageTime || elapsedMS >= IOMessageFollowonDelay)
                   {
                      // dispatch the message!!
                      // remove the message from queue
@@ -281,7 +282,7 @@ namespace Melsavia.Core.Products.Endpoints
                   }
                   else
                   {
-                     // This is always positive here, because elapsedMS is between 1 and
+                     // This is always positive here, because elapsedMS is between 0 and
                      // IOMessageFollowonDelay - 1 in this branch.
                      int delayTimeMS = this.IOMessageFollowonDelay - elapsedMS;
                      Logger.T($"Delaying follow-on message -- elapsed time since last received message: {elapsedMS}ms.  Waiting {delayTimeMS}ms longer.");
@@ -294,12 +295,17 @@ namespace Melsavia.Core.Products.Endpoints
          else
          {
             Logger.D($"Waiting for PendingDispatchedMessage: {PendingDispatchedMessage} to be dispatched");
-            // A message still on deck when another dispatch is attempted is reported as an
-            // ENDPOINT_TIMEOUT failure to that message. Nothing is dequeued in this case.
-            OnPendingDispatchedMessageFailed(
-               new Error(GetType().Name, 
-               Error.CODE.ENDPOINT_TIMEOUT, 
-               $"PendingDispatchedMessage hasn't been dispatched: {PendingDispatchedMessage}"));
+            // A message still on deck past its response timeout when another dispatch is attempted
+            // is reported as an ENDPOINT_TIMEOUT failure to that message. Nothing is dequeued in this case.
+            OutgoingIOMessage pendingMsg = PendingDispatchedMessage;
+            int pendingTimeoutMS = (pendingMsg == null || pendingMsg.ResponseTimeout == 0) ? IOMessageDefaultResponseTimeout : pendingMsg.ResponseTimeout;
+            if((Utilities.Utilities.CurrentTime(DateTime.Now) - PendingDispatchedMessageSendTime) * 1000 >= pendingTimeoutMS)
+            {
+               OnPendingDispatchedMessageFailed(
+                  new Error(GetType().Name, 
+                  Error.CODE.ENDPOINT_TIMEOUT, 
+                  $"PendingDispatchedMessage hasn't been dispatched: {PendingDispatchedMessage}"));
+            }
          }
       }
 
