@@ -858,7 +858,10 @@ namespace Melsavia.Core.Products
                 {
                     LoadProductWorkflow load = (LoadProductWorkflow)workflow;
                     LoadProductWorkflowInput loadInput = (LoadProductWorkflowInput)load.Input;
-                    OnLoadFailed(error, loadInput.ForUpdateRetry);
+                    if (loadInput.Product == this)
+                    {
+                        OnLoadFailed(error, loadInput.ForUpdateRetry);
+                    }
                 }
                 else if (workflow is UnloadProductWorkflow)
                 {
