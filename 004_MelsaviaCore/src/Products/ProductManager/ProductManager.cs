@@ -140,8 +140,9 @@ namespace Melsavia.Core.Products.ProductManager
                     Logger.D($"Saving: {deviceKV.Value} for connection");
                     // The previous candidate's product and device are disposed before being
                     // replaced.
-                    if (_availableDeviceProduct != null)
+                    if (_availableDeviceProduct != null && _availableDeviceProduct.Item1 != deviceKV.Key)
                     {
+                        _availableProducts.Remove(_availableDeviceProduct.Item1);
                         _availableDeviceProduct.Item2.Dispose();
                         _availableDeviceProduct.Item1.Dispose();
                     }
@@ -210,6 +211,7 @@ namespace Melsavia.Core.Products.ProductManager
 
             var ioDevice = _availableDeviceProduct.Item1;
             var product = _availableDeviceProduct.Item2;
+            _availableProducts?.Remove(ioDevice);
             ioDevice.Dispose();
             product.Dispose();
             ioDevice = null;
