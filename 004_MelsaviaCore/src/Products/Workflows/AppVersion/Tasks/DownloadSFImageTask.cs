@@ -92,6 +92,7 @@ namespace Melsavia.Core.Products.Workflows.AppVersion.Tasks
         /// <param name="timeout">Timeout.</param>
         protected async Task DownloadFileAsync( Uri uri, string path, int timeout = 60000 )
         {
+            var failureReported = false;
             try
             {
                 using ( var wc = new TimeoutWebClient( timeout ) )
@@ -112,6 +113,7 @@ namespace Melsavia.Core.Products.Workflows.AppVersion.Tasks
                         }
                         else
                         {
+                            failureReported = true;
                             OnDownloadFailed(e.Error);
                         }
 
@@ -122,7 +124,8 @@ namespace Melsavia.Core.Products.Workflows.AppVersion.Tasks
             }
             catch( Exception e )
             {
-                OnDownloadFailed( e );
+                if (!failureReported)
+                    OnDownloadFailed( e );
             }
         }
 
