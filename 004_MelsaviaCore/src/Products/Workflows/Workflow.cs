@@ -55,11 +55,15 @@ namespace Melsavia.Core.Products.Workflows
 		}
 
 		/// <summary>
-		/// Builds the task graph and, if the workflow is idle and has tasks, queues them and starts the first one.
+		/// If the workflow is idle, builds the task graph and, if it has tasks, queues them and starts the first one.
 		/// </summary>
 		public bool Start(WorkflowManager manager)
 		{
 			Logger.D();
+			if (State != Workflow.STATE.IDLE)
+			{
+				return false;
+			}
 			// The tasks must exist before they are configured, and both before the graph links
 			// them under the root.
 			CreateTasks();
