@@ -159,7 +159,10 @@ public class WorkflowManager : IWorkflowManager
                 var args = new WorkflowFinishedEventArgs(workflow, output);
                 Finished?.Invoke(this, args);
 
-                RunningWorkflow = null;
+                if (RunningWorkflow == workflow)
+                {
+                    RunningWorkflow = null;
+                }
                 // Starts the next queued workflow, so a Finished handler that calls Run sees its
                 // workflow queued behind any already waiting.
                 CheckQueue();
@@ -179,7 +182,10 @@ public class WorkflowManager : IWorkflowManager
                 var args = new WorkflowCanceledEventArgs(workflow);
                 Canceled?.Invoke(this, args);
 
-                RunningWorkflow = null;
+                if (RunningWorkflow == workflow)
+                {
+                    RunningWorkflow = null;
+                }
                 CheckQueue();
             }
         }
@@ -212,7 +218,10 @@ public class WorkflowManager : IWorkflowManager
                 var args = new WorkflowFailedEventArgs(workflow, failedTask, error);
                 Failed?.Invoke(this, args);
 
-                RunningWorkflow = null;
+                if (RunningWorkflow == workflow)
+                {
+                    RunningWorkflow = null;
+                }
                 CheckQueue();
             }
         }
