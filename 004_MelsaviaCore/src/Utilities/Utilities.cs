@@ -643,7 +643,7 @@ namespace Melsavia.Core.Utilities
             {
                 return null;
             }
-            else if (tempValue.Count() > 0 && tempValue.Count() < 5)
+            else if (tempValue.Count() == 4)
             {
                 var major = tempValue[0];
                 var minor = tempValue[1];
