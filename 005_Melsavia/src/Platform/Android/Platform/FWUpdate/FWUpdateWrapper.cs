@@ -55,7 +55,7 @@ public class FWUpdateWrapper : Java.Lang.Object, IUpdaterWrapper, IFOTAerDelegat
     private const string TX_TWO = "TX_TWO";
     private const string RX = "RX";
 
-    public void Update(Product rxProduct,
+    public async void Update(Product rxProduct,
         RUN_MODE runningMode,
         IODevice? ioTXDevice,
         IODevice? ioTwoTXDevice,
@@ -125,7 +125,7 @@ public class FWUpdateWrapper : Java.Lang.Object, IUpdaterWrapper, IFOTAerDelegat
 
                     // The app-side product is disconnected and unloaded before the SDK takes over
                     // the connection.
-                    UnregisterIODeviceEventHandlers(rxProduct);
+                    await UnregisterIODeviceEventHandlersAsync(rxProduct);
                     InitSolraNoManager(_rxProduct.ACPFirmwareVersion.ToString(), _runMode, productType);
                     // The state must be RX before connecting, because OnDeviceConnected uses it to
                     // choose the headset firmware path.
@@ -142,7 +142,7 @@ public class FWUpdateWrapper : Java.Lang.Object, IUpdaterWrapper, IFOTAerDelegat
                     _currentFWUpdateStatus = FIRMWARE_UPDATE_PROGRESS_STATUS.TX_ONE_FIRMWARE;
                     OnProgressUpdated(productType, 0);
 
-                    UnregisterIODeviceEventHandlers(rxProduct);
+                    await UnregisterIODeviceEventHandlersAsync(rxProduct);
                     InitSolraNoManager(_rxProduct.ACPFirmwareVersion.ToString(), _runMode, productType);
                     ConnectToSolraNoManager(_txOneDevice?.BLEName, _txOneDevice?.NativeIdentifier.ToString(), productType);
                 }
@@ -184,6 +184,11 @@ public class FWUpdateWrapper : Java.Lang.Object, IUpdaterWrapper, IFOTAerDelegat
     }
     
     public async void UnregisterIODeviceEventHandlers(Product product)
+    {
+        await UnregisterIODeviceEventHandlersAsync(product);
+    }
+
+    private async Task UnregisterIODeviceEventHandlersAsync(Product product)
     {
         // The Loaded and Unloaded handlers are cleared before disconnecting and unloading, so
         // those actions don't invoke them.
