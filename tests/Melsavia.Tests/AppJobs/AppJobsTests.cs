@@ -175,6 +175,20 @@ public class AppJobsTests
         Assert.False(AndroidAccelerometer.Instance.Shake());
     }
 
+    /// <summary>"No" on the send-log question (as Diagnostics' "Send log now" asks it) sends nothing and answers the question.</summary>
+    [Fact]
+    public async Task SendLog_No_SendsNothing_AndTheQuestionIsAnswered()
+    {
+        using var host = new AppJobsHost(server: true);
+        int sent = RaygunClient.Current.SentMessages.Count;
+        Task<bool> asked = null;
+        Melsavia.Launcher.AndroidHost.RunOnMainThread(() => asked = host.App.Service<Melsavia.Core.Analytics.IAppLogging>().AskSendLog("", true));
+
+        await host.ClickDialog((await host.Dialog()).CancelButtonClickedCommand);
+        Assert.True(await LoadHost.Until(() => asked.IsCompleted), "the question is never answered");
+        Assert.Equal(sent, RaygunClient.Current.SentMessages.Count);
+    }
+
     [Fact]
     public async Task PairingGuide_TheMenuListsTheGuides_ChoosingOneShowsItsSteps_AndContactUsOpensItsLink()
     {
