@@ -1,4 +1,6 @@
 using Melsavia.App.TB.TB_Localization;
+using Melsavia.App.TB.ViewModel.Dialogs;
+using Melsavia.App.TB.View.Dialogs;
 using Melsavia.App.TB.ViewModel.AutoShutOffViewModel.Headsets;
 using Melsavia.App.TB.ViewModel.CustomizeViewModel.Headsets.SparrowX;
 using Melsavia.App.TB.ViewModel.HeadphoneWheelViewModel.Headsets;
@@ -223,6 +225,30 @@ namespace Melsavia.Tests.Settings
 
             Assert.Equal("1", app.Headset.GetValue("1600"));
             Assert.Equal("", app.Headset.GetBands("CG2", "1720").Name);
+        }
+
+        [Fact]
+        public async Task Custom_EQ_save_dialog_shows_its_OK_button_after_the_remapping_info_was_closed()
+        {
+            using var app = await AppTabs.Start("SparrowX");
+            var customize = await app.Tab<CustomizeSparrowXViewModel>();
+            // The remapping info: one button, in the cancel slot.
+            UserInput.Tap(UserInput.Find<StackLayout>(app.Page, s => s.GestureRecognizers.OfType<TapGestureRecognizer>().Any(g => g.Command == customize.FunctionRemappingInfoCommand)));
+            AlertSwitchDialogViewModel info = null;
+            Assert.True(await LoadHost.Until(() => (info = (app.App.TopPopup as AlertSwitchDialog)?.BindingContext as AlertSwitchDialogViewModel) != null
+                                                   && !info.ButtonsBlocked && info.TitleLabel == Localized.FunctionRemapping), "no remapping info");
+            UserInput.Click(UserInput.Find<Button>(app.App.TopPopup, b => b.Command == info.CancelButtonClickedCommand));
+            Assert.True(await LoadHost.Until(() => app.App.TopPopup == null), "the remapping info stays open");
+
+            var playback = await app.Tab<PlaybackSparrowXViewModel>();
+            await app.CreateCustomEQ(playback);
+            UserInput.Click(UserInput.Find<Button>(app.Page, b => b.Text == Localized.Save));
+            AlertSwitchDialogViewModel save = null;
+            Assert.True(await LoadHost.Until(() => (save = (app.App.TopPopup as AlertSwitchDialog)?.BindingContext as AlertSwitchDialogViewModel) != null
+                                                   && save.TitleLabel == Localized.SavePreset), "no save dialog");
+            Assert.True(save.IsOkButtonVisible, "the save dialog has no OK button");
+            await app.AnswerDialog(Localized.SavePreset, "Footsteps");
+            await app.AnswerDialog(CoreLocalized.PresetSaved);
         }
     }
 }
