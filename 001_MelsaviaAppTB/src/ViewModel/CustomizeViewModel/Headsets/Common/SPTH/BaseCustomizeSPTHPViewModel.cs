@@ -26,7 +26,7 @@ namespace Melsavia.App.TB.ViewModel.CustomizeViewModel.Headsets.Common.SPTH
         public override void OnAppearing()
         {
             // The base sets TransmitterMode from the position first, and the FLEX check then
-            // overrides it.
+            // overrides it while connected.
             base.OnAppearing();
 
             if (SPTHPProduct == null)
@@ -34,7 +34,7 @@ namespace Melsavia.App.TB.ViewModel.CustomizeViewModel.Headsets.Common.SPTH
                 return;
             }
 
-            if (SPTHPProduct.TXModel == TX_MODEL.FLEX)
+            if (SPTHPProduct.TXModel == TX_MODEL.FLEX && IsTransmitterConnected)
             {
                 TransmitterMode = TX_POSITION.FLEX;
             }
