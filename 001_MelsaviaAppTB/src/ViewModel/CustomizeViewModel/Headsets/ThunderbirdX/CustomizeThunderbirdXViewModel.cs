@@ -176,18 +176,17 @@ public partial class CustomizeThunderbirdXViewModel : BaseCustomizeSPTHXViewMode
             IsTXActive = false;
         }
         
-        // _standByTX is forced with Value, so it must hold a model, NONE included, before TX2Model
-        // is reported.
+        // A null _standByTX counts as different from any known TX2Model value.
         if (ThunderbirdXProduct.TX2Model != null)
         {
             // The second transmitter counts as active when its model differs from the tracked
             // standby one.
-            if (ThunderbirdXProduct.TX2Model.Value != _standByTX!.Value)
+            if (ThunderbirdXProduct.TX2Model.Value != _standByTX)
             {
                 IsTXTwoActive = true;
             }
             
-            if (ThunderbirdXProduct.TX2Model.Value == _standByTX!.Value)
+            if (ThunderbirdXProduct.TX2Model.Value == _standByTX)
             {
                 IsTXTwoActive = false;
             }
