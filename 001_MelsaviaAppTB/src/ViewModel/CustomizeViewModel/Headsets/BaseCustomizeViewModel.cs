@@ -15,6 +15,9 @@ public partial class BaseCustomizeViewModel
         Logger.T();
         base.RemoveEventHandlers();
 
+        if (BaseHeadsetsProduct == null)
+            return;
+
         BaseHeadsetsProduct.AutoShutoffTimeChanged -= OnAutoShutoffTimeChanged;
         BaseHeadsetsProduct.VoicePromptsLevelChanged -= OnVoicePromptsLevelChanged;
         BaseHeadsetsProduct.TXLedBrightnessLevelChanged -= OnTxLedBrightnessLevelChanged;
