@@ -109,6 +109,21 @@ namespace Melsavia.Tests.Settings
         }
 
         [Fact]
+        public async Task Customize_tab_shows_the_Xbox_mode_button_once_the_dongle_switches_to_Xbox()
+        {
+            using var app = await AppTabs.Start("SparrowX");
+            await app.Tab<CustomizeSparrowXViewModel>();
+            var product = (Melsavia.Core.Products.Audio.Headsets.Common.SPTH.BaseSPTHXRXProduct)app.Product;
+            app.Headset.SetValue("b10", "1");
+            await SettingsHost.Until(() => product.XBOXModeButtonRemapping == REMAPPABLE_BUTTON_FUNCTION.NOISE_GATE_ON_OFF);
+            Assert.Equal(CoreLocalized.CycleGamePresets, app.Shows(Localized.ModeButton));
+
+            // The dongle's switch goes from PC to Xbox while the tab is open: the Xbox mode's button shows.
+            app.Headset.SetValue("440", "1");
+            await SettingsHost.Until(() => app.Shows(Localized.ModeButton) == CoreLocalized.NoiseGateOnOff);
+        }
+
+        [Fact]
         public async Task SHH_preset_screen_opened_from_Playback_sets_the_preset()
         {
             using var app = await AppTabs.Start("SparrowX");
