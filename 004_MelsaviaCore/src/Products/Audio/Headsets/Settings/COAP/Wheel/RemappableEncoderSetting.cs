@@ -46,8 +46,8 @@ namespace Melsavia.Core.Products.Audio.Headsets.Settings.COAP.Wheel
         {
             if (another is RemappableEncoderSetting s)
             {
-                // Only Function is compared, while Mode reaches the hash through COAP_ID.
-                return Function == s.Function;
+                // Function and Mode are compared, as Mode also reaches the hash through COAP_ID.
+                return Function == s.Function && Mode == s.Mode;
             }
             return base.Equals(another);
         }
