@@ -1,3 +1,4 @@
+using System.Globalization;
 using Melsavia.Core.Products.Audio.Headsets;
 using Melsavia.Core.Products.Audio.Headsets.Common.SPTH;
 using Melsavia.Core.Products.Audio.Headsets.EQ;
@@ -75,6 +76,24 @@ namespace Melsavia.Tests.Settings
             Assert.True(product.DeleteEQ("Footsteps", path));
             await SettingsHost.Until(() => headset.GetBands("CM1", "1800").Name == "" && headset.GetValue("1620") == "0");
             Assert.Equal(0, product.TotalCustomEQ(path));
+        }
+
+        [Fact]
+        public async Task A_fractional_level_set_under_a_comma_decimal_locale_is_put_with_a_point()
+        {
+            var (product, headset) = await SettingsHost.Loaded("SparrowX");
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                product.MasterVolume = 70.5f;
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
+
+            await SettingsHost.Until(() => headset.GetValue("260") == "70.5");
         }
 
         [Fact]
