@@ -78,6 +78,41 @@ namespace Melsavia.Tests.FirmwareUpdate
         }
 
         [Fact]
+        public async Task A_retry_after_a_failed_update_whose_slave_folder_is_gone_writes_both_headset_chips_again()
+        {
+            var units = Headsets.PutInRange("ThunderbirdP");
+            var (rx, tx) = (units.Single(u => u.IsRX), units.Single(u => !u.IsRX));
+            var secondTX = new Peripheral("5A:E7:10:00:F1:02", tx.Name, tx.Peripheral.AdvertisementRecords, tx.Peripheral.Services);
+            Air.PutInRange(secondTX);
+            try
+            {
+                var product = await LoadedProduct(rx, device => new ThunderbirdPRXProduct(new ThunderbirdPRXBLEConfig(), device));
+                // The first try unzips every side, then fails on the first dongle's image.
+                ChipSdkStandIn.Fault = ChipFault.Checksum;
+                ChipSdkStandIn.FaultStep = ChipStep.DongleImage;
+                var outcome = Outcome(product);
+                product.BeginFirmwareUpdate(FIRMWARE_UPDATE_STATUS.AVAILABLE_UPDATE, tx.Address, secondTX.Address);
+                Assert.IsType<ProductUpdateFailEventArgs>(await outcome.WaitAsync(Wait));
+                // Only the headset's slave-chip folder is gone when the user tries again.
+                var folders = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Melsavia.Core");
+                Directory.Delete(Directory.GetDirectories(folders).Single(d => Path.GetFileName(d).Contains("_RX_s_")), true);
+
+                ChipSdkStandIn.Reset();
+                product = await LoadedProduct(rx, device => new ThunderbirdPRXProduct(new ThunderbirdPRXBLEConfig(), device));
+                outcome = Outcome(product);
+                product.BeginFirmwareUpdate(FIRMWARE_UPDATE_STATUS.ERROR_TX, tx.Address, secondTX.Address);
+                var result = await outcome.WaitAsync(Wait);
+                Assert.True(result is ProductUpdateCompleteEventArgs, $"update failed: {(result as ProductUpdateFailEventArgs)?.Error}");
+                Assert.Contains($"image {rx.Name} 4228 bytes", ChipSdkStandIn.Steps);
+                Assert.Contains($"nvkeys {rx.Name} dual-chip", ChipSdkStandIn.Steps);
+            }
+            finally
+            {
+                Air.TakeOutOfRange(secondTX);
+            }
+        }
+
+        [Fact]
         public async Task A_download_the_server_fails_fails_the_update_before_the_chip_SDK_is_used()
         {
             var (rx, tx) = SparrowX();
