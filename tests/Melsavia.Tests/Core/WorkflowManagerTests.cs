@@ -6,6 +6,7 @@ using Melsavia.Core.Products.DeviceConfig;
 using Melsavia.Core.Products.Workflows;
 using Melsavia.Core.Products.Workflows.EventArgs;
 using Melsavia.Core.Products.Workflows.InputOutputs;
+using Melsavia.Core.Products.Workflows.Tasks;
 using Melsavia.Tests.Network;
 using Xunit;
 
@@ -37,5 +38,49 @@ namespace Melsavia.Tests.Core
             Assert.Equal(CONNECTION_STATE.DISCONNECTED, device.ConnectionState);
             Assert.Null(manager.RunningWorkflow);
         }
+
+        [Fact]
+        public async Task A_workflow_run_when_one_that_cleared_the_queue_finishes_stays_the_only_one_running()
+        {
+            TestHost.EnsureApplication();
+            var manager = new WorkflowManager();
+            // As the load workflow does, the first clears the queue as it finishes, and the app
+            // runs its next workflow from the Finished event.
+            var (first, second, third) = (new HeldWorkflow(true), new HeldWorkflow(false), new HeldWorkflow(false));
+            var finished = new TaskCompletionSource(TaskCreationOptions.RunContinuationsAsynchronously);
+            manager.Finished += (s, e) => { if (e.Workflow == first) { manager.Run(second); finished.TrySetResult(); } };
+
+            Assert.True(manager.Run(first));
+            first.Task.Release();
+            await finished.Task.WaitAsync(TimeSpan.FromSeconds(10));
+            Assert.True(manager.Run(third));
+
+            Assert.Same(second, manager.RunningWorkflow);
+            Assert.Equal(Workflow.STATE.RUNNING, second.State);
+            Assert.Equal(Workflow.STATE.IDLE, third.State);
+        }
+
+        /// <summary>One task that runs until released.</summary>
+        private sealed class HeldWorkflow : Workflow
+        {
+            private readonly bool _clearsQueue;
+            public HeldTask Task { get; } = new HeldTask();
+            public HeldWorkflow(bool clearsQueue) : base(new NoInput()) => _clearsQueue = clearsQueue;
+            protected override void CreateGraph() => RootTask.AddChild(Task);
+            protected override WorkflowOutput FinalOutput()
+            {
+                if (_clearsQueue) Manger.ClearQueue();
+                return null;
+            }
+        }
+
+        private sealed class HeldTask : WorkflowTask
+        {
+            public void Release() => OnFinished();
+            protected override void StartExecution() { }
+            protected override bool CancelExecution() => true;
+        }
+
+        private sealed class NoInput : WorkflowInput { }
     }
 }
