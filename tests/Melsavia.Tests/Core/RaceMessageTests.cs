@@ -39,6 +39,26 @@ namespace Melsavia.Tests.Core
             Assert.Null(response);
         }
 
+        [Fact]
+        public async Task Second_request_while_the_first_awaits_its_answer_does_not_fail_the_first()
+        {
+            // The chip answers the battery read with 55 %, 300 ms after the request.
+            var chip = new FakeChip((command, payload) => new byte[] { 55 }, answerDelayMS: 300);
+            var endpoint = await ConnectedEndpoint(chip);
+            var first = new GetBatteryLevelOutgoingMessage();
+            var answer = new TaskCompletionSource<IncomingIOMessage>(TaskCreationOptions.RunContinuationsAsynchronously);
+            Error failure = null;
+            first.Reponse += (s, e) => answer.TrySetResult(e.IncomingMessage);
+            first.Failed += (s, e) => failure = e.Error;
+
+            Assert.Null(endpoint.SendMessage(first));
+            Assert.Null(endpoint.SendMessage(new GetBatteryLevelOutgoingMessage()));
+
+            Assert.Same(answer.Task, await Task.WhenAny(answer.Task, Task.Delay(10000)));
+            Assert.Null(failure);
+            Assert.Equal(55, Assert.IsType<GetBatteryLevelIncomingMessage>(await answer.Task).Percent);
+        }
+
         private static async Task<TestCoapEndpoint> ConnectedEndpoint(FakeChip chip)
         {
             var endpoint = new TestCoapEndpoint(chip);
@@ -71,11 +91,13 @@ namespace Melsavia.Tests.Core
         {
             private readonly Func<ushort, byte[], byte[]> _answer;
             private readonly ushort? _answerAs;
+            private readonly int _answerDelayMS;
 
-            public FakeChip(Func<ushort, byte[], byte[]> answer, ushort? answerAs = null)
+            public FakeChip(Func<ushort, byte[], byte[]> answer, ushort? answerAs = null, int answerDelayMS = 0)
             {
                 _answer = answer;
                 _answerAs = answerAs;
+                _answerDelayMS = answerDelayMS;
             }
 
             public override void WriteBuffer(byte[] buf, int channel = 0)
@@ -91,7 +113,11 @@ namespace Melsavia.Tests.Core
                     return;
                 }
                 byte[] answer = Frame(0x5B, _answerAs ?? command, payload);
-                Task.Run(() => Receive(answer, channel));
+                Task.Run(async () =>
+                {
+                    await Task.Delay(_answerDelayMS);
+                    Receive(answer, channel);
+                });
             }
 
             private static byte[] Frame(byte type, ushort command, byte[] payload)
