@@ -256,42 +256,41 @@ public class BLEDevice : IODevice, IDisposable
 
             try
             {
-            foreach (var disconnectedDevices in _adapter.ConnectedDevices)
-            {
-                await _adapter.DisconnectDeviceAsync(disconnectedDevices);
-            }
-
-            await _adapter.ConnectToDeviceAsync(_device);
-
-            var deviceService = await _device.GetServiceAsync(_deviceConfig.DeviceConnectionConfig.ServiceUUID);
-
-            if (deviceService != null)
-            {
-                Logger.I($"{_deviceConfig.Name}-service found: {deviceService.Id}");
-
-                _service = deviceService;
-
-                if (_service != null)
+                foreach (var disconnectedDevices in _adapter.ConnectedDevices)
                 {
-                    var characteristicList = await _service.GetCharacteristicsAsync();
-                    if (characteristicList != null)
+                    await _adapter.DisconnectDeviceAsync(disconnectedDevices);
+                }
+
+                await _adapter.ConnectToDeviceAsync(_device);
+
+                var deviceService = await _device.GetServiceAsync(_deviceConfig.DeviceConnectionConfig.ServiceUUID);
+
+                if (deviceService != null)
+                {
+                    Logger.I($"{_deviceConfig.Name}-service found: {deviceService.Id}");
+
+                    _service = deviceService;
+
+                    if (_service != null)
                     {
-                        Logger.I(characteristicList.ToString($"{_deviceConfig.Name}-characteristic found: "));
-
-                        SetCharacteristics(characteristicList,
-                            _deviceConfig.DeviceConnectionConfig.TXCharacteristicUUID,
-                            _deviceConfig.DeviceConnectionConfig.RXCharacteristicUUID);
-
-                        // Only rx notifications are restarted here, unlike Connect, which also
-                        // subscribes tx.
-                        if (_rxCharacteristic is { CanUpdate: true })
+                        var characteristicList = await _service.GetCharacteristicsAsync();
+                        if (characteristicList != null)
                         {
-                            await StartUpdateAsync(_rxCharacteristic, RXCharacteristic_ValueUpdated);
+                            Logger.I(characteristicList.ToString($"{_deviceConfig.Name}-characteristic found: "));
+
+                            SetCharacteristics(characteristicList,
+                                _deviceConfig.DeviceConnectionConfig.TXCharacteristicUUID,
+                                _deviceConfig.DeviceConnectionConfig.RXCharacteristicUUID);
+
+                            // Only rx notifications are restarted here, unlike Connect, which also
+                            // subscribes tx.
+                            if (_rxCharacteristic is { CanUpdate: true })
+                            {
+                                await StartUpdateAsync(_rxCharacteristic, RXCharacteristic_ValueUpdated);
+                            }
                         }
                     }
                 }
-            }
-            
             }
             catch (Exception e)
             {
