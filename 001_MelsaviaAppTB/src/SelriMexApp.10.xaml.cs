@@ -1,8 +1,0 @@
-using Mopups.Services;
-
-
-namespace Melsavia.App.TB;
-
-public partial class SelriMexApp : Microsoft.Maui.Controls.Application
-{
-}

@@ -1,7 +1,0 @@
-using Microsoft.Maui.Controls;
-
-namespace Melsavia.App.TB;
-
-public partial class SelriMexApp : Application
-{
-}
