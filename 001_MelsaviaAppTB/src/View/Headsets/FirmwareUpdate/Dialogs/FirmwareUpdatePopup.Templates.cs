@@ -4,8 +4,8 @@ namespace Melsavia.App.TB.View.Headsets.FirmwareUpdate.Dialogs;
 
 /// <summary>
 /// The two row templates that FirmwareUpdatePopup's InitializeComponent names, each holding the
-/// popup it belongs to: the release-note row (built by LoadDataTemplate in FirmwareUpdatePopup.3)
-/// and the device row (built by mn in FirmwareUpdatePopup.5, which looks in the popup's resources).
+/// popup it belongs to: the release-note row (built by LoadDataTemplate in FirmwareUpdatePopup.ReleaseNoteRow.cs)
+/// and the device row (built by mn in FirmwareUpdatePopup.DeviceRow.cs, which looks in the popup's resources).
 /// </summary>
 public partial class FirmwareUpdatePopup : PopupPage
 {
