@@ -7,7 +7,7 @@ using Binding = Microsoft.Maui.Controls.Binding;
 
 public partial class FirmwareUpdatePopup : PopupPage
 {
-    private sealed partial class mn
+    private sealed partial class DeviceRowBuilder
     {
         internal object LoadDataTemplate()
         {

@@ -5,7 +5,7 @@ namespace Melsavia.App.TB.View.Headsets.FirmwareUpdate.Dialogs;
 /// <summary>
 /// The two row templates that FirmwareUpdatePopup's InitializeComponent names, each holding the
 /// popup it belongs to: the release-note row (built by LoadDataTemplate in FirmwareUpdatePopup.ReleaseNoteRow.cs)
-/// and the device row (built by mn in FirmwareUpdatePopup.DeviceRow.cs, which looks in the popup's resources).
+/// and the device row (built by DeviceRowBuilder in FirmwareUpdatePopup.DeviceRow.cs, which looks in the popup's resources).
 /// </summary>
 public partial class FirmwareUpdatePopup : PopupPage
 {
@@ -25,11 +25,11 @@ public partial class FirmwareUpdatePopup : PopupPage
 
         internal object LoadDataTemplate()
         {
-            return new mn { root = root }.LoadDataTemplate();
+            return new DeviceRowBuilder { root = root }.LoadDataTemplate();
         }
     }
 
-    private sealed partial class mn
+    private sealed partial class DeviceRowBuilder
     {
         internal FirmwareUpdatePopup root;
 
