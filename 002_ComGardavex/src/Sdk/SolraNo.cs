@@ -1,20 +1,18 @@
 using System;
 using Android.Runtime;
 using Java.Interop;
-using _Microsoft.Android.Resource.Designer;
 
 namespace Com.Gardavex.Sdk {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.gardavex.sdk']/class[@name='GardavexConnector']"
-	[global::Android.Runtime.Register ("com/gardavex/sdk/GardavexConnector", DoNotGenerateAcw=true)]
-	public class GardavexConnector : global::Java.Lang.Object {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.gardavex.sdk']/class[@name='SolraNo']"
+	[global::Android.Runtime.Register ("com/gardavex/sdk/SolraNo", DoNotGenerateAcw=true)]
+	public class SolraNo : global::Java.Lang.Object {
 
 		/// <summary>
-		/// The JNI class name must match the Java class exactly. Class and method IDs are resolved
-		/// through this object and cached by it.
+		/// Peer members for the SDK entry class; every field and method below is looked up by name
+		/// and signature through this instance.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/gardavex/sdk/GardavexConnector", typeof (GardavexConnector));
-
-		internal static IntPtr class_ref {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/gardavex/sdk/SolraNo", typeof (SolraNo));
+		internal static new IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;
 			}
@@ -38,499 +36,313 @@ namespace Com.Gardavex.Sdk {
 			get { return _members.ManagedPeerType; }
 		}
 
-		/// <summary>
-		/// Used when the runtime wraps a Java object created elsewhere. transfer says whether this
-		/// peer takes over the passed reference.
-		/// </summary>
-		protected GardavexConnector (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
+		protected SolraNo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.gardavex.sdk']/class[@name='SolraNo']/field[@name='mChipType']"
+		[Register ("mChipType")]
+		public global::Com.Gardavex.Sdk.Api.Utils.ChipType MChipType {
+			// Reads the Java field directly instead of calling a getter, so any logic in a Java
+			// accessor is bypassed.
+			get {
+				const string __id = "mChipType.Lcom/gardavex/sdk/api/utils/ChipType;";
+				var __v = _members.InstanceFields.GetObjectValue (__id, this);
+				return global::Java.Lang.Object.GetObject<global::Com.Gardavex.Sdk.Api.Utils.ChipType> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			set {
+				const string __id = "mChipType.Lcom/gardavex/sdk/api/utils/ChipType;";
+				// Creates a temporary local reference for the value; a null value gives a null
+				// handle and clears the field.
+				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
+				try {
+					// SetValue does not take ownership of the reference, so it is still this
+					// setter's to release.
+					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (native_value));
+				} finally {
+					// The local reference is freed in finally because local reference slots are
+					// limited and the setter can run many times on one thread.
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.gardavex.sdk']/class[@name='GardavexConnector']/constructor[@name='GardavexConnector' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
-		[Register (".ctor", "(Landroid/content/Context;)V", "")]
-		public unsafe GardavexConnector (global::Android.Content.Context ctx) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			// A non-zero Handle means the runtime is activating this peer for an existing Java
-			// object. Creating another Java instance here would orphan that one.
-			if (Handle != IntPtr.Zero)
-				return;
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.gardavex.sdk']/class[@name='SolraNo']/field[@name='mDeviceType']"
+		[Register ("mDeviceType")]
+		public global::Com.Gardavex.Sdk.Api.Utils.DeviceType MDeviceType {
+			// Same direct field access as MChipType; the result can differ from DeviceType, which
+			// goes through the Java getter.
+			get {
+				const string __id = "mDeviceType.Lcom/gardavex/sdk/api/utils/DeviceType;";
+				var __v = _members.InstanceFields.GetObjectValue (__id, this);
+				return global::Java.Lang.Object.GetObject<global::Com.Gardavex.Sdk.Api.Utils.DeviceType> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			set {
+				const string __id = "mDeviceType.Lcom/gardavex/sdk/api/utils/DeviceType;";
+				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
+				try {
+					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
+		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gardavex.sdk']/class[@name='SolraNo']/method[@name='destroy' and count(parameter)=0]"
+		[Register ("destroy", "()V", "")]
+		public unsafe void Destroy ()
+		{
+			// After this call the Java side may have dropped its state, while the managed wrapper
+			// and its handle still exist.
+			_members.InstanceMethods.InvokeNonvirtualVoidMethod ("destroy.()V", this, null);
+		}
+
+		public unsafe global::Com.Gardavex.Sdk.GardavexConnector GardavexDeviceConnector {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.gardavex.sdk']/class[@name='SolraNo']/method[@name='getGardavexDeviceConnector' and count(parameter)=0]"
+			[Register ("getGardavexDeviceConnector", "()Lcom/gardavex/sdk/GardavexConnector;", "")]
+			get {
+				// Returns the connector held by the SDK; it may be null before Init has run,
+				// depending on the Java side.
+				return global::Java.Lang.Object.GetObject<global::Com.Gardavex.Sdk.GardavexConnector> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getGardavexDeviceConnector.()Lcom/gardavex/sdk/GardavexConnector;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		public unsafe global::Com.Gardavex.Sdk.Api.Control.IGardavexDeviceControl GardavexDeviceControl {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.gardavex.sdk']/class[@name='SolraNo']/method[@name='getGardavexDeviceControl' and count(parameter)=0]"
+			[Register ("getGardavexDeviceControl", "()Lcom/gardavex/sdk/api/control/GardavexDeviceControl;", "")]
+			get {
+				// The result is wrapped as an interface proxy; the Java object stays owned by the
+				// SDK and is only referenced here.
+				return global::Java.Lang.Object.GetObject<global::Com.Gardavex.Sdk.Api.Control.IGardavexDeviceControl> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getGardavexDeviceControl.()Lcom/gardavex/sdk/api/control/GardavexDeviceControl;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		public unsafe global::Com.Gardavex.Sdk.Api.Control.IPEQControl GardavexEQControl {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.gardavex.sdk']/class[@name='SolraNo']/method[@name='getGardavexEQControl' and count(parameter)=0]"
+			[Register ("getGardavexEQControl", "()Lcom/gardavex/sdk/api/control/PEQControl;", "")]
+			get {
+				// Returned under the interface type, so callers cannot rely on it being an
+				// GardavexPEQControl instance.
+				return global::Java.Lang.Object.GetObject<global::Com.Gardavex.Sdk.Api.Control.IPEQControl> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getGardavexEQControl.()Lcom/gardavex/sdk/api/control/PEQControl;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		public unsafe global::Com.Gardavex.Sdk.Api.Ota.IGardavexFOTAControl GardavexFotaControl {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.gardavex.sdk']/class[@name='SolraNo']/method[@name='getGardavexFotaControl' and count(parameter)=0]"
+			[Register ("getGardavexFotaControl", "()Lcom/gardavex/sdk/api/ota/GardavexFOTAControl;", "")]
+			get {
+				return global::Java.Lang.Object.GetObject<global::Com.Gardavex.Sdk.Api.Ota.IGardavexFOTAControl> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getGardavexFotaControl.()Lcom/gardavex/sdk/api/ota/GardavexFOTAControl;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		public unsafe global::Com.Gardavex.Sdk.Api.Control.IHAControl GardavexHaControl {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.gardavex.sdk']/class[@name='SolraNo']/method[@name='getGardavexHaControl' and count(parameter)=0]"
+			[Register ("getGardavexHaControl", "()Lcom/gardavex/sdk/api/control/HAControl;", "")]
+			get {
+				return global::Java.Lang.Object.GetObject<global::Com.Gardavex.Sdk.Api.Control.IHAControl> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getGardavexHaControl.()Lcom/gardavex/sdk/api/control/HAControl;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		public unsafe global::Com.Gardavex.Liblogdump.GardavexDumpMgr GardavexLogDumpMgr {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.gardavex.sdk']/class[@name='SolraNo']/method[@name='getGardavexLogDumpMgr' and count(parameter)=0]"
+			[Register ("getGardavexLogDumpMgr", "()Lcom/gardavex/liblogdump/GardavexDumpMgr;", "")]
+			get {
+				// The log dump manager comes from another package; only the reference crosses JNI,
+				// not a copy.
+				return global::Java.Lang.Object.GetObject<global::Com.Gardavex.Liblogdump.GardavexDumpMgr> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getGardavexLogDumpMgr.()Lcom/gardavex/liblogdump/GardavexDumpMgr;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		public unsafe global::Com.Gardavex.Sdk.SDKBaseControl BaseDeviceControl {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.gardavex.sdk']/class[@name='SolraNo']/method[@name='getBaseDeviceControl' and count(parameter)=0]"
+			[Register ("getBaseDeviceControl", "()Lcom/gardavex/sdk/SDKBaseControl;", "")]
+			get {
+				return global::Java.Lang.Object.GetObject<global::Com.Gardavex.Sdk.SDKBaseControl> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getBaseDeviceControl.()Lcom/gardavex/sdk/SDKBaseControl;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		public unsafe global::Com.Gardavex.Sdk.Api.Utils.ChipType ChipType {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.gardavex.sdk']/class[@name='SolraNo']/method[@name='getChipType' and count(parameter)=0]"
+			[Register ("getChipType", "()Lcom/gardavex/sdk/api/utils/ChipType;", "")]
+			get {
+				return global::Java.Lang.Object.GetObject<global::Com.Gardavex.Sdk.Api.Utils.ChipType> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getChipType.()Lcom/gardavex/sdk/api/utils/ChipType;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		public unsafe global::Com.Gardavex.Sdk.Api.Utils.ConnectionProtocol ConnectionProtocol {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.gardavex.sdk']/class[@name='SolraNo']/method[@name='getConnectionProtocol' and count(parameter)=0]"
+			[Register ("getConnectionProtocol", "()Lcom/gardavex/sdk/api/utils/ConnectionProtocol;", "")]
+			get {
+				return global::Java.Lang.Object.GetObject<global::Com.Gardavex.Sdk.Api.Utils.ConnectionProtocol> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getConnectionProtocol.()Lcom/gardavex/sdk/api/utils/ConnectionProtocol;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		public unsafe global::Com.Gardavex.Sdk.Api.Utils.DeviceType DeviceType {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.gardavex.sdk']/class[@name='SolraNo']/method[@name='getDeviceType' and count(parameter)=0]"
+			[Register ("getDeviceType", "()Lcom/gardavex/sdk/api/utils/DeviceType;", "")]
+			get {
+				return global::Java.Lang.Object.GetObject<global::Com.Gardavex.Sdk.Api.Utils.DeviceType> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDeviceType.()Lcom/gardavex/sdk/api/utils/DeviceType;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		public unsafe global::Com.Gardavex.Sdk.Api.Utils.FotaStatus FotaStatus {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.gardavex.sdk']/class[@name='SolraNo']/method[@name='getFotaStatus' and count(parameter)=0]"
+			[Register ("getFotaStatus", "()Lcom/gardavex/sdk/api/utils/FotaStatus;", "")]
+			get {
+				return global::Java.Lang.Object.GetObject<global::Com.Gardavex.Sdk.Api.Utils.FotaStatus> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getFotaStatus.()Lcom/gardavex/sdk/api/utils/FotaStatus;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		/// <summary>
+		/// Static access through StaticMethods; each read calls into Java again, so the same Java
+		/// instance can come back under different managed wrappers.
+		/// </summary>
+		public static unsafe global::Com.Gardavex.Sdk.SolraNo Inst {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.gardavex.sdk']/class[@name='SolraNo']/method[@name='getInst' and count(parameter)=0]"
+			[Register ("getInst", "()Lcom/gardavex/sdk/SolraNo;", "")]
+			get {
+				// Passing null for the arguments is valid because the getter takes no parameters.
+				return global::Java.Lang.Object.GetObject<global::Com.Gardavex.Sdk.SolraNo> (_members.StaticMethods.InvokeObjectMethod ("getInst.()Lcom/gardavex/sdk/SolraNo;", null).Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		public unsafe bool IsAgentRightSideDevice {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.gardavex.sdk']/class[@name='SolraNo']/method[@name='isAgentRightSideDevice' and count(parameter)=0]"
+			[Register ("isAgentRightSideDevice", "()Z", "")]
+			get {
+				// Boolean getters return the JNI value directly, with no wrapper object or local
+				// reference to release.
+				return _members.InstanceMethods.InvokeNonvirtualBooleanMethod ("isAgentRightSideDevice.()Z", this, null);
+			}
+		}
+
+		public unsafe bool IsFotaRunning {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.gardavex.sdk']/class[@name='SolraNo']/method[@name='isFotaRunning' and count(parameter)=0]"
+			[Register ("isFotaRunning", "()Z", "")]
+			get {
+				return _members.InstanceMethods.InvokeNonvirtualBooleanMethod ("isFotaRunning.()Z", this, null);
+			}
+		}
+
+		public unsafe bool IsPartnerExisting {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.gardavex.sdk']/class[@name='SolraNo']/method[@name='isPartnerExisting' and count(parameter)=0]"
+			[Register ("isPartnerExisting", "()Z", "")]
+			get {
+				return _members.InstanceMethods.InvokeNonvirtualBooleanMethod ("isPartnerExisting.()Z", this, null);
+			}
+		}
+
+		public unsafe bool IsRoleSwitching {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.gardavex.sdk']/class[@name='SolraNo']/method[@name='isRoleSwitching' and count(parameter)=0]"
+			[Register ("isRoleSwitching", "()Z", "")]
+			get {
+				return _members.InstanceMethods.InvokeNonvirtualBooleanMethod ("isRoleSwitching.()Z", this, null);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gardavex.sdk']/class[@name='SolraNo']/method[@name='init' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+		[Register ("init", "(Landroid/content/Context;)V", "")]
+		public unsafe void Init (global::Android.Content.Context ctx)
+		{
+			// Init with only a context leaves the chip type to the SDK; the two-argument form sets
+			// it.
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				// The context is cast to Java.Lang.Object only to reach its handle; a null context
+				// goes to Java as a null reference.
 				__args [0] = new JniArgumentValue ((ctx == null) ? IntPtr.Zero : ((global::Java.Lang.Object) ctx).Handle);
-				// Passing GetType() lets a managed subclass get a Java instance of its own
-				// generated type rather than a plain GardavexConnector.
-				var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;)V", GetType (), __args);
-				// TransferLocalRef hands the local reference to the peer, which keeps it beyond
-				// this JNI frame. It must run before FinishCreateInstance, which calls into Java
-				// with this peer.
-				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance ("(Landroid/content/Context;)V", this, __args);
+				_members.InstanceMethods.InvokeNonvirtualVoidMethod ("init.(Landroid/content/Context;)V", this, __args);
 			} finally {
-				// Keeps the managed ctx alive until the JNI call has finished using its handle.
-				// Without it a finalizer could release the reference in mid-call.
 				global::System.GC.KeepAlive (ctx);
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.gardavex.sdk']/class[@name='GardavexConnector']/method[@name='getGardavexLinker' and count(parameter)=0]"
-		public unsafe global::Com.Gardavex.Liblinker.GardavexLinker? GardavexLinker {
-			[Register ("getGardavexLinker", "()Lcom/gardavex/liblinker/GardavexLinker;", "")]
-			get {
-				const string __id = "getGardavexLinker.()Lcom/gardavex/liblinker/GardavexLinker;";
-				// The returned local reference is handed to GetObject, which reuses or creates the
-				// peer. A null Java return gives null.
-				return global::Java.Lang.Object.GetObject<global::Com.Gardavex.Liblinker.GardavexLinker> (_members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
-			}
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.gardavex.sdk']/class[@name='GardavexConnector']/method[@name='getDevice' and count(parameter)=0]"
-		public unsafe global::Com.Gardavex.Sdk.Api.Device.GardavexDevice? Device {
-			[Register ("getDevice", "()Lcom/gardavex/sdk/api/device/GardavexDevice;", "")]
-			get {
-				const string __id = "getDevice.()Lcom/gardavex/sdk/api/device/GardavexDevice;";
-				return global::Java.Lang.Object.GetObject<global::Com.Gardavex.Sdk.Api.Device.GardavexDevice> (_members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
-			}
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.gardavex.sdk']/class[@name='GardavexConnector']/method[@name='getSupportedProtocols' and count(parameter)=0]"
-		public unsafe int SupportedProtocols {
-			[Register ("getSupportedProtocols", "()I", "")]
-			get {
-				const string __id = "getSupportedProtocols.()I";
-				// The raw int is returned without interpretation.
-				return _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, null);
-			}
-		}
-
-		// Metadata.xml XPath interface reference: path="/api/package[@name='com.gardavex.sdk']/class[@name='GardavexConnector']/interface[@name='GardavexConnector.GardavexConnectionListener']"
-		[Register ("com/gardavex/sdk/GardavexConnector$GardavexConnectionListener", "", "Com.Gardavex.Sdk.GardavexConnector/IGardavexConnectionListenerInvoker")]
-		public interface IGardavexConnectionListener : IJavaObject, IJavaPeerable
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.gardavex.sdk']/class[@name='SolraNo']/method[@name='init' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.gardavex.sdk.api.utils.ChipType']]"
+		[Register ("init", "(Landroid/content/Context;Lcom/gardavex/sdk/api/utils/ChipType;)V", "")]
+		public unsafe void Init (global::Android.Content.Context ctx, global::Com.Gardavex.Sdk.Api.Utils.ChipType chipType)
 		{
-
-			/// <summary>
-			/// The third Register argument names the handler getter and the assembly holding it,
-			/// resolved by string at run time. Renaming the getter, the invoker or the assembly
-			/// compiles cleanly but breaks dispatch from Java to managed listeners.
-			/// </summary>
-			[Register ("onDataReceived", "(Lcom/gardavex/sdk/api/message/GardavexBaseMsg;)V", "GetOnDataReceived_Lcom_solrano_api_message_GardavexBaseMsg_Handler:Com.Gardavex.Sdk.GardavexConnector/IGardavexConnectionListenerInvoker, Melsavia.Binding.Android.SolraNo")]
-			void OnDataReceived (global::Com.Gardavex.Sdk.Api.Message.GardavexBaseMsg p0);
-
-			[Register ("onStatusChanged", "(I)V", "GetOnStatusChanged_IHandler:Com.Gardavex.Sdk.GardavexConnector/IGardavexConnectionListenerInvoker, Melsavia.Binding.Android.SolraNo")]
-			void OnStatusChanged (int p0);
-
-		}
-
-		/// <summary>
-		/// Wraps Java objects that implement the listener but were not created from managed code,
-		/// so C# calls on them go back into Java.
-		/// </summary>
-		[global::Android.Runtime.Register ("com/gardavex/sdk/GardavexConnector$GardavexConnectionListener", DoNotGenerateAcw=true)]
-		internal class IGardavexConnectionListenerInvoker : global::Java.Lang.Object, IGardavexConnectionListener {
-			static readonly JniPeerMembers _members = new XAPeerMembers ("com/gardavex/sdk/GardavexConnector$GardavexConnectionListener", typeof (IGardavexConnectionListenerInvoker));
-
-			static IntPtr java_class_ref {
-				get { return _members.JniPeerType.PeerReference.Handle; }
-			}
-
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
-			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
-			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-				get { return _members; }
-			}
-
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
-			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
-			protected override IntPtr ThresholdClass {
-				// Returns the concrete class of the wrapped object rather than the interface,
-				// since it is the object's class that provides the method bodies.
-				get { return class_ref; }
-			}
-
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
-			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
-			protected override global::System.Type ThresholdType {
-				get { return _members.ManagedPeerType; }
-			}
-
-			/// <summary>
-			/// Inside the invoker this instance field hides the outer static class_ref, so
-			/// ThresholdClass and the method-ID lookups here use the object's own Java class, not
-			/// GardavexConnector's.
-			/// </summary>
-			IntPtr class_ref;
-
-		public static IGardavexConnectionListener? GetObject (IntPtr handle, JniHandleOwnership transfer)
-		{
-			return global::Java.Lang.Object.GetObject<IGardavexConnectionListener> (handle, transfer);
-		}
-
-		static IntPtr Validate (IntPtr handle)
-		{
-			// Runs before the base constructor, so a handle of the wrong Java type throws before
-			// any peer is built around it.
-			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
-				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
-						JNIEnv.GetClassNameFromInstance (handle), "com.gardavex.sdk.GardavexConnector.GardavexConnectionListener"));
-			return handle;
-		}
-
-		protected override void Dispose (bool disposing)
-		{
-			// Clearing the field after deletion means a second Dispose does not delete the same
-			// global reference twice.
-			if (this.class_ref != IntPtr.Zero)
-				JNIEnv.DeleteGlobalRef (this.class_ref);
-			this.class_ref = IntPtr.Zero;
-			base.Dispose (disposing);
-		}
-
-		public IGardavexConnectionListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
-		{
-			// Local references expire when the current JNI frame returns, so the class is promoted
-			// to a global reference and the local one is released at once.
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
-			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
-			JNIEnv.DeleteLocalRef (local_ref);
-		}
-
-		static Delegate cb_onDataReceived_Lcom_solrano_api_message_GardavexBaseMsg_;
-#pragma warning disable 0169
-		/// <summary>
-		/// Must keep the exact name given in the Register string on OnDataReceived in the
-		/// interface. The delegate is created once and cached statically so every registration
-		/// reuses it.
-		/// </summary>
-		static Delegate GetOnDataReceived_Lcom_solrano_api_message_GardavexBaseMsg_Handler ()
-		{
-			if (cb_onDataReceived_Lcom_solrano_api_message_GardavexBaseMsg_ == null)
-				cb_onDataReceived_Lcom_solrano_api_message_GardavexBaseMsg_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnDataReceived_Lcom_solrano_api_message_GardavexBaseMsg_);
-			return cb_onDataReceived_Lcom_solrano_api_message_GardavexBaseMsg_;
-		}
-
-		static void n_OnDataReceived_Lcom_solrano_api_message_GardavexBaseMsg_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
-		{
-			// DoNotTransfer because the handles belong to the JNI call frame; taking ownership
-			// would free references the caller still holds. The null-forgiving operator assumes
-			// every Java object reaching here already has a managed peer.
-			global::Com.Gardavex.Sdk.GardavexConnector.IGardavexConnectionListener __this = global::Java.Lang.Object.GetObject<global::Com.Gardavex.Sdk.GardavexConnector.IGardavexConnectionListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// Java may pass a null message; p0 is then null even though the interface parameter is
-			// declared non-nullable.
-			global::Com.Gardavex.Sdk.Api.Message.GardavexBaseMsg? p0 = global::Java.Lang.Object.GetObject<global::Com.Gardavex.Sdk.Api.Message.GardavexBaseMsg> (native_p0, JniHandleOwnership.DoNotTransfer);
-			__this.OnDataReceived (p0);
-		}
-#pragma warning restore 0169
-
-		IntPtr id_onDataReceived_Lcom_solrano_api_message_GardavexBaseMsg_;
-		public unsafe void OnDataReceived (global::Com.Gardavex.Sdk.Api.Message.GardavexBaseMsg p0)
-		{
-			// The method ID is looked up on the object's concrete class the first time it is
-			// needed, then cached per instance.
-			if (id_onDataReceived_Lcom_solrano_api_message_GardavexBaseMsg_ == IntPtr.Zero)
-				id_onDataReceived_Lcom_solrano_api_message_GardavexBaseMsg_ = JNIEnv.GetMethodID (class_ref, "onDataReceived", "(Lcom/gardavex/sdk/api/message/GardavexBaseMsg;)V");
-			JValue* __args = stackalloc JValue [1];
-			// A null message becomes a null Java reference.
-			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onDataReceived_Lcom_solrano_api_message_GardavexBaseMsg_, __args);
-		}
-
-		static Delegate cb_onStatusChanged_I;
-#pragma warning disable 0169
-		/// <summary>
-		/// Must keep the exact name given in the Register string on OnStatusChanged in the
-		/// interface.
-		/// </summary>
-		static Delegate GetOnStatusChanged_IHandler ()
-		{
-			if (cb_onStatusChanged_I == null)
-				cb_onStatusChanged_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_OnStatusChanged_I);
-			return cb_onStatusChanged_I;
-		}
-
-		static void n_OnStatusChanged_I (IntPtr jnienv, IntPtr native__this, int p0)
-		{
-			global::Com.Gardavex.Sdk.GardavexConnector.IGardavexConnectionListener __this = global::Java.Lang.Object.GetObject<global::Com.Gardavex.Sdk.GardavexConnector.IGardavexConnectionListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			__this.OnStatusChanged (p0);
-		}
-#pragma warning restore 0169
-
-		IntPtr id_onStatusChanged_I;
-		public unsafe void OnStatusChanged (int p0)
-		{
-			if (id_onStatusChanged_I == IntPtr.Zero)
-				id_onStatusChanged_I = JNIEnv.GetMethodID (class_ref, "onStatusChanged", "(I)V");
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (p0);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onStatusChanged_I, __args);
-		}
-
-		}
-
-		/// <summary>
-		/// Java name of the generated class that forwards listener callbacks to the C# handlers
-		/// below. The name must stay in step with that generated Java code.
-		/// </summary>
-		[Register ("mono/com/gardavex/sdk/GardavexConnector_GardavexConnectionListenerImplementor")]
-		internal sealed class IGardavexConnectionListenerImplementor : global::Java.Lang.Object, IGardavexConnectionListener {
-
-			object sender;
-
-			/// <summary>
-			/// Both handlers are plain fields, invoked with the sender passed to the constructor.
-			/// </summary>
-			public global::System.EventHandler<DataReceivedEventArgs>? OnDataReceivedHandler;
-			public global::System.EventHandler<StatusChangedEventArgs>? OnStatusChangedHandler;
-
-			public unsafe IGardavexConnectionListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-			{
-				// Same activation check as in the GardavexConnector constructor: an existing Java
-				// peer means no new object is created.
-				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
-					return;
-				var __r = JniPeerMembers.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-				JniPeerMembers.InstanceMethods.FinishCreateInstance ("()V", this, null);
-				// sender is set only after the Java object exists, so a callback arriving during
-				// construction would report a null sender.
-				this.sender = sender;
-			}
-
-			public void OnDataReceived (global::Com.Gardavex.Sdk.Api.Message.GardavexBaseMsg p0)
-			{
-				// Copying to a local before the null check means an unsubscribe on another thread
-				// cannot null the handler between the check and the call.
-				global::System.EventHandler<DataReceivedEventArgs>? handler = OnDataReceivedHandler;
-				if (handler != null)
-					handler (sender, new DataReceivedEventArgs (p0));
-			}
-
-			public void OnStatusChanged (int p0)
-			{
-				global::System.EventHandler<StatusChangedEventArgs>? handler = OnStatusChangedHandler;
-				if (handler != null)
-					handler (sender, new StatusChangedEventArgs (p0));
-			}
-
-			/// <summary>
-			/// True when neither handler is attached. Nothing here then reacts to callbacks.
-			/// </summary>
-			internal static bool __IsEmpty (IGardavexConnectionListenerImplementor value)
-			{
-				return value.OnDataReceivedHandler == null && value.OnStatusChangedHandler == null;
-			}
-		}
-
-		public class DataReceivedEventArgs : global::System.EventArgs {
-
-			public DataReceivedEventArgs (global::Com.Gardavex.Sdk.Api.Message.GardavexBaseMsg p0)
-			{
-				this.p0 = p0;
-			}
-
-			global::Com.Gardavex.Sdk.Api.Message.GardavexBaseMsg p0;
-			public global::Com.Gardavex.Sdk.Api.Message.GardavexBaseMsg P0 {
-				get { return p0; }
-			}
-		}
-
-		/// <summary>
-		/// P0 is the raw status int from onStatusChanged. It can be compared with the int constants
-		/// declared on GardavexConnector.
-		/// </summary>
-		public class StatusChangedEventArgs : global::System.EventArgs {
-
-			public StatusChangedEventArgs (int p0)
-			{
-				this.p0 = p0;
-			}
-
-			int p0;
-			public int P0 {
-				get { return p0; }
-			}
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.gardavex.sdk']/class[@name='GardavexConnector']/method[@name='connect' and count(parameter)=1 and parameter[1][@type='com.gardavex.sdk.api.device.GardavexDevice']]"
-		[Register ("connect", "(Lcom/gardavex/sdk/api/device/GardavexDevice;)V", "")]
-		public unsafe void Connect (global::Com.Gardavex.Sdk.Api.Device.GardavexDevice? device)
-		{
-			// The id string has the form "name.signature", and it is the key for the cached method
-			// ID. It must match the Java declaration exactly.
-			const string __id = "connect.(Lcom/gardavex/sdk/api/device/GardavexDevice;)V";
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				// A null device becomes a null Java reference. Java decides how that is handled.
-				__args [0] = new JniArgumentValue ((device == null) ? IntPtr.Zero : ((global::Java.Lang.Object) device).Handle);
-				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
-			} finally {
-				// Keeps device reachable until the call has returned, so its handle stays valid
-				// during the call.
-				global::System.GC.KeepAlive (device);
-			}
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.gardavex.sdk']/class[@name='GardavexConnector']/method[@name='connect' and count(parameter)=2 and parameter[1][@type='com.gardavex.sdk.api.device.GardavexDevice'] and parameter[2][@type='com.gardavex.sdk.GardavexConnector.GardavexConnectionListener']]"
-		[Register ("connect", "(Lcom/gardavex/sdk/api/device/GardavexDevice;Lcom/gardavex/sdk/GardavexConnector$GardavexConnectionListener;)V", "")]
-		public unsafe void Connect (global::Com.Gardavex.Sdk.Api.Device.GardavexDevice? device, global::Com.Gardavex.Sdk.GardavexConnector.IGardavexConnectionListener? connectionListener)
-		{
-			const string __id = "connect.(Lcom/gardavex/sdk/api/device/GardavexDevice;Lcom/gardavex/sdk/GardavexConnector$GardavexConnectionListener;)V";
+			// Both arguments are handles, so both wrappers must stay alive until the call returns,
+			// which is why the finally block keeps both.
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((device == null) ? IntPtr.Zero : ((global::Java.Lang.Object) device).Handle);
-				// The listener may be a managed implementation or an invoker around a Java object.
-				// Either way its Java handle is what gets passed.
-				__args [1] = new JniArgumentValue ((connectionListener == null) ? IntPtr.Zero : ((global::Java.Lang.Object) connectionListener).Handle);
-				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
+				__args [0] = new JniArgumentValue ((ctx == null) ? IntPtr.Zero : ((global::Java.Lang.Object) ctx).Handle);
+				__args [1] = new JniArgumentValue ((chipType == null) ? IntPtr.Zero : ((global::Java.Lang.Object) chipType).Handle);
+				_members.InstanceMethods.InvokeNonvirtualVoidMethod ("init.(Landroid/content/Context;Lcom/gardavex/sdk/api/utils/ChipType;)V", this, __args);
 			} finally {
-				global::System.GC.KeepAlive (device);
-				// Both arguments are kept alive, because either handle could otherwise be released
-				// during the call.
-				global::System.GC.KeepAlive (connectionListener);
+				global::System.GC.KeepAlive (ctx);
+				global::System.GC.KeepAlive (chipType);
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.gardavex.sdk']/class[@name='GardavexConnector']/method[@name='connect' and count(parameter)=2 and parameter[1][@type='com.gardavex.sdk.api.device.GardavexDevice'] and parameter[2][@type='com.gardavex.sdk.api.utils.ConnectionUUID']]"
-		[Register ("connect", "(Lcom/gardavex/sdk/api/device/GardavexDevice;Lcom/gardavex/sdk/api/utils/ConnectionUUID;)V", "")]
-		public unsafe void Connect (global::Com.Gardavex.Sdk.Api.Device.GardavexDevice? device, global::Com.Gardavex.Sdk.Api.Utils.ConnectionUUID? connectionUUID)
-		{
-			const string __id = "connect.(Lcom/gardavex/sdk/api/device/GardavexDevice;Lcom/gardavex/sdk/api/utils/ConnectionUUID;)V";
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((device == null) ? IntPtr.Zero : ((global::Java.Lang.Object) device).Handle);
-				__args [1] = new JniArgumentValue ((connectionUUID == null) ? IntPtr.Zero : ((global::Java.Lang.Object) connectionUUID).Handle);
-				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
-			} finally {
-				global::System.GC.KeepAlive (device);
-				global::System.GC.KeepAlive (connectionUUID);
+	}
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.gardavex.sdk']/class[@name='BuildConfig']"
+	[global::Android.Runtime.Register ("com/gardavex/sdk/BuildConfig", DoNotGenerateAcw=true)]
+	public sealed class BuildConfig : global::Java.Lang.Object {
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.gardavex.sdk']/class[@name='BuildConfig']/field[@name='VERSION_NAME']"
+		[Register ("VERSION_NAME")]
+		public const string VersionName = "3.8.5.4.2023103012";
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.gardavex.sdk']/class[@name='BuildConfig']/field[@name='BUILD_TYPE']"
+		[Register ("BUILD_TYPE")]
+		public const string BuildType = "release";
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.gardavex.sdk']/class[@name='BuildConfig']/field[@name='LIBRARY_PACKAGE_NAME']"
+		[Register ("LIBRARY_PACKAGE_NAME")]
+		public const string LibraryPackageName = "com.gardavex.sdk";
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.gardavex.sdk']/class[@name='BuildConfig']/field[@name='DEBUG']"
+		[Register ("DEBUG")]
+		public const bool Debug = false;
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.gardavex.sdk']/class[@name='BuildConfig']/field[@name='VERSION_CODE']"
+		[Register ("VERSION_CODE")]
+		public const long VersionCode = 2023103012;
+
+		/// <summary>
+		/// The constants above are compiled into callers, so they are not read through these peer
+		/// members at runtime.
+		/// </summary>
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/gardavex/sdk/BuildConfig", typeof (BuildConfig));
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.gardavex.sdk']/class[@name='GardavexConnector']/method[@name='connect' and count(parameter)=3 and parameter[1][@type='com.gardavex.sdk.api.device.GardavexDevice'] and parameter[2][@type='com.gardavex.sdk.api.utils.ConnectionUUID'] and parameter[3][@type='com.gardavex.sdk.GardavexConnector.GardavexConnectionListener']]"
-		[Register ("connect", "(Lcom/gardavex/sdk/api/device/GardavexDevice;Lcom/gardavex/sdk/api/utils/ConnectionUUID;Lcom/gardavex/sdk/GardavexConnector$GardavexConnectionListener;)V", "")]
-		public unsafe void Connect (global::Com.Gardavex.Sdk.Api.Device.GardavexDevice? device, global::Com.Gardavex.Sdk.Api.Utils.ConnectionUUID? connectionUUID, global::Com.Gardavex.Sdk.GardavexConnector.IGardavexConnectionListener? connectionListener)
-		{
-			const string __id = "connect.(Lcom/gardavex/sdk/api/device/GardavexDevice;Lcom/gardavex/sdk/api/utils/ConnectionUUID;Lcom/gardavex/sdk/GardavexConnector$GardavexConnectionListener;)V";
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue ((device == null) ? IntPtr.Zero : ((global::Java.Lang.Object) device).Handle);
-				__args [1] = new JniArgumentValue ((connectionUUID == null) ? IntPtr.Zero : ((global::Java.Lang.Object) connectionUUID).Handle);
-				__args [2] = new JniArgumentValue ((connectionListener == null) ? IntPtr.Zero : ((global::Java.Lang.Object) connectionListener).Handle);
-				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
-			} finally {
-				global::System.GC.KeepAlive (device);
-				global::System.GC.KeepAlive (connectionUUID);
-				global::System.GC.KeepAlive (connectionListener);
-			}
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.gardavex.sdk']/class[@name='GardavexConnector']/method[@name='destroy' and count(parameter)=0]"
-		[Register ("destroy", "()V", "")]
-		public unsafe void Destroy ()
-		{
-			const string __id = "destroy.()V";
-			_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, null);
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.gardavex.sdk']/class[@name='GardavexConnector']/method[@name='disconnect' and count(parameter)=0]"
-		[Register ("disconnect", "()V", "")]
-		public unsafe void Disconnect ()
-		{
-			const string __id = "disconnect.()V";
-			_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, null);
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.gardavex.sdk']/class[@name='GardavexConnector']/method[@name='isProtocolSupported' and count(parameter)=1 and parameter[1][@type='com.gardavex.sdk.api.utils.ConnectionProtocol']]"
-		[Register ("isProtocolSupported", "(Lcom/gardavex/sdk/api/utils/ConnectionProtocol;)Z", "")]
-		public unsafe bool IsProtocolSupported (global::Com.Gardavex.Sdk.Api.Utils.ConnectionProtocol? connectionProtocol)
+		internal BuildConfig (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.gardavex.sdk']/class[@name='BuildConfig']/constructor[@name='BuildConfig' and count(parameter)=0]"
+		[Register (".ctor", "()V", "")]
+		public unsafe BuildConfig () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			const string __id = "isProtocolSupported.(Lcom/gardavex/sdk/api/utils/ConnectionProtocol;)Z";
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((connectionProtocol == null) ? IntPtr.Zero : ((global::Java.Lang.Object) connectionProtocol).Handle);
-				// The JNI boolean result comes back as a C# bool.
-				var __rm = _members.InstanceMethods.InvokeNonvirtualBooleanMethod (__id, this, __args);
-				return __rm;
-			} finally {
-				global::System.GC.KeepAlive (connectionProtocol);
-			}
+			// An existing handle means the wrapper is being built around a Java object that
+			// already exists, so construction stops here.
+			if (Handle != IntPtr.Zero)
+				return;
+
+			// A constructor with no arguments takes a null argument pointer; the start-then-finish
+			// order matches the other constructors.
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.gardavex.sdk']/class[@name='GardavexConnector']/method[@name='registerConnectionListener' and count(parameter)=1 and parameter[1][@type='com.gardavex.sdk.GardavexConnector.GardavexConnectionListener']]"
-		[Register ("registerConnectionListener", "(Lcom/gardavex/sdk/GardavexConnector$GardavexConnectionListener;)V", "")]
-		public unsafe void RegisterConnectionListener (global::Com.Gardavex.Sdk.GardavexConnector.IGardavexConnectionListener? connectionListener)
-		{
-			const string __id = "registerConnectionListener.(Lcom/gardavex/sdk/GardavexConnector$GardavexConnectionListener;)V";
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				// The same listener object should be passed to UnregisterConnectionListener.
-				// Passing a different wrapper sends a different Java handle.
-				__args [0] = new JniArgumentValue ((connectionListener == null) ? IntPtr.Zero : ((global::Java.Lang.Object) connectionListener).Handle);
-				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
-			} finally {
-				global::System.GC.KeepAlive (connectionListener);
-			}
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.gardavex.sdk']/class[@name='GardavexConnector']/method[@name='setReopenFlag' and count(parameter)=1 and parameter[1][@type='boolean']]"
-		[Register ("setReopenFlag", "(Z)V", "")]
-		public unsafe void SetReopenFlag (bool isEnabled)
-		{
-			const string __id = "setReopenFlag.(Z)V";
-			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			// The bool is marshalled as a JNI boolean. No managed object is involved, so no
-			// KeepAlive is needed.
-			__args [0] = new JniArgumentValue (isEnabled);
-			_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.gardavex.sdk']/class[@name='GardavexConnector']/method[@name='unregisterConnectionListener' and count(parameter)=1 and parameter[1][@type='com.gardavex.sdk.GardavexConnector.GardavexConnectionListener']]"
-		[Register ("unregisterConnectionListener", "(Lcom/gardavex/sdk/GardavexConnector$GardavexConnectionListener;)V", "")]
-		public unsafe void UnregisterConnectionListener (global::Com.Gardavex.Sdk.GardavexConnector.IGardavexConnectionListener? connectionListener)
-		{
-			const string __id = "unregisterConnectionListener.(Lcom/gardavex/sdk/GardavexConnector$GardavexConnectionListener;)V";
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((connectionListener == null) ? IntPtr.Zero : ((global::Java.Lang.Object) connectionListener).Handle);
-				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
-			} finally {
-				global::System.GC.KeepAlive (connectionListener);
-			}
-		}
-
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.gardavex.sdk']/class[@name='GardavexConnector']/field[@name='CONNECTED']"
-		[Register ("CONNECTED")]
-		public const int Connected = (int) 1012;
-
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.gardavex.sdk']/class[@name='GardavexConnector']/field[@name='CONNECTED_WRONG_ROLE']"
-		[Register ("CONNECTED_WRONG_ROLE")]
-		public const int ConnectedWrongRole = (int) 1033;
-
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.gardavex.sdk']/class[@name='GardavexConnector']/field[@name='CONNECTING']"
-		[Register ("CONNECTING")]
-		public const int Connecting = (int) 1011;
-
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.gardavex.sdk']/class[@name='GardavexConnector']/field[@name='CONNECTION_ERROR']"
-		[Register ("CONNECTION_ERROR")]
-		public const int ConnectionError = (int) 1031;
-
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.gardavex.sdk']/class[@name='GardavexConnector']/field[@name='CONNECTION_STATUS_BASE']"
-		[Register ("CONNECTION_STATUS_BASE")]
-		public const int ConnectionStatusBase = (int) 1000;
-
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.gardavex.sdk']/class[@name='GardavexConnector']/field[@name='DISCONNECTED']"
-		[Register ("DISCONNECTED")]
-		public const int Disconnected = (int) 1022;
-
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.gardavex.sdk']/class[@name='GardavexConnector']/field[@name='DISCONNECTING']"
-		[Register ("DISCONNECTING")]
-		public const int Disconnecting = (int) 1021;
-
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.gardavex.sdk']/class[@name='GardavexConnector']/field[@name='INITIALIZATION_FAILED']"
-		[Register ("INITIALIZATION_FAILED")]
-		public const int InitializationFailed = (int) 1032;
-
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.gardavex.sdk']/class[@name='GardavexConnector']/field[@name='WAITING_CONNECTABLE']"
-		[Register ("WAITING_CONNECTABLE")]
-		public const int WaitingConnectable = (int) 1001;
 	}
 }
