@@ -7,7 +7,7 @@ using Com.Gardavex.Libutils.Common;
 
 namespace Com.Gardavex.Libmmi1568 {
 	/// <summary>
-	/// The listener calls that IGardavexMmiListener1568.2.cs adds, forwarded to the Java object.
+	/// The listener calls that IGardavexMmiListener1568.UpperCaseCallbacks.cs adds, forwarded to the Java object.
 	/// </summary>
 	internal partial class IGardavexMmiListener1568Invoker {
 
