@@ -368,8 +368,7 @@ public partial class FlatSliderOptionalSwitchControl : ContentView
         if (_pendingControl != null && _pendingControl != control && DispatcherTimer?.Enabled == true)
         {
             DispatcherTimer.Stop();
-            var previous = _pendingControl;
-            previous.OnSliderValueChanged?.Execute((float)previous.Value);
+            _pendingControl.OnSliderValueChanged?.Execute((float)_pendingControl.Value);
         }
 
         _pendingControl = control;
