@@ -117,10 +117,8 @@ namespace Melsavia.Core
       // differs from the current one.
       Instance.Level              = level;
       Instance.LogToOutFile       = logToFile;
-      // When file logging is on, the two name arguments are used crosswise: the backup name
-      // becomes the active output file.
-      Instance.OutFilename        = logToFile ? outBackupFileName : outFileName;
-      Instance.OutBackupFilename  = logToFile ? outFileName       : outBackupFileName;
+      Instance.OutFilename        = outFileName;
+      Instance.OutBackupFilename  = outBackupFileName;
       Instance.PersistentFilename = PERSISTENT_LOG_FILENAME;
       // Output ignores every message until this flag is set. That is why the D call after it is
       // recorded.

@@ -67,6 +67,24 @@ namespace Melsavia.Tests.Core
         }
 
         [Fact]
+        public void Logger_with_file_logging_appends_to_the_output_file_and_leaves_the_backup_alone()
+        {
+            try
+            {
+                Logger.Initialize(null, TestHost.Files, LoggerLevel.DEBUG, true, "melsavia.log", "backup_melsavia.log");
+                var text = "to file " + Guid.NewGuid().ToString("N");
+                Logger.I(text);
+
+                Assert.Contains(text, Logger.GetPersistentLog("melsavia.log"));
+                Assert.DoesNotContain(text, Logger.GetPersistentLog("backup_melsavia.log"));
+            }
+            finally
+            {
+                Logger.Initialize(null, TestHost.Files, LoggerLevel.DEBUG);
+            }
+        }
+
+        [Fact]
         public void Ring_buffer_drops_the_oldest_entries_when_full()
         {
             var buffer = new CircularBuffer<string>(3);
