@@ -1,6 +1,7 @@
 using Melsavia.App.TB.TB_Localization;
 using Melsavia.App.TB.ViewModel.BaseViewModel;
 using Melsavia.App.TB.ViewModel.HomeViewModel.Headsets.MerlinX;
+using Melsavia.App.TB.ViewModel.HomeViewModel.Headsets.SparrowPC;
 using Melsavia.App.TB.ViewModel.HomeViewModel.Headsets.ThunderbirdX;
 using Melsavia.App.TB.ViewModel.HomeViewModel.Headsets.ThunderbirdP;
 using Melsavia.App.TB.ViewModel.LandingViewModel;
@@ -72,6 +73,17 @@ public class LoadJobsTests
         Assert.True(product.IsLoaded);
         Assert.Equal(new Melsavia.Core.Version("3.80.10.0"), product.FirmwareVersion);
         Assert.Equal(new Guid(mac), app.Service<IPersistentState>().GetDeviceDataToRemember().MacAddress);
+    }
+
+    [Fact]
+    public async Task LoadProduct_OfTheSparrowPC_StoresItsOwnCodeNameAsTheLastUsedHeadset()
+    {
+        using var app = new LoadHost("SparrowPC");
+
+        await app.PickFirstListed();
+
+        Assert.True(await app.HomeShown<HomeSparrowPCViewModel>(), $"shown: {app.ShownViewModel}");
+        Assert.Equal("SPARROW_PC", app.Service<IPersistentState>().GetLastUsedHeadset());
     }
 
     [Fact]

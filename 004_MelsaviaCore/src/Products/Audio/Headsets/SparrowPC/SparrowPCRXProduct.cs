@@ -19,7 +19,7 @@ public class SparrowPCRXProduct : BaseSPTHPCRXProduct
 {
     #region Properties
     public override USB_PID ProductIdentifier => USB_PID.SPARROW_RX_BLACK_PC;
-    public override string CodeName => "SPARROW_X";
+    public override string CodeName => "SPARROW_PC";
     public override string MarketingName => "Stealth 600";
     public override string ConsoleName => "PC";
     #endregion
