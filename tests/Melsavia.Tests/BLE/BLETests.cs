@@ -42,6 +42,29 @@ public class BLETests : IDisposable
     }
 
     [Fact]
+    public async Task Scanner_started_again_while_scanning_keeps_the_first_match()
+    {
+        // The radio reports each headset once a scan, so the skipped second start must not drop it.
+        Headsets.PutInRange("SparrowX");
+        var scanner = new BLEScanner();
+        var configs = new DeviceRegistry().SupportedConfigs;
+        var discovered = new TaskCompletionSource(TaskCreationOptions.RunContinuationsAsynchronously);
+        var last = new List<IODevice>();
+        var timedOut = false;
+        scanner.IODeviceDiscovered += (_, e) => { last = e.DiscoveredDevices.ToList(); discovered.TrySetResult(); };
+        scanner.TimeoutWithoutDiscovered += (_, _) => timedOut = true;
+
+        var scan = scanner.StartScanningAsync(configs, 1000);
+        await discovered.Task.WaitAsync(Wait);
+        await scanner.StartScanningAsync(configs, 1000).WaitAsync(Wait);
+        await scan.WaitAsync(Wait);
+
+        Assert.False(timedOut);
+        var device = Assert.Single(last);
+        Assert.Equal("No Connect TB 6X3RX", device.BLEName);
+    }
+
+    [Fact]
     public async Task Scanner_reports_the_timeout_when_no_advertised_name_matches()
     {
         Headsets.PutInRange("MerlinP.TX");

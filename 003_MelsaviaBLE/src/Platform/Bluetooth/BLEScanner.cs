@@ -52,18 +52,18 @@ public class BLEScanner : IBLEScanner, IDisposable
         {
             BluetoothLE ??= CrossBluetoothLE.Current;
 
-            _discoveredDevices = null;
-            _discoveredDevices = new();
-
-            _deviceScanConfigs = null;
-            _deviceScanConfigs = deviceScanConfigs;
-
             Adapter ??= CrossBluetoothLE.Current.Adapter;
 
             // A second start while scanning would keep the earlier timeout and token, so this call
             // is skipped rather than restarting the scan.
             if (Adapter.IsScanning is false)
             {
+                _discoveredDevices = null;
+                _discoveredDevices = new();
+
+                _deviceScanConfigs = null;
+                _deviceScanConfigs = deviceScanConfigs;
+
                 Adapter.ScanTimeout = discoveringTimeout;
 
                 _cancellationTokenSource = new();
