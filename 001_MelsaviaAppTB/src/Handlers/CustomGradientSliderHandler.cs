@@ -29,8 +29,8 @@ public class CustomGradientSliderHandler : SliderHandler
             [nameof(CustomGradientSlider.HeightSlider)] = MapHeightSlider,
             [nameof(CustomGradientSlider.CornerRadius)] = MapCornerRadius,
             [nameof(CustomGradientSlider.StartColor)] = MapStartColor,
-            [nameof(CustomGradientSlider.EndColor)] = MapEndColor,
             [nameof(CustomGradientSlider.CenterColor)] = MapCenterColor,
+            [nameof(CustomGradientSlider.EndColor)] = MapEndColor,
             [nameof(CustomGradientSlider.IsReadOnly)] = MapIsReadOnly,
             [nameof(CustomGradientSlider.CustomOpacity)] = MapCustomOpacity,
 

@@ -1,11 +1,15 @@
 using Android.App;
 using Android.Runtime;
 using Melsavia.App.TB;
+using Melsavia.App.TB.Handlers;
+using Melsavia.App.TB.View.Controls.Sliders;
 using Melsavia.App.TB.Services.Initializer;
 using Melsavia.App.TB.Services.Navigation;
 using Melsavia.Launcher;
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Maui;
 using Microsoft.Maui.Controls;
+using Microsoft.Maui.Graphics;
 using Xunit;
 
 namespace Melsavia.Tests.App;
@@ -64,5 +68,23 @@ public class AppPagesTests
             if (Directory.Exists(dataDirectory))
                 Directory.Delete(dataDirectory, true);
         }
+    }
+
+    /// <summary>
+    /// The gradient slider's handler, connected to a slider with start, centre and end colours, fills
+    /// the track's gradient with all three when it maps the slider's properties.
+    /// </summary>
+    [Fact]
+    public void GradientSliderHandler_MapsStartCentreAndEndColoursIntoTheTrackGradient()
+    {
+        var slider = new CustomGradientSlider { StartColor = Colors.Red, CenterColor = Colors.Lime, EndColor = Colors.Blue };
+        var handler = new CustomGradientSliderHandler();
+        handler.SetMauiContext(new MauiContext(new ServiceCollection().BuildServiceProvider()));
+
+        slider.Handler = handler;
+
+        var track = (Android.Graphics.Drawables.LayerDrawable)handler.PlatformView.ProgressDrawable;
+        var gradient = (Android.Graphics.Drawables.GradientDrawable)((Android.Graphics.Drawables.ClipDrawable)track.GetDrawable(1)).Drawable;
+        Assert.Equal(new[] { unchecked((int)0xFFFF0000), unchecked((int)0xFF00FF00), unchecked((int)0xFF0000FF) }, gradient.Colors);
     }
 }
