@@ -148,8 +148,8 @@ public class CustomGradientSliderHandler : SliderHandler
 
     protected override void DisconnectHandler(Android.Widget.SeekBar platformView)
     {
-        platformView.Dispose();
         base.DisconnectHandler(platformView);
+        platformView.Dispose();
     }
 
     private void ShowOrHideThumb(CustomGradientSlider view, CustomGradientSliderHandler handler)
