@@ -139,9 +139,8 @@ namespace Melsavia.Core.Products.Audio.Headsets.Workflows.Update
             return new Melsavia.Core.Products.Workflows.InputOutputs.FWUpdate.UpdateFWWorkflowOutput(updatedProduct);
         }
         /// <summary>
-        /// Every task start turns keep-awake on and every finish or failure turns it off, so there
-        /// are short gaps between consecutive tasks; a cancelled task is not handled here and
-        /// leaves it on.
+        /// Every task start turns keep-awake on and every finish, cancel or failure turns it off, so
+        /// there are short gaps between consecutive tasks.
         /// </summary>
         public override void OnTaskStarted(Core.Products.Workflows.Tasks.WorkflowTask task)
         {
@@ -152,6 +151,11 @@ namespace Melsavia.Core.Products.Audio.Headsets.Workflows.Update
         {
             caffeine.StayAwake(false);
             base.OnTaskFinished(task, output);
+        }
+        public override void OnTaskCanceled(Core.Products.Workflows.Tasks.WorkflowTask task)
+        {
+            caffeine.StayAwake(false);
+            base.OnTaskCanceled(task);
         }
         public override void OnTaskFailed(Core.Products.Workflows.Tasks.WorkflowTask task, Error error, bool terminal)
         {
