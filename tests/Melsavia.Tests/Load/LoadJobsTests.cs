@@ -5,9 +5,13 @@ using Melsavia.App.TB.ViewModel.HomeViewModel.Headsets.SparrowPC;
 using Melsavia.App.TB.ViewModel.HomeViewModel.Headsets.ThunderbirdX;
 using Melsavia.App.TB.ViewModel.HomeViewModel.Headsets.ThunderbirdP;
 using Melsavia.App.TB.ViewModel.LandingViewModel;
+using Melsavia.Core.Bluetooth;
+using Melsavia.Core.Products.Audio.Headsets;
 using Melsavia.Core.Products.Audio.Headsets.SparrowX;
 using Melsavia.Core.Products.ProductManager;
 using Melsavia.Core.Storage;
+using Melsavia.Headset.StandIn;
+using Melsavia.Server;
 using Microsoft.Maui.Controls;
 using Mopups.Services;
 using Xunit;
@@ -87,6 +91,34 @@ public class LoadJobsTests
     }
 
     [Fact]
+    public async Task LoadProduct_WhenTheUpdateServerFailsForAnOutdatedTXFoundByTheScan_TheLoadFailsAndLandingSaysSo()
+    {
+        using var app = new LoadHost("ThunderbirdP");
+        var tx = OutdatedTXOutOfRange(app);
+        // The update server answers slowly (so the picker's stopped scan has wound down before the load scans
+        // for the TX), then fails for the TX.
+        ServerHost.InjectFault("/autoupdate", ServerHost.FaultKind.Delay, 1500);
+        try
+        {
+            var (_, product) = await app.PickFirstListed();
+            Assert.True(await ScansForTheTX(app, product), "the load did not scan for the TX");
+            ServerHost.ClearFaults();
+            ServerHost.InjectFault("/autoupdate", ServerHost.FaultKind.ServerError);
+            // The scan hears of it on a thread of the radio's own.
+            await Task.Run(tx.ComeIntoRange);
+
+            // Before the task's own timeout (10 s) could end the load.
+            Assert.True(await LoadHost.Until(() => app.Landing.StatusTitle == Localized.ConnectionFailed, TimeSpan.FromSeconds(8)), $"Landing shows '{app.Landing.StatusTitle}'");
+            Assert.True(app.Landing.IsTryAgainButtonVisible);
+            Assert.False(product.IsLoaded);
+        }
+        finally
+        {
+            ServerHost.ClearFaults();
+        }
+    }
+
+    [Fact]
     public async Task Home_ShowsTheHeadsetsBatteryAndTXStatus_AndFollowsTheirChanges()
     {
         using var app = new LoadHost("ThunderbirdP");
@@ -144,5 +176,23 @@ public class LoadJobsTests
         Assert.True(await LoadHost.Until(() => app.ShownViewModel is LandingViewModel), $"shown: {app.ShownViewModel}");
         Assert.False(product.IsLoaded);
         Assert.Null(app.Service<IProductManager>().GetCandidateToConnect());
+    }
+
+    /// <summary>The headset runs the newest firmware the server holds and its TX an older one, out of range until
+    /// the test brings it back.</summary>
+    static HeadsetDevice OutdatedTXOutOfRange(LoadHost app)
+    {
+        app.Headset("ThunderbirdP").SetFirmware("3.80.12.0");
+        var tx = Headsets.InRange.Single(h => h.Model == "ThunderbirdP" && !h.IsRX);
+        tx.SetFirmware("3.70.0.0");
+        tx.GoOutOfRange();
+        return tx;
+    }
+
+    /// <summary>Waits until the load scans for the product's TX (after the headset's own firmware check).</summary>
+    static Task<bool> ScansForTheTX(LoadHost app, Melsavia.Core.Products.Product product)
+    {
+        var ble = app.Service<IBLEManager>();
+        return LoadHost.Until(() => ble.ScanState == SCAN_STATE.SCANNING && ble.DeviceScanConfigs?.Contains(((BaseHeadsetsProduct)product).ComplementDeviceConfig) == true);
     }
 }

@@ -229,8 +229,15 @@ public class  GetLatestTXFWVersionTask : GetFWACPVersionTask {
                     if (_bleManager != null) {
                         await _bleManager.StopDiscoveringWithMonitorAsync();
                     }
-                    await AddOutputs(itemVersion.Item2);
-                    OnFinished();
+                    try {
+                        await AddOutputs(itemVersion.Item2);
+                        OnFinished();
+                    }
+                    catch (Exception ex) {
+                        Logger.E(ex.StackTrace);
+                        var error = GetError(Error.CODE.UNKNOWN, ex.Message, null, null);
+                        this.OnFailed(error, false);
+                    }
                     return;
                 }
             }
