@@ -119,6 +119,31 @@ public class LoadJobsTests
     }
 
     [Fact]
+    public async Task LoadProduct_WithAnOutdatedTXSeenLateInTheScanAndASlowUpdateServer_OffersTheTXUpdate()
+    {
+        using var app = new LoadHost("ThunderbirdP");
+        var tx = OutdatedTXOutOfRange(app);
+        // The update server takes 1.5 s to answer.
+        ServerHost.InjectFault("/autoupdate", ServerHost.FaultKind.Delay, 1500);
+        try
+        {
+            var (_, product) = await app.PickFirstListed();
+            Assert.True(await ScansForTheTX(app, product), "the load did not scan for the TX");
+            // 1 s into the load's 2 s scan.
+            await Task.Delay(1000);
+            // The scan hears of it on a thread of the radio's own.
+            await Task.Run(tx.ComeIntoRange);
+
+            Assert.True(await LoadHost.Until(() => product.IsLoaded), "the product was not loaded");
+            Assert.Equal("3.80.12.0", product.AutoUpdateModel?.Firmware?.Version);
+        }
+        finally
+        {
+            ServerHost.ClearFaults();
+        }
+    }
+
+    [Fact]
     public async Task Home_ShowsTheHeadsetsBatteryAndTXStatus_AndFollowsTheirChanges()
     {
         using var app = new LoadHost("ThunderbirdP");

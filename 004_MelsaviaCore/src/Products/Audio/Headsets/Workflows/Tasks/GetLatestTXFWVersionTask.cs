@@ -226,6 +226,7 @@ public class  GetLatestTXFWVersionTask : GetFWACPVersionTask {
                 var itemVersion = IsVersionUpdated(item);
                 if (!itemVersion.Item1) {
                     _txNeedsUpdate = true;
+                    RemoveBLEManagerEvents();
                     if (_bleManager != null) {
                         await _bleManager.StopDiscoveringWithMonitorAsync();
                     }
